@@ -1,0 +1,7 @@
+namespace Common
+{
+    public enum KeyEnterNumber { 
+       Refresh =1,
+       SelectGoods
+    }
+}

@@ -1,0 +1,6 @@
+using System.Collections.Generic;
+
+class SwitchMaps
+{
+    internal static Dictionary<string, int> stringSwitchMap;
+}
