@@ -116,7 +116,7 @@ namespace Common
 
             //相同的前缀
             string str_前置序列号 = "";
-            for (int i = 0; i < start.Length && i < end.Length; i++)
+            for (int i = 0; i < start.Length - 1 && i < end.Length; i++)
             {
                 if (start.Substring(i, 1) == end.Substring(i, 1))
                 {
@@ -276,7 +276,7 @@ namespace Common
         #region 文本框相对应内容
         private void list_序列号_TextChanged(object sender, EventArgs e)
         {
-            list_序列号.Text = list_序列号.Text.Replace("\r\n \r\n", "");
+            list_序列号.Text = list_序列号.Text.Replace("\r\n \r\n", "\r\n");
             list_序列号.Text = list_序列号.Text.Replace(" ", "");
 
             #region 获取数量

@@ -252,6 +252,7 @@ namespace Common
                 panel_Main.Controls.Add(_lst_Items[count], count, 0);
                 count++;
             }
+            panel_Main.SetColumn(lb_Remain, panel_Main.ColumnCount - 1);
             if (index - 1 < 0)
             {
                 if (_lb_RemainEnable)
