@@ -757,7 +757,7 @@ namespace Common
             this.btn_SmallDoc1.BackColor = System.Drawing.Color.Transparent;
             this.btn_SmallDoc1.Location = new System.Drawing.Point(302, 102);
             this.btn_SmallDoc1.Name = "btn_SmallDoc1";
-            this.btn_SmallDoc1.SmallDoc = Small_Class.商品品牌;
+            this.btn_SmallDoc1.Set_资料分类 = Small_Class.商品品牌;
             this.btn_SmallDoc1.Size = new System.Drawing.Size(29, 17);
             this.btn_SmallDoc1.TabIndex = 79;
             // 

@@ -221,14 +221,14 @@ namespace Common
 			}
 
 			sBookName = dgv_账套.CurrentRow.Cells["帐套名称"].Value.ToString();
-			Frame.global_Set.sIniDataBase = sBookName;
-			Frame.global_Set.SaveAll_LocalSetting();
-
 			_conMsg.sIniDataBase = sBookName;
 			if (Check_Connect() != true || Frame.global_Set.LoadAll_ServerSetting() != true)
 			{
 				DialogResult = DialogResult.Cancel;
+				return;
 			}
+			Frame.global_Set.sIniDataBase = sBookName;
+			Frame.global_Set.SaveAll_LocalSetting();
 		}
 
 		private void dgv_账套_CellDoubleClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)

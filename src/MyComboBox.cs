@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
+using Frame.Database;
 
 namespace Common
 {
@@ -19,7 +21,16 @@ namespace Common
         /// 小资料的分类名, 或内容类别的附加条件
         /// </summary>
         [DefaultValue("")]
-        public string option { get; set; } = "";
+        public string option
+        {
+            get { return _option; }
+            set
+            {
+                _option = value;
+                if (IsHandleCreated) InitItems();
+            }
+        }
+        private string _option = "";
         /// <summary>
         /// 是否加一个空白项
         /// </summary>
@@ -35,5 +46,57 @@ namespace Common
         public bool allowUp { get; set; }
         public bool allowDown { get; set; }
         #endregion
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            InitItems();
+        }
+
+        /// <summary>
+        /// 按小资料分类 option 重新读出选项
+        /// </summary>
+        public void InitItems(string option)
+        {
+            _option = option;
+            InitItems();
+        }
+
+        /// <summary>
+        /// 按 ContentType 从帐套读出选项(值 ID, 显示 Name); none 时保留设计器中的选项
+        /// </summary>
+        public void InitItems()
+        {
+            string sql = get_SQL();
+            if (sql == null || base_db.dbFunction.DbConnect1.State != ConnectionState.Open) return;
+            DataTable dt = Parameters.db_Common.Query(sql).Tables[0];
+            if (Add_Space)
+            {
+                DataRow row = dt.NewRow();
+                row["ID"] = DBNull.Value;
+                row["Name"] = "";
+                dt.Rows.InsertAt(row, 0);
+            }
+            DataSource = null;
+            DisplayMember = "Name";
+            ValueMember = "ID";
+            DataSource = dt;
+        }
+
+        private string get_SQL()
+        {
+            switch (ContentType)
+            {
+                case EnumContentType.SmallDoc:
+                    return "select Name as ID, Name from doc_small_items where Class=" + Parameters.db_Common.Str(option) + " order by ID";
+                case EnumContentType.EmployeeName:
+                    return "select 职员ID as ID, 姓名 as Name from 职员 order by 职员ID";
+                case EnumContentType.CustomerType:
+                    return "select 顾客类型ID as ID, 类型名称 as Name from 顾客类型 order by 顾客类型ID";
+                case EnumContentType.shop:
+                    return "select 门店ID as ID, 门店名称 as Name from 门店 order by 门店ID";
+            }
+            return null;
+        }
     }
 }

@@ -23,6 +23,21 @@ namespace Frame.MyControls
         /// </summary>
         public Color LineColor { get; set; } = Color.Blue;
 
+        /// <summary>
+        /// 文字的左、上边距
+        /// </summary>
+        public int PaddingLeft
+        {
+            get { return Padding.Left; }
+            set { Padding = new Padding(value, Padding.Top, Padding.Right, Padding.Bottom); }
+        }
+
+        public int PaddingTop
+        {
+            get { return Padding.Top; }
+            set { Padding = new Padding(Padding.Left, value, Padding.Right, Padding.Bottom); }
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
