@@ -220,7 +220,7 @@ namespace Common
                     return;
                 }
                 TmpType.分类编号 = new db_GoodsType().Get新编号(_ParentType);//编号
-                o_GoodsType LastType = biz_GoodsType.Query_oByCond("CONDITION_PLACEHOLDER");
+                o_GoodsType LastType = biz_GoodsType.Query_oByCond("上级ID=" + TmpType.上级ID);
                 if (LastType != null)
                 {
                     TmpType.序号 = LastType.序号 + 1;

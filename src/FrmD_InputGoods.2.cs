@@ -74,12 +74,14 @@ namespace Common
                     dgv_GoodsUnit.Rows[num].Cells["条码"].Value.ToString() == "")
                 {
                     ds_多单位ID = new db_GoodsUnit().Select(strWhere);
+                    int num_已发 = num2;
                     num2 = 1;
                     if (ds_多单位ID != null)
                     {
                         num2 = Convert.ToInt32(Frame.Goods条码规则.get_数字(ds_多单位ID.Tables[0].Rows[0]["条码"].ToString(), Frame.Goods条码规则.商品规则));
                         num2++;
                     }
+                    num2 = Math.Max(num2, num_已发 + 1);
                     if (!Frame.Goods条码规则.is验证数字位数(num2, Frame.Goods条码规则.商品规则))
                     {
                         return "条码序列号最大长度为10位,请确认条码规则中的序列长度！";

@@ -52,8 +52,8 @@ namespace Common
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 o_GoodsType oGoodsType = frm._oGoodsType;
-                this._str_分类编号 = oGoodsType.str_类别编号;
-                this.txt_商品分类.Text = oGoodsType.str_类别名称;
+                this._str_分类编号 = oGoodsType.分类编号;
+                this.txt_商品分类.Text = oGoodsType.名称;
             }
         }
 
@@ -81,15 +81,15 @@ namespace Common
         private void ShowPicture()
         {
             os_Picture os_Pic = null;
-            if (_strOperatorType == GlobalMethod.GetMessage(11162))
+            if (_strOperatorType == Def_Tables_DG.IZ_ADD)
             {
                 _Is_新增or修改图片 = GlobalMethod.GetMessage(640);
             }
-            else if (_strOperatorType == GlobalMethod.GetMessage(640))
+            else if (_strOperatorType == Def_Tables_DG.IZ_EDIT)
             {
                 #region 修改时显示图片
 
-                os_Pic = (os_Picture)Parameters.biz_Picture.GetPicture_ByID_SortCode("商品图片", _oGoods.int_商品ID.ToString());
+                os_Pic = (os_Picture)Parameters.biz_Picture.GetPicture_ByID_SortCode("商品图片", _oGoods.ID.ToString());
                 if (os_Pic != null)
                 {
                     pic_商品.Image = os_Pic.objs[0].img_图片;
@@ -221,7 +221,7 @@ namespace Common
                     return;
                 }
 
-                os_Pic = (os_Picture)Parameters.biz_Picture.GetPicture_ByID_SortCode("商品图片", _oGoods.int_商品ID.ToString());
+                os_Pic = (os_Picture)Parameters.biz_Picture.GetPicture_ByID_SortCode("商品图片", _oGoods.ID.ToString());
                 if (os_Pic == null)
                 {
                     GlobalMethod.DialogResultBox(GlobalMethod.GetMessage(16434));
@@ -247,7 +247,6 @@ namespace Common
         private void btn_新增多单位行_Click(object sender, EventArgs e)
         {
             int i_选中行行号 = this.dgv_GoodsUnit.Rows.Add();
-            i_选中行行号--;
             if (i_选中行行号 >= 0)
             {
                 this.dgv_GoodsUnit.CurrentCell = this.dgv_GoodsUnit.Rows[i_选中行行号].Cells[GlobalMethod.GetMessage(2086)];
@@ -339,8 +338,8 @@ namespace Common
             }
 
             //更新单位列表
-            this.dgv_GoodsUnit.Rows[0].Cells["iippp"].Value=this._str_基本单位值;
-            this.dgv_GoodsUnit.Rows[0].Cells["iippp"].ReadOnly=true;
+            this.dgv_GoodsUnit.Rows[0].Cells[col_小单位换算率.Name].Value=this._str_基本单位值;
+            this.dgv_GoodsUnit.Rows[0].Cells[col_小单位换算率.Name].ReadOnly=true;
             this.dgv_GoodsUnit.Rows[0].Cells[GlobalMethod.GetMessage(12030)].Value = 1;
         }
     }

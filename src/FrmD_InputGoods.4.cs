@@ -48,7 +48,7 @@ namespace Common
             Parameters.o_Zhang_Change _os_Zhang_Change;
 
             //声明。对应行多单位ID
-            int_Flag = Convert.ToInt32(dgv_GoodsUnit.Rows[int_RowIndex].Cells["isChanged"].Value);
+            int_Flag = Convert.ToInt32(dgv_GoodsUnit.Rows[int_RowIndex].Cells[col_单位ID.Name].Value);
 
             //判断，多单位ID为0，为新增行，不在这些记录里
             if (int_Flag <= 0) return true;
@@ -60,7 +60,7 @@ namespace Common
             if (_oGoods == null) return true;
 
             //判断，商品编号是否为0
-            if (_oGoods.ju_ID <= 0) return true;
+            if (_oGoods.ID <= 0) return true;
 
             //声明。获取该行对应的多单位记录
             _oGoodsUnit = Db.OpenEO<Parameters.o_GoodsUnit>(int_Flag.ToString());
@@ -76,12 +76,12 @@ namespace Common
             }
 
             //获取对应行，多单位文字名字
-            str_单位名 = _oGoodsUnit._NoteInfo;
+            str_单位名 = _oGoodsUnit.单位;
 
             //声明。声明。入库单记录
             string[] strShuZu_IN = new string[5];
             strShuZu_IN[0] = "GP_GoodsID";
-            strShuZu_IN[1] = _oGoods.ju_ID.ToString();
+            strShuZu_IN[1] = _oGoods.ID.ToString();
             strShuZu_IN[2] = "=";
             strShuZu_IN[3] = str_单位名;
             strShuZu_IN[4] = "LIMIT 10";
@@ -92,7 +92,7 @@ namespace Common
             //声明。声明。入库单录入统计记录
             string[] strShuZu_IN_Edit = new string[5];
             strShuZu_IN_Edit[0] = "GP_GoodsID";
-            strShuZu_IN_Edit[1] = _oGoods.ju_ID.ToString();
+            strShuZu_IN_Edit[1] = _oGoods.ID.ToString();
             strShuZu_IN_Edit[2] = "=";
             strShuZu_IN_Edit[3] = str_单位名;
             strShuZu_IN_Edit[4] = "LIMIT 10";
@@ -103,7 +103,7 @@ namespace Common
             //声明。声明。出货单记录
             string[] strShuZu_Out = new string[5];
             strShuZu_Out[0] = "GP_GoodsID";
-            strShuZu_Out[1] = _oGoods.ju_ID.ToString();
+            strShuZu_Out[1] = _oGoods.ID.ToString();
             strShuZu_Out[2] = "=";
             strShuZu_Out[3] = str_单位名;
             strShuZu_Out[4] = "LIMIT 10";
@@ -114,7 +114,7 @@ namespace Common
             //声明。声明。出货单录入统计记录
             string[] strShuZu_Out_Edit = new string[5];
             strShuZu_Out_Edit[0] = "GP_GoodsID";
-            strShuZu_Out_Edit[1] = _oGoods.ju_ID.ToString();
+            strShuZu_Out_Edit[1] = _oGoods.ID.ToString();
             strShuZu_Out_Edit[2] = "=";
             strShuZu_Out_Edit[3] = str_单位名;
             strShuZu_Out_Edit[4] = "LIMIT 10";
@@ -125,7 +125,7 @@ namespace Common
             //声明。声明。入库单订单记录
             string[] strShuZu_IN_Order = new string[5];
             strShuZu_IN_Order[0] = "GP_GoodsID";
-            strShuZu_IN_Order[1] = _oGoods.ju_ID.ToString();
+            strShuZu_IN_Order[1] = _oGoods.ID.ToString();
             strShuZu_IN_Order[2] = "=";
             strShuZu_IN_Order[3] = str_单位名;
             strShuZu_IN_Order[4] = "LIMIT 10";
@@ -136,7 +136,7 @@ namespace Common
             //声明。声明。出货单订单记录
             string[] strShuZu_Out_Order = new string[5];
             strShuZu_Out_Order[0] = "GP_GoodsID";
-            strShuZu_Out_Order[1] = _oGoods.ju_ID.ToString();
+            strShuZu_Out_Order[1] = _oGoods.ID.ToString();
             strShuZu_Out_Order[2] = "=";
             strShuZu_Out_Order[3] = str_单位名;
             strShuZu_Out_Order[4] = "LIMIT 10";
@@ -147,7 +147,7 @@ namespace Common
             //声明。声明。库存变动记录
             string[] strShuZu_change = new string[5];
             strShuZu_change[0] = "GP_GoodsID";
-            strShuZu_change[1] = _oGoods.ju_ID.ToString();
+            strShuZu_change[1] = _oGoods.ID.ToString();
             strShuZu_change[2] = "=";
             strShuZu_change[3] = str_单位名;
             strShuZu_change[4] = "LIMIT 10";
@@ -165,7 +165,7 @@ namespace Common
                 && _os_Zhang_Change == null) return true;
 
             //恢复对应行的原单位名
-            dgv_GoodsUnit.Rows[int_RowIndex].Cells["JuName"].Value = str_单位名;
+            dgv_GoodsUnit.Rows[int_RowIndex].Cells[col_单位.Name].Value = str_单位名;
 
             //警告，提示用户，该商品，已被使用过
             Cmn.ErrBox("该商品单位【" + str_单位名 + "】，已被使用过，不允许修改或删除");
@@ -214,16 +214,16 @@ namespace Common
                 _oGoodsUnit = getGoodsUnit(i, int_商品ID);
 
                 //判断，是否为新增行
-                if (_oGoodsUnit.ju_ID <= 0) continue;
+                if (_oGoodsUnit.ID <= 0) continue;
 
                 //判断，对应的多单位，是否已经修改过
-                if (!_list_多单位ID_已修改.Contains(_oGoodsUnit.ju_ID)) continue;
+                if (!_list_多单位ID_已修改.Contains(_oGoodsUnit.ID)) continue;
 
                 //设置临时名字
-                _oGoodsUnit._NoteInfo = _r.Next(100000000, 999999999).ToString();
+                _oGoodsUnit.单位 = _r.Next(100000000, 999999999).ToString();
 
                 //判断，更新是否成功
-                if (!Db.Update(_oGoodsUnit, "JuName")) return "FrmD_InputGoods.cs~process~saveDgv_多单位~Err~1";
+                if (!Db.Update(_oGoodsUnit, "单位")) return "FrmD_InputGoods.cs~process~saveDgv_多单位~Err~1";
             }
 
             //循环。遍历dgv对应行，更新或新增多单位
@@ -233,7 +233,7 @@ namespace Common
                 _oGoodsUnit = getGoodsUnit(i, int_商品ID);
 
                 //判断，已存在的多单位进行更新，否则新增
-                if (_oGoodsUnit.ju_ID > 0)
+                if (_oGoodsUnit.ID > 0)
                 {
                     //判断，更新是否成功
                     if (!Db.Update(_oGoodsUnit)) return "FrmD_InputGoods.cs~process~saveDgv_多单位~Err~1";
@@ -263,36 +263,36 @@ namespace Common
             string str_Dec;
 
             //将对应行的值设置进去
-            _o._Length = Convert.ToDecimal(dgv_GoodsUnit.Rows[index].Cells["DecArea"].Value);
-            _o._Width = Convert.ToDecimal(dgv_GoodsUnit.Rows[index].Cells["DecWidth"].Value);
-            _o._Height = Convert.ToDecimal(dgv_GoodsUnit.Rows[index].Cells["DecHeight"].Value);
-            _o._daijianzhong = Convert.ToDecimal(dgv_GoodsUnit.Rows[index].Cells["DecWeight"].Value);
-            _o._NoteInfo = Convert.ToString(dgv_GoodsUnit.Rows[index].Cells["JuName"].Value);
+            _o.单位 = Convert.ToString(dgv_GoodsUnit.Rows[index].Cells[col_单位.Name].Value);
 
             //获取倍率
-            str_Dec = Convert.ToString(dgv_GoodsUnit.Rows[index].Cells["DecRate"].Value);
+            str_Dec = Convert.ToString(dgv_GoodsUnit.Rows[index].Cells[col_小单位换算率.Name].Value);
 
             //判断，是否为基本单位
             if (_str_基本单位值 == str_Dec)
             {
-                _o._DecRate = 1m;
-                _o._IsMain = 1;
+                _o.小单位换算率 = 1m;
+                _o.是否基本单位 = 1;
             }
             else
             {
-                _o._DecRate = Convert.ToDecimal(str_Dec);
-                _o._IsMain = 0;
+                _o.小单位换算率 = Convert.ToDecimal(str_Dec);
+                _o.是否基本单位 = 0;
             }
 
-            _o.ju_ID = Convert.ToInt32(dgv_GoodsUnit.Rows[index].Cells["isChanged"].Value);
-            _o._PriceIn = Convert.ToDecimal(dgv_GoodsUnit.Rows[index].Cells["DecPriceIn"].Value);
-            _o._PriceOut = Convert.ToDecimal(dgv_GoodsUnit.Rows[index].Cells["DecPriceOut"].Value);
-            _o._T_GoodsId = int_商品ID;
-            _o._daijianzhong = Convert.ToDecimal(dgv_GoodsUnit.Rows[index].Cells["DecWeight"].Value);
-            _o._Volume = Convert.ToDecimal(dgv_GoodsUnit.Rows[index].Cells["DecVolume"].Value);
-            _o._Psmallbarcode = Convert.ToString(dgv_GoodsUnit.Rows[index].Cells["StrBarcode"].Value);
-            _o._PricePf = Convert.ToDecimal(dgv_GoodsUnit.Rows[index].Cells["DecPricePf"].Value);
-            _o._Fid = Convert.ToInt32(dgv_GoodsUnit.Rows[index].Cells["IntFid"].Value);
+            _o.ID = Convert.ToInt32(dgv_GoodsUnit.Rows[index].Cells[col_单位ID.Name].Value);
+            _o.进价 = Convert.ToDecimal(dgv_GoodsUnit.Rows[index].Cells[col_进价.Name].Value);
+            _o.售价 = Convert.ToDecimal(dgv_GoodsUnit.Rows[index].Cells[col_售价.Name].Value);
+            _o.商品ID = int_商品ID;
+            _o.条码 = Convert.ToString(dgv_GoodsUnit.Rows[index].Cells[col_条码.Name].Value);
+            _o.批发价 = Convert.ToDecimal(dgv_GoodsUnit.Rows[index].Cells[col_批发价.Name].Value);
+            _o.进价含运费 = Convert.ToDecimal(dgv_GoodsUnit.Rows[index].Cells[col_进价含运费.Name].Value);
+            _o.合作价 = Convert.ToDecimal(dgv_GoodsUnit.Rows[index].Cells[col_合作价.Name].Value);
+            _o.最低零售价 = Convert.ToDecimal(dgv_GoodsUnit.Rows[index].Cells[col_最低零售价.Name].Value);
+            _o.敏感价格 = Convert.ToDecimal(dgv_GoodsUnit.Rows[index].Cells[col_敏感价格.Name].Value);
+            _o.是否称重 = Convert.ToInt32(dgv_GoodsUnit.Rows[index].Cells[col_是否称重.Name].Value);
+            _o.指导价 = Convert.ToDecimal(dgv_GoodsUnit.Rows[index].Cells[col_指导价.Name].Value);
+            _o.VIP价 = Convert.ToDecimal(dgv_GoodsUnit.Rows[index].Cells[col_VIP价.Name].Value);
 
             //返回数值
             return _o;
@@ -328,7 +328,7 @@ namespace Common
                 _oc = _array[i];
 
                 //将实体值导入到单位选择列中
-                ((DataGridViewComboBoxColumn)dgv_GoodsUnit.Columns["JuName"]).Items.Add(_oc.PsmallName);
+                ((DataGridViewComboBoxColumn)dgv_GoodsUnit.Columns[col_单位.Name]).Items.Add(_oc.Name);
             }
         }
     }

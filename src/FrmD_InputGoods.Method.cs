@@ -28,6 +28,7 @@ namespace Common
             dgv_GoodsUnit.Rows[index].Cells[col_合作价.Name].Value = oGoodsUnit.合作价;
             dgv_GoodsUnit.Rows[index].Cells[col_单位.Name].Value = oGoodsUnit.单位;
             dgv_GoodsUnit.Rows[index].Cells[col_小单位换算率.Name].Value = oGoodsUnit.小单位换算率;
+            dgv_GoodsUnit.Rows[index].Cells[是否基本单位.Name].Value = oGoodsUnit.是否基本单位;
 
             if (is有库存) //有库存时，换算率禁编辑
             {
@@ -97,7 +98,7 @@ namespace Common
         {
             if (dgv_GoodsUnit.Columns[e.ColumnIndex].Name == col_单位.Name)
             {
-                if (_strOperatorType != "edit") return;
+                if (_strOperatorType != Def_Tables_DG.IZ_EDIT) return;
 
                 int int单位ID = Convert.ToInt32(dgv_GoodsUnit.Rows[e.RowIndex].Cells[col_单位ID.Name].Value);
 

@@ -104,7 +104,7 @@ namespace Common
                 //优化 查询页面，如果该树添加了子分类，那么选择 父类后，查询时，需要将父类下面的分类都要 作为条件
                 //所以 不能只向查询页面 传 1一个商品分类的编号 参数给查询页面
                 //传的参数格式为： 1,2,3,
-                _GoodTypeNums = tree_Menu.GetSelectSQL("," + SOLDALIX.BLL.o_GoodsTypeBLL.SelectChecked分类节点.分类编号, this._is优化返回值); 
+                _GoodTypeNums = tree_Menu.GetSelectSQL("," + tree_Menu.SelectChecked分类节点.分类编号, this._is优化返回值); 
 
                 if (_GoodTypeNums == "")
                 {

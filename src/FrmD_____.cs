@@ -191,10 +191,10 @@ namespace Common
             lb_无图.Visible = false;
             if (_Current商品ID != "")
             {
-                os = (os_Picture)biz_Picture.Query_osByGroupAndName("商品", _Current商品ID);//查找商品图片
+                os = (os_Picture)biz_Picture.GetPicture_ByID_SortCode("商品图片", _Current商品ID);//查找商品图片
                 if (os != null)  //图片
                 {
-                    BackgroundImage = os.objs[0].数据;
+                    BackgroundImage = os.objs[0].img_图片;
                 }
                 else
                 {

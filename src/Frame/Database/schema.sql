@@ -11,3 +11,18 @@ insert into 操作员 (操作员ID, 操作员名称) values (1, '系统管理员
 create table 职员 (职员ID integer primary key, 姓名 text);
 create table 顾客类型 (顾客类型ID integer primary key, 类型名称 text, 折扣 real default 1, 备注 text);
 create table 门店 (门店ID integer primary key, 门店名称 text);
+
+-- issue 4: goods
+create table 商品 (ID integer primary key, 拼音码 text, 品名 text, 规格 text, 商家编码 text, 预警下限 integer, 品牌 text, 已停用 integer default 0, 商品备注 text, 不计算库存 integer default 0, 积分金额 numeric, 商品分类编码 text, 启用序列号 integer default 0, 自定义1 text, 自定义2 text, 自定义3 text, 自定义4 text, 删除标记 integer default 0);
+create table 商品单位 (ID integer primary key, 商品ID integer, 单位 text, 小单位换算率 numeric, 是否基本单位 integer, 条码 text, 售价 numeric, 进价 numeric, 进价含运费 numeric, 批发价 numeric, 指导价 numeric, VIP价 numeric, 合作价 numeric, 最低零售价 numeric, 敏感价格 numeric, 是否称重 integer default 0);
+create table 商品分类 (分类ID integer primary key, 分类编号 text, 名称 text, 上级ID integer, 序号 integer);
+create table 图片 (int_编号 integer primary key, 分类 text, 所属ID integer, 数据 blob);
+create table 库存 (商品ID integer, 库存数量 numeric);
+create view cp_smallitems as select * from doc_small_items where Class='单位';
+create table Zhang_In (GP_GoodsID integer, 单位 text);
+create table Zhang_In_Edit (GP_GoodsID integer, 单位 text);
+create table Zhang_Out (GP_GoodsID integer, 单位 text);
+create table Zhang_Out_Edit (GP_GoodsID integer, 单位 text);
+create table Zhang_In_Order (GP_GoodsID integer, 单位 text);
+create table Zhang_Out_Order (GP_GoodsID integer, 单位 text);
+create table Zhang_Change (GP_GoodsID integer, 单位 text);

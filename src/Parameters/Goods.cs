@@ -1,0 +1,55 @@
+namespace Parameters
+{
+    /// <summary>
+    /// 商品表的一行
+    /// </summary>
+    public class o_Goods
+    {
+        public int ID;
+        public string 拼音码 = "";
+        public string 品名 = "";
+        public string 规格 = "";
+        public string 商家编码 = "";
+        public int 预警下限;
+        public string 品牌 = "";
+        public int 已停用;
+        public string 商品备注 = "";
+        public int 不计算库存;
+        public double 积分金额;
+        /// <summary>
+        /// 商品分类表的分类编号
+        /// </summary>
+        public string 商品分类编码 = "";
+        public int 启用序列号;
+        public string 自定义1 = "";
+        public string 自定义2 = "";
+        public string 自定义3 = "";
+        public string 自定义4 = "";
+        public int 删除标记;
+    }
+
+    public static class biz_Goods
+    {
+        /// <summary>
+        /// 按条件查询第一个商品, 没有时为 null
+        /// </summary>
+        public static object GetModel(string where)
+        {
+            return db_Common.SelectOne<o_Goods>("商品", where);
+        }
+
+        /// <summary>
+        /// 新增商品, 新ID写回对象并由 id 返回
+        /// </summary>
+        public static bool Add(o_Goods o, ref int id)
+        {
+            id = db_Common.Insert("商品", o, "ID");
+            return id > 0;
+        }
+
+        public static bool Edit(o_Goods o, string str)
+        {
+            return db_Common.Update("商品", o, "ID");
+        }
+    }
+}
