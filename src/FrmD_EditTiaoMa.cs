@@ -55,7 +55,7 @@ namespace Common
                 this.txt_条码.Select();
                 return;
             }
-            if (s_ID.IndexOf(",") > 0)
+            if (s_ID.IndexOf(",") >= 0)
             {
                 MessageBox.Show("要素设备标识符不能包含逗号");
                 this.txt_条码.Select();

@@ -35,7 +35,7 @@ namespace Common
         public static extern bool CloseHandle(IntPtr hObject);
         [DllImport("kernel32.dll", CharSet = CharSet.Auto)]
         public static extern int GetShortPathName([MarshalAs(UnmanagedType.LPTStr)] string path, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder shortPath, int shortPathLength);
-        private int iHandle;
+        private int iHandle = -1;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public LPTControl()

@@ -1,13 +1,15 @@
 // Stand-in for DevComponents DotNetBar (a commercial library that cannot be obtained here).
 // Written from the callers in src/: ButtonX is a WinForms Button with DotNetBar's look settings,
-// a tooltip text and a (sub-menu) item list that callers only clear.
+// a tooltip text and a (sub-menu) item list that callers only clear. Like DotNetBar's, PerformClick
+// clicks whenever the button is enabled, even while it (or its panel) is hidden.
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
-    public class ButtonX : Button
+    public class ButtonX : Button, IButtonControl
     {
         private string tooltip;
         private ToolTip tip;
@@ -29,6 +31,12 @@ namespace DevComponents.DotNetBar
                           : value == eButtonTextAlignment.Right ? ContentAlignment.MiddleRight
                           : ContentAlignment.MiddleCenter;
             }
+        }
+
+        /// <summary>Raises Click if the button is enabled (hidden or not).</summary>
+        public new void PerformClick()
+        {
+            if (Enabled) OnClick(EventArgs.Empty);
         }
 
         /// <summary>Text shown when the mouse rests on the button.</summary>

@@ -58,6 +58,12 @@ namespace DevComponents.DotNetBar
         internal void UpdatePanels()
         {
             TabItem selected = SelectedTab;
+            if (selected != null && !selected.Visible)
+            {
+                // 选中的页被隐藏时, 像 DotNetBar 一样改选第一个可见的页
+                foreach (TabItem item in Tabs)
+                    if (item.Visible) { selectedIndex = Tabs.IndexOf(item); selected = item; break; }
+            }
             foreach (TabItem item in Tabs)
             {
                 Control panel = item.AttachedControl;
