@@ -16,7 +16,16 @@ namespace Common
         /// 选项内容的类别
         /// </summary>
         [DefaultValue(EnumContentType.none)]
-        public EnumContentType ContentType { get; set; }
+        public EnumContentType ContentType
+        {
+            get { return _contentType; }
+            set
+            {
+                _contentType = value;
+                InitItems();
+            }
+        }
+        private EnumContentType _contentType;
         /// <summary>
         /// 小资料的分类名, 或内容类别的附加条件
         /// </summary>
@@ -27,14 +36,23 @@ namespace Common
             set
             {
                 _option = value;
-                if (IsHandleCreated) InitItems();
+                InitItems();
             }
         }
         private string _option = "";
         /// <summary>
         /// 是否加一个空白项
         /// </summary>
-        public bool Add_Space { get; set; }
+        public bool Add_Space
+        {
+            get { return _add_Space; }
+            set
+            {
+                _add_Space = value;
+                InitItems();
+            }
+        }
+        private bool _add_Space;
         /// <summary>
         /// 门店ID; 0 为全部
         /// </summary>
@@ -50,7 +68,7 @@ namespace Common
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
-            InitItems();
+            if (DataSource == null) InitItems();
         }
 
         /// <summary>
@@ -88,7 +106,7 @@ namespace Common
             switch (ContentType)
             {
                 case EnumContentType.SmallDoc:
-                    return "select Name as ID, Name from doc_small_items where Class=" + Parameters.db_Common.Str(option) + " order by ID";
+                    return "select Name as ID, Name from doc_small_items where Class=" + Parameters.db_Common.Str(option) + " order by doc_small_items.ID";
                 case EnumContentType.EmployeeName:
                     return "select 职员ID as ID, 姓名 as Name from 职员 order by 职员ID";
                 case EnumContentType.CustomerType:
