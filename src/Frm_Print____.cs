@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Frame;
 
 namespace Common
 {
@@ -10,6 +11,12 @@ namespace Common
         private Frame.TextNumBox txt_宽度;
         private DevComponents.DotNetBar.ButtonX btn_选择图片;
         private System.Windows.Forms.Label label2;
+
+        public Frm_Print_工资单(string str_报表名, string str_表名, printType prType) : base(str_报表名, str_表名, prType)
+        {
+            InitializeComponent();
+        }
+
         #region Windows 窗体设计器生成的代码
 
         #region Dispose

@@ -190,11 +190,11 @@ namespace Common
         {
             if (PanDianType == "出库盘点")
             {
-                print_盘点(PanDianPiID,  LibID,  PanDianType,  "");
+                print_盘点单(PanDianPiID,  LibID,  PanDianType,  "");
             }
             else if (PanDianType == "入库盘点")
             {
-                print_盘点(PanDianPiID,  LibID,  PanDianType,  "");
+                print_盘点单(PanDianPiID,  LibID,  PanDianType,  "");
             }
   
         }

@@ -1,4 +1,5 @@
 using DevComponents.DotNetBar.Controls;
+using Frame;
 using Parameters;
 using RightManage;
 using System;
@@ -70,22 +71,22 @@ namespace Common
             }
             if (SQLcond != "")
             {
-                tableName = " select 货码,货名,规格型号,单价,最大可操作数 as 可用库存数,isnull(盘点数量,0) as 盘点数量,isnull(存入数量,0) as 存入数量,isnull(取出数量,0) as 取出数量 from V_盘点在库表 AS A where " +
+                tableName = " select 货码,货名,规格型号,单价,最大可操作数 as 可用库存数,ifnull(盘点数量,0) as 盘点数量,ifnull(存入数量,0) as 存入数量,ifnull(取出数量,0) as 取出数量 from V_盘点在库表 AS A where " +
                     SQLcond + " and A.DianPiPiId=" + PanDianPiID;
             }
             else if (PanDianType == "")
             {
-                tableName = " select A.货码,A.货名,A.规格型号,A.单价, A.在库总数 as 可用库存数,isnull(B.盘点数量,0) as 盘点数量,0 as 存入数量,0 as 取出数量 from " +
+                tableName = " select A.货码,A.货名,A.规格型号,A.单价, A.在库总数 as 可用库存数,ifnull(B.盘点数量,0) as 盘点数量,0 as 存入数量,0 as 取出数量 from " +
                     "V_盘点在库表 AS A left join " +
-                                        "(select [DianPiPiId],[HuoMaId],sum(isnull([PandianCount],0)) as 盘点数量 from t_PanDianDan where PanDianPiID = " + PanDianPiID +
+                                        "(select [DianPiPiId],[HuoMaId],sum(ifnull([PandianCount],0)) as 盘点数量 from t_PanDianDan where PanDianPiID = " + PanDianPiID +
                     " group by [DianPiPiId],[HuoMaId]) As B" +
                     " ON A.HuoMaId = B.HuoMaId" +
                    " where A.库房编号 = " + LibID + " and A.盘点批次Id=" + PanDianPiID;
             }
             else
             {
-                tableName = " select S.货码,S.货名,S.规格型号,S.单价,S.可操作数 as 可用库存数,isnull(M.盘点数量,0) as 盘点数量,isnull(N.存入数量,0) as 存入数量,isnull(X.取出数量,0) as 取出数量 from " +
-                    "(select HuoMaId,LibId,sum(OptionCountMax) as 可操作数,CustomerCode as 批次编码 from V_可操作表 where LibId=" + LibID + " and DianPiPiId= " + PanDianPiID + " group by HuoMaId,LibId,CustomerCode ) AS S left join " +
+                tableName = " select S.货码,S.货名,S.规格型号,S.单价,S.可操作数 as 可用库存数,ifnull(M.盘点数量,0) as 盘点数量,ifnull(N.存入数量,0) as 存入数量,ifnull(X.取出数量,0) as 取出数量 from " +
+                    "(select HuoMaId,LibId,货码,货名,规格型号,单价,sum(OptionCountMax) as 可操作数,CustomerCode as 批次编码 from V_可操作表 where LibId=" + LibID + " and DianPiPiId= " + PanDianPiID + " group by HuoMaId,LibId,CustomerCode ) AS S left join " +
                     "(select HuoMaId,LibId,sum(PandianCount) as 盘点数量,CustomerCode as 批次编码 from t_PanDianDan where LibId=" + LibID + " and DianPiPiId= " + PanDianPiID + " group by HuoMaId,LibId,CustomerCode ) AS M " +
                     " on S.HuoMaId=M.HuoMaId AND S.LibId=M.LibId AND S.批次编码 = M.批次编码 left join " +
                     "(select HuoMaId,LibId,sum(RuKuCount) as 存入数量,CustomerCode as 批次编码 from t_PanDianDan where LibId=" + LibID + " and DianPiPiId= " + PanDianPiID + " and PanDianOptionType=2 group by HuoMaId,LibId,CustomerCode ) AS N" +

@@ -1,4 +1,5 @@
 using Common;
+using Frame;
 using Parameters;
 using System;
 using System.Collections.Generic;
@@ -57,7 +58,7 @@ namespace Common
                 {
                     return;
                 }
-                fm.C("f_Money", totalRetailAmount.ToString("c0==0"));
+                fm.C("f_Money", totalRetailAmount.ToString("c0"));
                 fm.Curr_Table = ds.Tables[0];
                 if(string.IsNullOrEmpty(str_多票ID))
                     fm.D();
@@ -184,6 +185,39 @@ namespace Common
             if (bill_group.Count < 1) return;
             //打印预览
             print_价签(bill_group, true);
+        }
+
+        /// <summary>
+        /// 打印价签: 每个商品单位一行, 张数为它的数量
+        /// </summary>
+        /// <param name="is_预览">为True时先预览, 否则直接打印</param>
+        public static void print_价签(Dictionary<o_GoodsUnit, decimal> bill_group, bool is_预览)
+        {
+            DataTable dt = new DataTable();
+            System.Reflection.FieldInfo[] fields = typeof(o_GoodsUnit).GetFields();
+            foreach (System.Reflection.FieldInfo fi in fields)
+                dt.Columns.Add(fi.Name, fi.FieldType);
+            dt.Columns.Add("张数", typeof(decimal));
+            foreach (KeyValuePair<o_GoodsUnit, decimal> kv in bill_group)
+            {
+                DataRow row = dt.NewRow();
+                foreach (System.Reflection.FieldInfo fi in fields)
+                    row[fi.Name] = fi.GetValue(kv.Key);
+                row["张数"] = kv.Value;
+                dt.Rows.Add(row);
+            }
+            Frm_PrintBase fm = new Frm_PrintBase("价签", "", is_预览 ? printType.prType_预览_打印 : printType.prType_直接打印);
+            fm.Curr_Table = dt;
+            fm.D();
+        }
+
+        /// <summary>
+        /// 关闭打开着的单据列表窗体(Frm_bill_list)
+        /// </summary>
+        private static void Close_bill_list()
+        {
+            foreach (Form frm in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+                if (frm.Name == "Frm_bill_list") frm.Close();
         }
     }
 }

@@ -127,7 +127,8 @@ namespace Common
     {
         prType_预览_打印,
         prType_预览_不打印,
-        prType_直接打印
+        prType_直接打印,
+        prType_设计
     }
 
     public enum enum_选择商品类型
