@@ -33,6 +33,8 @@ namespace Example
             global_Set.sNowOperatorID = op["操作员ID"].ToString();
             global_Set.sNowOperatorName = op["操作员名称"].ToString();
             Application.EnableVisualStyles();
+            if (args[0].Contains("."))
+                return call_静态方法(args);
             Type type = typeof(Common.LPTControl).Assembly.GetType("Common." + args[0], true);
             object obj = Activator.CreateInstance(type);
             foreach (FieldInfo field in type.GetFields())
@@ -50,6 +52,30 @@ namespace Example
             foreach (FieldInfo field in type.GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
                 if (!typeof(System.ComponentModel.Component).IsAssignableFrom(field.FieldType))
                     Console.WriteLine(field.Name + ": " + field.GetValue(obj));
+            return 0;
+        }
+
+        /// <summary>
+        /// 类名.方法名 数据文件夹 帐套名 参数...: 调用 Common 中的静态方法(如 ToPrint.print_采购订单打印), 参数按方法的参数类型转换;
+        /// 之后打印替身打印机收到的报表
+        /// </summary>
+        static int call_静态方法(string[] args)
+        {
+            string[] names = args[0].Split('.');
+            MethodInfo mi = Array.Find(typeof(Common.LPTControl).Assembly.GetType("Common." + names[0], true).GetMethods(),
+                m => m.Name == names[1] && m.GetParameters().Length == args.Length - 3);
+            ParameterInfo[] ps = mi.GetParameters();
+            object[] values = new object[ps.Length];
+            for (int i = 0; i < ps.Length; i++)
+                values[i] = ps[i].ParameterType.IsEnum ? Enum.Parse(ps[i].ParameterType, args[i + 3]) : Convert.ChangeType(args[i + 3], ps[i].ParameterType);
+            mi.Invoke(null, values);
+            grproLib.GRPrintedReport r = grproLib.GRPrinter.LastPrinted;
+            if (r == null) { Console.WriteLine("打印机没有收到报表"); return 0; }
+            Console.WriteLine("打印机收到: " + r.Title);
+            foreach (var p in r.Parameters)
+                Console.WriteLine("  " + p.Key + " = " + p.Value);
+            foreach (DataRow row in r.Rows.Rows)
+                Console.WriteLine("  | " + string.Join(" | ", row.ItemArray));
             return 0;
         }
     }

@@ -32,6 +32,7 @@ namespace Frame
         private string str_SQL = "";
         private DataTable dt_数据;
         private string str_冻结列 = "";
+        private int int_最少行数;
         #endregion
 
         public Frm_PrintBase()
@@ -96,16 +97,17 @@ namespace Frame
                 _GridppReport.DetailGrid.Recordset.Table = dt_数据;
             else if (sql != "")
                 _GridppReport.DetailGrid.Recordset.Table = base_db.dbFunction.GetDataSet(sql).Tables[0];
+            DataTable dt = _GridppReport.DetailGrid.Recordset.Table;
+            while (dt.Rows.Count < int_最少行数)
+                dt.Rows.Add(dt.NewRow());
         }
 
         /// <summary>
-        /// 明细不足 int_行数 行时补空行
+        /// 取数后明细不足 int_行数 行时补空行
         /// </summary>
         public void Check_AddNullRows(string str_列名, int int_行数)
         {
-            DataTable dt = Curr_Table;
-            while (dt.Rows.Count < int_行数)
-                dt.Rows.Add(dt.NewRow());
+            int_最少行数 = int_行数;
         }
         #endregion
 
@@ -190,7 +192,7 @@ namespace Frame
             foreach (IGRParameter p in _GridppReport.Parameters)
                 if (p.Visible) s += p.Name + "：" + p.AsString + "    ";
             lb_参数.Text = s;
-            btn_Ok.Visible = prType != printType.prType_预览_不打印;
+            btn_Ok.Visible = btn_打印.Visible = prType != printType.prType_预览_不打印;
             btn_Ok.Text = prType == printType.prType_设计 ? "保存模板" : "打印(&P)";
             grid_view.Report = _GridppReport;
             grid_view.Start();
