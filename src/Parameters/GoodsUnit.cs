@@ -5,7 +5,7 @@ namespace Parameters
     /// <summary>
     /// 商品单位表的一行: 一个商品的一个单位及其换算率、条码和各种价格
     /// </summary>
-    public class o_GoodsUnit
+    public partial class o_GoodsUnit
     {
         public int ID;
         public int 商品ID;
