@@ -67,6 +67,7 @@ namespace Common
             txt_自定义4.Text = _oGoods.自定义4;
 
             refresh_dgvMain(_oGoods.ID, _strOperatorType != Def_Tables_DG.IZ_EDIT);
+            dgv_GoodsUnit.CancelEdit(); // 加行时已开始编辑首格, 编辑框按填入后的值重来
             ShowPicture();
         }
 

@@ -43,6 +43,7 @@ namespace Frame.Database
                 Directory.CreateDirectory(conMsg.server);
                 DbConnect1 = new SqliteConnection("Data Source=" + file);
                 DbConnect1.Open();
+                ExecuteSQL("pragma journal_mode=WAL"); // 事务提交时不与附加为 dbo 的同一文件的读锁冲突
                 if (is新帐套)
                     ExecuteSQL(File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(DBConnect).Assembly.Location), "schema.sql")));
                 ExecuteSQL("ATTACH DATABASE '" + file.Replace("'", "''") + "' AS dbo");
@@ -59,7 +60,7 @@ namespace Frame.Database
         #region 事务
         public void BeginTransaction()
         {
-            _tran = DbConnect1.BeginTransaction();
+            _tran = DbConnect1.BeginTransaction(true); // BEGIN DEFERRED: BEGIN IMMEDIATE 要同时锁 main 和 dbo(同一文件), 报 database is locked
         }
 
         public void Commit()
