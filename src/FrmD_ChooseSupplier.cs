@@ -78,11 +78,11 @@ namespace Common
             {
                 string[] strArrCap = new string[6];
                 strArrCap[0] = Caption;
-                strArrCap[1] = "编号";
+                strArrCap[1] = "(拼音码 like '%";
                 strArrCap[2] = str_Filter;
-                strArrCap[3] = "名称";
+                strArrCap[3] = "%' or 名称 like '%";
                 strArrCap[4] = str_Filter;
-                strArrCap[5] = "默认显示";
+                strArrCap[5] = "%')";
 
                 Caption = string.Concat(strArrCap);
             }
@@ -202,7 +202,7 @@ namespace Common
         {
             if (str_供应商部门 != "供应商")
             {
-                FrmD_InputSupplier_Dep frm = new FrmD_InputSupplier_Dep();
+                FrmD_InputSupplier frm = new FrmD_InputSupplier();
                 frm._oSupplier = null;
                 frm._strOperatorType = "新增";
                 if (frm.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) { return; }
@@ -262,7 +262,7 @@ namespace Common
 
             if (str_供应商部门 != "供应商")
             {
-                FrmD_InputSupplier_Dep frm = new FrmD_InputSupplier_Dep();
+                FrmD_InputSupplier frm = new FrmD_InputSupplier();
                 frm._oSupplier = oSupplier;
                 frm._strOperatorType = "查看";
                 frm.ShowDialog();

@@ -75,7 +75,7 @@ namespace Common
                 }
             }
 
-            if (cb_默认付款方式.SelectedIndex == -2 && !chk_是否允许欠款.Checked)
+            if (DataType.int_from_obj(cb_默认付款方式.SelectedValue) == -2 && !chk_是否允许欠款.Checked)
             {
                 if (MessageBox.Show("默认付款方式为赊账，是否允许该顾客欠款？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.Cancel)
                 {
@@ -114,7 +114,7 @@ namespace Common
                 strField = "顾客类型";
                 if (cb_顾客类型.SelectedItem != null)
                 {
-                    _oCustomer.CustomerType = int.Parse(cb_顾客类型.SelectedItem.ToString());
+                    _oCustomer.CustomerType = Convert.ToInt32(cb_顾客类型.SelectedValue);
                 }
                 strField = "生日";
                 _oCustomer.Birthday = Convert.ToDateTime(dtp_生日.Text == "" ? DateTime.MinValue.ToString("yyyy-MM-dd") : dtp_生日.Text);
@@ -160,9 +160,9 @@ namespace Common
                 strField = "联系电话2";
                 _oCustomer.Phone2 = txt_联系电话2.Text;
                 strField = "默认业务员";
-                _oCustomer.DefaultSaler = Convert.ToString(cb_默认业务员.SelectedItem);
+                _oCustomer.DefaultSaler = Convert.ToString(cb_默认业务员.SelectedValue);
                 strField = "默认付款方式";
-                _oCustomer.DefaultPayType = cb_默认付款方式.SelectedIndex;
+                _oCustomer.DefaultPayType = Convert.ToInt32(cb_默认付款方式.SelectedValue);
                 strField = "联系人";
                 _oCustomer.ContactName = txt_联系人.Text.Trim();
             }
@@ -173,7 +173,7 @@ namespace Common
             }
 
             bool isSuccess = false;
-            if (_strOperatorType == "录入" || _strOperatorType == "新增商品顾客")
+            if (_strOperatorType == "新增" || _strOperatorType == "录入" || _strOperatorType == "新增商品顾客")
             {
                 _oCustomer.CustomerID = _oCustomer.Barcode;
                 _oCustomer.CardNo = _oCustomer.Barcode;

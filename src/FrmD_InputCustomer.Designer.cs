@@ -48,7 +48,6 @@ namespace Common
             this.txt_折扣 = new Frame.MyControls.LableLine(this.components);
             this.chk_已停用 = new System.Windows.Forms.CheckBox();
             this.chk_是否允许欠款 = new System.Windows.Forms.CheckBox();
-            this.lb_默认顾客2 = null;
             this.lb_开户日期 = new System.Windows.Forms.Label();
             this.lb_拼音码 = new System.Windows.Forms.Label();
             this.txt_拼音码 = new Frame.TextNumBox();
@@ -60,8 +59,6 @@ namespace Common
             this.lb_应收额 = new System.Windows.Forms.Label();
             this.txt_应收额 = new Frame.TextNumBox();
             this.lb_分类 = new System.Windows.Forms.Label();
-            this.btn_顾客类型2 = null;
-            this.txt_预收款2 = null;
             this.lb_预收款 = new System.Windows.Forms.Label();
             this.txt_累计消费金额 = new Frame.TextNumBox();
             this.txt_累计积分 = new Frame.TextNumBox();
@@ -86,7 +83,6 @@ namespace Common
             this.label4 = new System.Windows.Forms.Label();
             this.txt_分类 = new Frame.MyControls.LableLine(this.components);
             this.btn_分类 = new DevComponents.DotNetBar.ButtonX();
-            this.lb_顾客名称2 = null;
             this.txt_条码 = new Frame.TextNumBox();
             this.lb_条码 = new System.Windows.Forms.Label();
             this.txt_期初应收额 = new Frame.TextNumBox();
@@ -965,6 +961,10 @@ namespace Common
             this.参考售价1,
             this.参考售价2,
             this.参考售价3});
+            this.售价.Text = "售价";
+            this.参考售价1.Text = "参考售价1";
+            this.参考售价2.Text = "参考售价2";
+            this.参考售价3.Text = "参考售价3";
             this.cb_选定价格.Location = new System.Drawing.Point(96, 168);
             this.cb_选定价格.Name = "cb_选定价格";
             this.cb_选定价格.Size = new System.Drawing.Size(188, 23);
@@ -1058,7 +1058,10 @@ namespace Common
             this.cb_默认付款方式.Location = new System.Drawing.Point(96, 194);
             this.cb_默认付款方式.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
             this.cb_默认付款方式.Name = "cb_默认付款方式";
-            this.cb_默认付款方式.PayTypeObject = EnmuPayTypeObject.Customer;
+            this.cb_默认付款方式.供应商顾客 = EnmuPayTypeObject.Customer;
+            this.cb_默认付款方式.is使用积分折现 = false;
+            this.cb_默认付款方式.is使用欠款 = true;
+            this.cb_默认付款方式.is使用预收付款 = true;
             this.cb_默认付款方式.Size = new System.Drawing.Size(187, 23);
             this.cb_默认付款方式.TabIndex = 109;
             // 

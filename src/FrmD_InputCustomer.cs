@@ -20,79 +20,6 @@ namespace Common
         string _str顾客ID;
         bool _IsHave_顾客类型编辑权;
 
-        private IContainer components;
-        private DateTimeInput dtp_开户日期;
-        private Label lb_顾客名称;
-        private TextNumBox txt_顾客名称;
-        private Label lb_拼音码;
-        private TextNumBox txt_拼音码;
-        private Label lb_条码;
-        private TextNumBox txt_条码;
-        private Label lb_证件号码;
-        private TextNumBox txt_证件号码;
-        private Label lb_顾客类型;
-        private Label lb_积分;
-        private TextNumBox txt_积分;
-        private Label lb_应收额;
-        private TextNumBox txt_应收额;
-        private Label lb_开户日期;
-        private Label lb_联系电话;
-        private TextNumBox txt_联系电话;
-        private Label lb_顾客地址;
-        private TextNumBox txt_顾客地址;
-        private Label lb_顾客备注;
-        private TextNumBox txt_顾客备注;
-        private Label lb_Msg;
-        private TextNumBox txt_期初应收额;
-        private Label lb_期初应收额;
-        private MyComboBox cb_顾客类型;
-        private Label lb_折扣;
-        private LableLine txt_折扣;
-        private CheckBox chk_是否允许欠款;
-        private CheckBox chk_已停用;
-        private Label lb_默认顾客;
-        private Label label3;
-        private Label label2;
-        private DevComponents.DotNetBar.TabControl tabControl1;
-        private TabControlPanel tabControlPanel_顾客资料;
-        private TabItem tabItem_顾客;
-        private TextNumBox txt_预收款;
-        private Label lb_预收款;
-        private ButtonX btn_顾客类型;
-        private LableLine txt_分类;
-        private ButtonX btn_分类;
-        private Label lb_分类;
-        private Label label4;
-        private Label label5;
-        private DateTimeInput dtp_生日;
-        private ButtonX btn_生成拼音码;
-        private MyComboBox cb_选定价格;
-        private ComboItem 售价;
-        private ComboItem 参考售价1;
-        private ComboItem 参考售价2;
-        private ComboItem 参考售价3;
-        private TextNumBox txt_传真;
-        private Label label1;
-        private TextNumBox txt_联系电话2;
-        private Label label10;
-        private TextNumBox txt_QQ;
-        private Label label8;
-        private TextNumBox txt_Email;
-        private Label label7;
-        private Label label12;
-        private MyComboBox cb_默认业务员;
-        private Label label11;
-        private TextNumBox txt_联系人;
-        private Label label9;
-        private TextNumBox txt_累计积分;
-        private Label label13;
-        private TextNumBox txt_累计消费金额;
-        private Label label14;
-        private TextNumBox txt_欠款限额;
-        private Label label15;
-        private CheckBox chk_是否积分;
-        private MyPayTypeCombox cb_默认付款方式;
-        private Label lb_售价自定义说明;
 
         public FrmD_InputCustomer()
         {
@@ -135,12 +62,12 @@ namespace Common
         }
         private void FrmD_InputCustomer_Load(object sender, EventArgs e)
         {
-            cb_默认付款方式.Init();
+            cb_默认付款方式.bind_系统付款方式();
             cb_选定价格.SelectedIndex = 0;
 
             if (Page.bl_使用默认业务员)
             {
-                if (this._oCustomer == null || this._oCustomer._ins顾客类型ID == 0)
+                if (this._oCustomer == null || this._oCustomer.CustomerType == 0)
                 {
                     chk_是否积分.RunTime_SetVisible(true);
                 }
@@ -155,7 +82,7 @@ namespace Common
         }
         private void set_只读状态()
         {
-            if (this._strOperatorType == "浏览")
+            if (this._strOperatorType == "浏览" || this._strOperatorType == "查看")
             {
                 this.btn_Close.RunTime_SetVisible(true);
                 panel_Bottom.RunTime_SetVisible(false);

@@ -53,17 +53,17 @@ namespace Common
                     ((MyComboBox)child).Enabled = false;
                     ((MyComboBox)child).DroppedDown = false;
                 }
-                else if (strType.CompareTo("Frame.TextNumBox") == 0)
+                else if (strType.CompareTo("TextNumBox") == 0)
                 {
                     ((TextNumBox)child).ReadOnly = true;
                     ((TextNumBox)child).TabStop = false;
                     ((TextNumBox)child).BackColor = SystemColors.Control;
                 }
-                else if (strType.CompareTo("DevComponents.Editors.DateTimeAdv.DateTimeInput") == 0)
+                else if (strType.CompareTo("DateTimeInput") == 0)
                 {
                     ((DevComponents.Editors.DateTimeAdv.DateTimeInput)child).Enabled = false;
                 }
-                else if (strType.CompareTo("System.Windows.Forms.CheckBox") == 0)
+                else if (strType.CompareTo("CheckBox") == 0)
                 {
                     ((CheckBox)child).Enabled = false;
                 }
@@ -148,7 +148,7 @@ namespace Common
             }
             txt_供应商备注.Text = _oSupplier.st_Remark.ToString();
 
-            chk_已停用.Checked = (_oSupplier.Be_Active == 1) ? true : false;
+            chk_已停用.Checked = (_oSupplier.Be_Active == 0) ? true : false;
             chk_默认供应商.Checked = (_oSupplier.Be_Default == 1) ? true : false;
             txt_供应商分类.Text = _oSupplier.ID_SupplierType.ToString();
 

@@ -83,6 +83,20 @@ namespace Common
             DataSource = dt;
         }
 
+        /// <summary>
+        /// 按值选中; 值先转成选项表中值列的类型(如职员ID存为文字时)
+        /// </summary>
+        public new object SelectedValue
+        {
+            get { return base.SelectedValue; }
+            set
+            {
+                DataTable dt = DataSource as DataTable;
+                base.SelectedValue = dt == null || value == null || value == DBNull.Value || value.ToString() == "" || !dt.Columns.Contains(ValueMember) ? value
+                    : Convert.ChangeType(value, dt.Columns[ValueMember].DataType);
+            }
+        }
+
         private string get_SQL()
         {
             switch (ContentType)

@@ -8,9 +8,15 @@ namespace Frame
     /// </summary>
     public partial class FrmBaseFrame : Form
     {
+        /// <summary>
+        /// 标题栏左侧的导航按钮; 默认不显示
+        /// </summary>
+        public DevComponents.DotNetBar.ButtonX btn_导航 = new DevComponents.DotNetBar.ButtonX { Name = "btn_导航", Visible = false };
+
         public FrmBaseFrame()
         {
             InitializeComponent();
+            panel_Top.Controls.Add(btn_导航);
         }
 
         private void btn_Close_Click(object sender, EventArgs e)
@@ -28,6 +34,15 @@ namespace Frame
         public FrmBaseDialog()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// 回车时按下的按钮; 为 null 时回车不确认
+        /// </summary>
+        public IButtonControl SetDialogButton
+        {
+            get { return AcceptButton; }
+            set { AcceptButton = value; }
         }
     }
 }
