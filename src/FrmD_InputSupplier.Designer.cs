@@ -113,6 +113,7 @@ namespace Common
             // 
             this.tabControl1.Controls.Add(this.tabControlPanel_供应商资料);
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl1.Location = new System.Drawing.Point(0, 0);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedTabFont = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Bold);
             this.tabControl1.SelectedTabIndex = 0;
@@ -160,6 +161,8 @@ namespace Common
             this.tabControlPanel_供应商资料.Controls.Add(this.lb_供应商备注);
             this.tabControlPanel_供应商资料.Controls.Add(this.txt_供应商备注);
             this.tabControlPanel_供应商资料.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel_供应商资料.Location = new System.Drawing.Point(0, 26);
+            this.tabControlPanel_供应商资料.Size = new System.Drawing.Size(700, 348);
             this.tabControlPanel_供应商资料.Name = "tabControlPanel_供应商资料";
             this.tabControlPanel_供应商资料.TabItem = this.tabItem_供应商资料;
             // 
