@@ -18,7 +18,7 @@ namespace Example
         {
             if (args.Length < 1)
             {
-                Console.WriteLine("用法: Example.exe 类名 [数据文件夹 [帐套名]]   (例如 FrmD_EditTiaoMa、MyCountBar)");
+                Console.WriteLine("用法: Example.exe 类名 [数据文件夹 [帐套名 [字段=值 ...]]]   (例如 FrmD_EditTiaoMa、MyCountBar)");
                 return 1;
             }
             ConnectMsg conMsg = new ConnectMsg { server = args.Length > 1 ? args[1] : "data", sIniDataBase = args.Length > 2 ? args[2] : "示例帐套" };
@@ -38,6 +38,11 @@ namespace Example
             foreach (FieldInfo field in type.GetFields())
                 if (field.FieldType == typeof(ConnectMsg))
                     field.SetValue(obj, new ConnectMsg { server = conMsg.server, sIniDataBase = conMsg.sIniDataBase });
+            for (int i = 3; i < args.Length; i++)   // 其后的 字段=值: 设置对话框的公共字段(如 _strOperatorType=新增)
+            {
+                FieldInfo field = type.GetField(args[i].Split('=')[0]);
+                field.SetValue(obj, Convert.ChangeType(args[i].Substring(args[i].IndexOf('=') + 1), field.FieldType));
+            }
             Form form = obj as Form;
             if (form == null)
             {
