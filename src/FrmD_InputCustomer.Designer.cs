@@ -343,6 +343,7 @@ namespace Common
             this.txt_欠款限额.Name = "txt_欠款限额";
             this.txt_欠款限额.Size = new System.Drawing.Size(91, 23);
             this.txt_欠款限额.TabIndex = 18;
+            this.txt_欠款限额.Text = "0";
             // 
             // label2
             // 
@@ -621,6 +622,7 @@ namespace Common
             this.txt_期初应收额.Name = "txt_期初应收额";
             this.txt_期初应收额.Size = new System.Drawing.Size(91, 23);
             this.txt_期初应收额.TabIndex = 19;
+            this.txt_期初应收额.Text = "0";
             this.txt_期初应收额.TextChanged += new System.EventHandler(this.txt_期初应收额_TextChanged);
             // 
             // txt_条码

@@ -92,6 +92,9 @@ namespace Common.Tests
             Text(frm, "txt_顾客名称", "李四四");
             Assert.Equal(1, ClickOk(frm));   // 同条码: 拒绝
             Assert.Equal(1L, Scalar("select count(*) from 顾客"));
+            Text(frm, "txt_条码", "889");
+            Assert.Equal(0, ClickOk(frm));
+            Assert.Equal(2L, Scalar("select count(*) from 顾客"));
         }
 
         [Fact]
