@@ -3,9 +3,9 @@ using System;
 namespace Parameters
 {
     /// <summary>
-    /// 顾客档案(顾客表)的一行
+    /// 顾客档案(顾客表)的一行; 打印往来时按 o_YingSF 读 Customer 表
     /// </summary>
-    public class o_Customer
+    public partial class o_Customer : o_YingSF
     {
         public int ID;
         /// <summary>
@@ -88,6 +88,27 @@ namespace Parameters
         {
             return db_Common.Update("顾客", o, key);
         }
+    }
+
+    public class db_Customer
+    {
+        protected virtual string str_表名 { get { return "Customer"; } }
+
+        /// <summary>
+        /// 按编号取顾客; 没有时返回 null
+        /// </summary>
+        public o_Customer db_Customer_select(string id)
+        {
+            return db_Common.SelectOne<o_Customer>(str_表名, "ID=" + db_Common.Str(id));
+        }
+    }
+
+    /// <summary>
+    /// 坐支顾客
+    /// </summary>
+    public class db_LegalCustomer : db_Customer
+    {
+        protected override string str_表名 { get { return "LegalCustomer"; } }
     }
 
     /// <summary>

@@ -3,10 +3,16 @@ using System.Data;
 namespace Parameters
 {
     /// <summary>
-    /// 供应商表的一行
+    /// 供应商表的一行; 打印往来时按 o_YingSF 读 Supplier 表(ID, supplier_ 各列)
     /// </summary>
-    public class o_Supplier
+    public partial class o_Supplier : o_YingSF
     {
+        public int ID;
+        public string supplier_company = "";
+        public string supplier_Linkman = "";
+        public string supplier_linkmanphone = "";
+        public string supplier_ChuanZhen = "";
+        public string supplier_Address = "";
         public int ID_Supplier;
         /// <summary>
         /// 拼音码
@@ -68,6 +74,16 @@ namespace Parameters
 
     public class db_Supplier
     {
+        protected virtual string str_表名 { get { return "Supplier"; } }
+
+        /// <summary>
+        /// 按编号取供应商; 没有时返回 null
+        /// </summary>
+        public o_Supplier db_Supplier_select(string id)
+        {
+            return db_Common.SelectOne<o_Supplier>(str_表名, "ID=" + db_Common.Str(id));
+        }
+
         /// <summary>
         /// 选择用的供应商列表(未停用的); 条件用列表的列名; 最多 global_Set.i顾客供应商显示数量 行
         /// </summary>
@@ -79,5 +95,13 @@ namespace Parameters
                 + " st_Remark as 供应商备注 from 供应商 where Be_Active=1) where " + (cond.Trim() == "" ? "1=1" : cond)
                 + " order by 默认供应商 desc, 拼音码" + (n != 0 ? " limit " + n : ""));
         }
+    }
+
+    /// <summary>
+    /// 公司供应商
+    /// </summary>
+    public class db_LegalSupplier : db_Supplier
+    {
+        protected override string str_表名 { get { return "LegalSupplier"; } }
     }
 }
