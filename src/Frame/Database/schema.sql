@@ -9,35 +9,39 @@ insert into 操作员 (操作员ID, 操作员名称) values (1, '系统管理员
 
 -- 下拉框的来源: 职员、顾客类型、门店
 create table 职员 (职员ID integer primary key, 姓名 text);
-create table 顾客类型 (顾客类型ID integer primary key, 类型名称 text, 折扣 real default 1, 备注 text);
+create table 顾客类型 (顾客类型ID integer primary key, 类型名称 text, 折扣 numeric default 1, 备注 text);
 create table 门店 (门店ID integer primary key, 门店名称 text);
 
 -- issue 8: 打印(合同、调库单、盘点、往来、采购/销售清单、工资单、价签)
-create table Piao_In_Order (PiaoInOrderID integer primary key, PiaoInOrderDate text, ContractSigningMenu text, pinMingGuiGe text, Num real, Price real, quality_requirements text, SupplierID integer);
-create table Piao_Out_Order (PiaoOutOrderId integer primary key, CustomerID integer, CustomerCompany text, CustomerLinkPhone text, CustomerChuanZhen text, CustomerBankName text, CustomerBankCard text, CustomerLinkMan text, CustomerAddress text, PiaoOutOrderDate text, pinMingGuiGe text, Num real, Price real);
-create table Piao_To (PiaoToID integer primary key, PiaoPinMingGuiGe text, PiaoToDate text, Num real, Price real, TotalMoney real);
-create table Piao_To_Edit (PiaoToID integer primary key, DBID integer, PiaoPinMingGuiGe text, PiaoToDate text, Num real, Price real, TotalMoney real);
+create table Piao_In_Order (PiaoInOrderID integer primary key, PiaoInOrderDate text, ContractSigningMenu text, pinMingGuiGe text, Num double, Price double, quality_requirements text, SupplierID integer);
+create table Piao_Out_Order (PiaoOutOrderId integer primary key, CustomerID integer, CustomerCompany text, CustomerLinkPhone text, CustomerChuanZhen text, CustomerBankName text, CustomerBankCard text, CustomerLinkMan text, CustomerAddress text, PiaoOutOrderDate text, pinMingGuiGe text, Num double, Price double);
+create table Piao_To (PiaoToID integer primary key, PiaoPinMingGuiGe text, PiaoToDate text, Num double, Price double, TotalMoney double);
+create table Piao_To_Edit (PiaoToID integer primary key, DBID integer, PiaoPinMingGuiGe text, PiaoToDate text, Num double, Price double, TotalMoney double);
 create table Supplier (ID integer primary key, _往来单位编码 text, _往来单位名称 text, supplier_company text, supplier_Linkman text, supplier_linkmanphone text, supplier_ChuanZhen text, supplier_Address text);
 create table LegalSupplier (ID integer primary key, _往来单位编码 text, _往来单位名称 text);
 create table Customer (ID integer primary key, _往来单位编码 text, _往来单位名称 text);
 create table LegalCustomer (ID integer primary key, _往来单位编码 text, _往来单位名称 text);
 create table PanDianPi (ID integer primary key, create_Time text, 登帐状态_Str text, 收发状态_Str text, Createor_Str text);
 create table PanDian (LibID integer primary key, create_Time text);
-create table V_盘点在库表 (HuoMaId integer, 库房编号 integer, 盘点批次Id integer, DianPiPiId integer, 货码 text, 货名 text, 规格型号 text, 单价 real, 在库总数 real, 最大可操作数 real, 盘点数量 real, 存入数量 real, 取出数量 real);
-create table t_PanDianDan (PanDianPiID integer, DianPiPiId integer, HuoMaId integer, LibId integer, CustomerCode text, PanDianOptionType integer, PandianCount real, RuKuCount real, ChuKuCount real);
-create table V_可操作表 (HuoMaId integer, LibId integer, DianPiPiId integer, CustomerCode text, 货码 text, 货名 text, 规格型号 text, 单价 real, OptionCountMax real);
+create table V_盘点在库表 (HuoMaId integer, 库房编号 integer, 盘点批次Id integer, DianPiPiId integer, 货码 text, 货名 text, 规格型号 text, 单价 double, 在库总数 double, 最大可操作数 double, 盘点数量 double, 存入数量 double, 取出数量 double);
+create table t_PanDianDan (PanDianPiID integer, DianPiPiId integer, HuoMaId integer, LibId integer, CustomerCode text, PanDianOptionType integer, PandianCount double, RuKuCount double, ChuKuCount double);
+create table V_可操作表 (HuoMaId integer, LibId integer, DianPiPiId integer, CustomerCode text, 货码 text, 货名 text, 规格型号 text, 单价 double, OptionCountMax double);
 create table V_库存台账 (HuoMaId integer, LibId integer, CustomerCode text, CreateTime text);
-create table V_客户往来表 (compid integer, UnitId integer, status integer, in_1_out_2 integer, 余额调整数量 real, 日期 text, 摘要 text, 金额 real);
-create table V_客户往来表_坐支 (compid integer, UnitId integer, status integer, in_1_out_2 integer, 余额调整数量 real, 日期 text, 摘要 text, 金额 real);
-create table V_供应商往来表 (compid integer, UnitId integer, status integer, in_1_out_2 integer, 余额调整数量 real, 日期 text, 摘要 text, 金额 real);
-create table V_供应商往来表_公司 (compid integer, UnitId integer, status integer, in_1_out_2 integer, 余额调整数量 real, 日期 text, 摘要 text, 金额 real);
-create table V_采购清单 (收票ID integer, 货名 text, 数量 real, 单价 real, 金额 real);
-create table V_销售清单 (f_SaleID integer, f_GoodsID integer, f_GoodsName text, f_Amount real, f_RetailAmount real);
+create table V_客户往来表 (compid integer, UnitId integer, status integer, in_1_out_2 integer, 余额调整数量 double, 日期 text, 摘要 text, 金额 double);
+create table V_客户往来表_坐支 (compid integer, UnitId integer, status integer, in_1_out_2 integer, 余额调整数量 double, 日期 text, 摘要 text, 金额 double);
+create table V_供应商往来表 (compid integer, UnitId integer, status integer, in_1_out_2 integer, 余额调整数量 double, 日期 text, 摘要 text, 金额 double);
+create table V_供应商往来表_公司 (compid integer, UnitId integer, status integer, in_1_out_2 integer, 余额调整数量 double, 日期 text, 摘要 text, 金额 double);
+create table V_采购清单 (收票ID integer, 货名 text, 数量 double, 单价 double, 金额 double);
+create table V_销售清单 (f_SaleID integer, f_GoodsID integer, f_GoodsName text, f_Amount double, f_RetailAmount double);
 create table SalaryGroup (f_wageGroupID text primary key, f_Name text);
 create table SalaryGroup_Items (f_wageGroupID text, f_ItemName text);
-create table v_sum_wage (f_wageGroupID text, f_year text, f_month text, f_EmployeeName text, 基本工资 real, 奖金 real, 合计 real);
+create table v_sum_wage (f_wageGroupID text, f_year text, f_month text, f_EmployeeName text, 基本工资 double, 奖金 double, 合计 double);
 create table Goods (f_GoodsID integer primary key, f_GoodsNO text, f_goodsName text, f_标签追加 text);
 
+-- issue 5: 顾客、顾客分类、供应商
+create table 顾客 (ID integer primary key, CustomerID text, CardNo text, CustomerName text, PYShorthand text, Barcode text, IDNumber text, CustomerType integer, Birthday datetime, OpeningDate datetime, PhoneNum text, Phone2 text, CustomerAddress text, ContactName text, Fax text, Email text, QQ text, InitialReceivable numeric default 0, CreditLimit numeric default 0, IsAllowDebt integer default 0, IsDefault integer default 0, IsScore integer default 0, IsStop integer default 0, Note text, ParentCode text, PricingMode text, DefaultSaler text, DefaultPayType integer, _IPoints numeric default 0, _DTotalPoints numeric default 0, _DTotalConsume numeric default 0, _DReceivable numeric default 0, _DPrepayment numeric default 0);
+create table 顾客分类 (分类ID integer primary key, 分类编号 text, 名称 text, 上级ID integer default 0, 序号 integer default 0);
+create table 供应商 (ID_Supplier integer primary key, Py_Code text, st_Name text, ID_SupplierType text, st_Address text, st_Contact text, st_Mobile text, ID_Mobile text, st_Fax text, st_TaxNO text, st_BankNO text, ID_PayType integer, fl_PriorAmount numeric default 0, fl_Amount numeric default 0, fl_PreAmount numeric default 0, Be_Active integer default 1, Be_Default integer default 0, st_Remark text);
 -- issue 4: goods
 create table 商品 (ID integer primary key, 拼音码 text, 品名 text, 规格 text, 商家编码 text, 预警下限 integer, 品牌 text, 已停用 integer default 0, 商品备注 text, 不计算库存 integer default 0, 积分金额 numeric, 商品分类编码 text, 启用序列号 integer default 0, 自定义1 text, 自定义2 text, 自定义3 text, 自定义4 text, 删除标记 integer default 0);
 create table 商品单位 (ID integer primary key, 商品ID integer, 单位 text, 小单位换算率 numeric, 是否基本单位 integer, 条码 text, 售价 numeric, 进价 numeric, 进价含运费 numeric, 批发价 numeric, 指导价 numeric, VIP价 numeric, 合作价 numeric, 最低零售价 numeric, 敏感价格 numeric, 是否称重 integer default 0);
