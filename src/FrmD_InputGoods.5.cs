@@ -35,6 +35,8 @@ namespace Common
         {
             InitializeComponent();
             dgv_GoodsUnit.Columns.AddRange(new DataGridViewColumn[] { col_进价含运费, col_合作价, col_是否称重 });
+            cb_品牌.option = Small_Class.商品品牌.ToString();
+            btn_SmallDoc1.Set_绑定MyComboBox = cb_品牌;
         }
 
         #region 加载

@@ -220,6 +220,7 @@ namespace Common.Tests
             Assert.Equal(0.7, f.Opacity, 2);
             Assert.Equal(new Point(30, 40), f.Location);
             Assert.Equal(new Size(300, 200), f.Size);
+            Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(@"Software\进销存\" + group);
         });
     }
 }
