@@ -224,7 +224,7 @@ namespace Common
                     {
                         if (!str_条码多个.Contains("'" + str_Value + "'"))
                         {
-                            str_条码多个 += "'" + str_Value + "'";
+                            str_条码多个 += "'" + str_Value + "',";
                         }
                     }
                     else
