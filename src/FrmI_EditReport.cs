@@ -853,6 +853,8 @@ namespace Common
 			this.axGRDesigner.OcxState = (AxHost.State)resources.GetObject("axGRDesigner.OcxState");
 			this.axGRDesigner.Size = new System.Drawing.Size(556, 393);
 			this.axGRDesigner.TabIndex = 1;
+			this.axGRDesigner.SaveReport += new System.EventHandler(this.axGRDesigner_SaveReport);
+			this.axGRDesigner.OpenReport += new System.EventHandler(this.axGRDesigner_OpenReport);
 			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
 			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			base.ClientSize = new System.Drawing.Size(556, 418);

@@ -218,7 +218,7 @@ namespace Common
             }
             else
             {
-                filePath = Frame.global_Set.ReportPath + @"\" + _reportList[name];
+                filePath = Path.Combine(Frame.global_Set.ReportPath, _reportList[name]);
             }
 
             if (File.Exists(filePath))
@@ -253,10 +253,10 @@ namespace Common
             }
             else
             {
-                filePath = Frame.global_Set.ReportPath + @"\" + _reportList[name];
+                filePath = Path.Combine(Frame.global_Set.ReportPath, _reportList[name]);
             }
 
-            var newFilePath = Frame.global_Set.ReportPath + @"\default\" + _reportList[name];
+            var newFilePath = Path.Combine(Frame.global_Set.ReportPath, "default", _reportList[name]);
 
             if (File.Exists(newFilePath))
             {
@@ -371,7 +371,7 @@ namespace Common
             }
 
             //设置上传报表的文件路径
-            string filepath = Frame.global_Set.ReportPath + @"\" + summary;
+            string filepath = Path.Combine(Frame.global_Set.ReportPath, summary);
             if (!File.Exists(filepath))
             {
                 var r = MessageBox.Show(@"文件不存在:" + filepath);
@@ -439,14 +439,14 @@ namespace Common
             {
                 summary = _reportList[name];
             }
-            var filePath = Frame.global_Set.ReportPath + @"\" + summary;
+            var filePath = Path.Combine(Frame.global_Set.ReportPath, summary);
             if (!File.Exists(filePath))
             {
                 MessageBox.Show(@"文件不存在:" + filePath);
                 return;
             }
 
-            var record = Parameters.biz_Files.Query_oByCond("关联类型 = '" + summary + "'");
+            var record = Parameters.biz_Files.Query_oByCond("关联类型 = '报表' and 文件名称 = '" + summary + "'");
             if (record == null)
             {
                 MessageBox.Show(name + @"报表在服务器数据库中不存在！");

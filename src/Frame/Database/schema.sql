@@ -37,3 +37,6 @@ create table SalaryGroup (f_wageGroupID text primary key, f_Name text);
 create table SalaryGroup_Items (f_wageGroupID text, f_ItemName text);
 create table v_sum_wage (f_wageGroupID text, f_year text, f_month text, f_EmployeeName text, 基本工资 real, 奖金 real, 合计 real);
 create table Goods (f_GoodsID integer primary key, f_GoodsNO text, f_goodsName text, f_标签追加 text);
+
+-- issue 10: 文件(上传到帐套的报表)
+create table 文件 (ID integer primary key, 关联类型 text, 文件格式 text, 文件名称 text, 数据 blob);
