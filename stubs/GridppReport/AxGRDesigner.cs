@@ -132,7 +132,7 @@ namespace AxgrdesLib
         /// <summary>Commits an edit still open in the inspector to the report.</summary>
         public void Post()
         {
-            Validate();
+            if (inspector.ContainsFocus) surface.Focus();
         }
 
         /// <summary>Inserts a new box of that type (GRControlType number) below the last one, and selects it.</summary>
