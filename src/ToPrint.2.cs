@@ -19,7 +19,7 @@ namespace Common
         {
             DataTable dt;
             Frame.Frm_PrintBase frm_print;
-            dt = ToPrint.Get_凭证(str_凭证Id);
+            dt = ToPrint.get_Print_凭证(str_凭证Id);
             Parameters.o_PingZheng dtobj=App_HeJi_Bsl.BSL_PingZheng.Get_o_PingZhengObj(str_凭证Id);
             if (dtobj==null)
             {
@@ -91,13 +91,13 @@ namespace Common
 
         public static void print_销售单(int PiaoOutID, string PiaoType, bool is_票已审核)
         {
-            Print_销售(PiaoOutID, false, Frame.global_Set.sReportTitle1, Frame.global_Set.sReportTitle2, Frame.global_Set.sReportFootnote1, Frame.global_Set.sReportFootnote2, false, false, is_票已审核, printType.prType_预览_打印);
+            print_销售打印(PiaoOutID, false, Frame.global_Set.sReportTitle1, Frame.global_Set.sReportTitle2, Frame.global_Set.sReportFootnote1, Frame.global_Set.sReportFootnote2, false, false, is_票已审核, printType.prType_预览_打印);
             return;
         }
 
         public static void print_销售单(int PiaoOutID, string PiaoType, bool is_票已审核,printType prType_预览_打印)
         {
-            Print_销售(PiaoOutID, false, Frame.global_Set.sReportTitle1, Frame.global_Set.sReportTitle2, Frame.global_Set.sReportFootnote1, Frame.global_Set.sReportFootnote2, false, false, is_票已审核, prType_预览_打印);
+            print_销售打印(PiaoOutID, false, Frame.global_Set.sReportTitle1, Frame.global_Set.sReportTitle2, Frame.global_Set.sReportFootnote1, Frame.global_Set.sReportFootnote2, false, false, is_票已审核, prType_预览_打印);
             return;
         }
 
@@ -108,7 +108,7 @@ namespace Common
             {
                 pt = printType.prType_预览_打印;
             }
-            ToPrint.Print_销售(PiaoOutID, true, sReportTitle1, sReportTitle2, sReportFootnote1, sReportFootnote2, IsPrintAmountInWords, IsDirectPrint, true, pt);
+            ToPrint.print_销售打印(PiaoOutID, true, sReportTitle1, sReportTitle2, sReportFootnote1, sReportFootnote2, IsPrintAmountInWords, IsDirectPrint, true, pt);
             return;
         }
     }

@@ -103,7 +103,7 @@ namespace Common
             if (IsDirectPrint)
             {
                 printForm.MySetparameterValue("报表格式名称", "");
-                print_销售打印_取票(Convert.ToInt32(piaoOut.Rec_object("ID")), 0, sReportTitle1, sReportTitle2, sReportFootnote1, sReportFootnote2, out dataXML, out feeTotal, false, Is_票已审核);
+                print_销售打印_取票(Convert.ToInt32(piaoOut.Rec_object("ID")), 0, sReportTitle1, sReportTitle2, sReportFootnote1, sReportFootnote2, ref dataXML, out feeTotal, false, Is_票已审核);
             }
             if (Is_票已审核)
             {
@@ -127,9 +127,9 @@ namespace Common
                 printForm.ucGridReport1.LoadRightManageReportFile(Application.StartupPath + @"\账表\销售", "销售", reportFormat);
                 printForm.MySetparameterValue("报表格式名称", reportFormat.Replace(".dll", ".grp"));
             }
-            print_销售打印_取半成品数据(piaoOut, DS_CZH.LX.客户Seller, out dataXML);
-            print_销售打印_取半成品数据(piaoOut, piaoOut.Rec_float("LingJny"), piaoOut.Rec_float("LingLiR"), out dataXML);
-            print_销售打印_取半成品付款数据(piaoOut, out dataXML);
+            print_销售打印_取半成品数据(piaoOut, DS_CZH.LX.客户Seller, ref dataXML);
+            print_销售打印_取半成品数据(piaoOut, piaoOut.Rec_float("LingJny"), piaoOut.Rec_float("LingLiR"), ref dataXML);
+            print_销售打印_取半成品付款数据(piaoOut, ref dataXML);
             if (Convert.ToInt32(piaoOut.Rec_object("SongHuoMan")) > 0)
             {
                 dataXML = dataXML + "<半成品数据><开票员>" + ((o_Employee) LocalStore.GetInstance().GetEmployeeInfo(Convert.ToInt32(piaoOut.Rec_object("SongHuoMan")).ToString())).Rec_object("ChrName") + "</开票员></半成品数据>";
@@ -142,31 +142,31 @@ namespace Common
             dataXML = dataXML + "<半成品数据><单据日期>" + Convert.ToDateTime(piaoOut.Rec_object("BillDate")).ToString("yyyy.MM.dd") + "</单据日期></半成品数据>";
             dataXML = dataXML + "<半成品数据><终端编码>" + global_Set.终端编码 + "</终端编码></半成品数据>";
             dataXML = dataXML + "<半成品数据><备注>" + piaoOut.Rec_object("BeiZhu") + "</备注></半成品数据>";
-            dataXML = dataXML + "<半成品数据><转入改价标记>" + change_进销暗扣率(piaoOut.Rec_int("PiaoJu"), piaoOut.Rec_object("dwbm").ToString()) + "</转入改价标记>";
+            dataXML = dataXML + "<半成品数据><转入改价标记>" + change_进销暗扣率(piaoOut.Rec_int("PiaoJu"), piaoOut.Rec_object("dwbm").ToString()) + "</转入改价标记></半成品数据>";
             feeTotal = Convert.ToDecimal(piaoOut.Rec_object("BaoliCost")) + Convert.ToDecimal(piaoOut.Rec_object("ServiceCost"));
-            dataXML = dataXML + "<半成品数据><费用合计>" + feeTotal.ToString("n2") + "</费用合计>";
+            dataXML = dataXML + "<半成品数据><费用合计>" + feeTotal.ToString("n2") + "</费用合计></半成品数据>";
             if (customer != null)
             {
-                dataXML = dataXML + "<半成品数据><单位名称>" + customer.Rec_object("ChrName") + "</单位名称>";
-                dataXML = dataXML + "<半成品数据><单位业务联系人>" + customer.Rec_object("LianxR") + "</单位业务联系人>";
-                dataXML = dataXML + "<半成品数据><单位地址>" + customer.Rec_object("ChrAddress") + "</单位地址>";
-                dataXML = dataXML + "<半成品数据><单位编码>" + customer.Rec_object("ChrCode") + "</单位编码>";
+                dataXML = dataXML + "<半成品数据><单位名称>" + customer.Rec_object("ChrName") + "</单位名称></半成品数据>";
+                dataXML = dataXML + "<半成品数据><单位业务联系人>" + customer.Rec_object("LianxR") + "</单位业务联系人></半成品数据>";
+                dataXML = dataXML + "<半成品数据><单位地址>" + customer.Rec_object("ChrAddress") + "</单位地址></半成品数据>";
+                dataXML = dataXML + "<半成品数据><单位编码>" + customer.Rec_object("ChrCode") + "</单位编码></半成品数据>";
                 customer.Rec_object("mobileTelephone");
                 dataXML = dataXML + "<半成品数据><单位电话>" + customer.Rec_object("OfficePhone") + "</单位电话></半成品数据>";
             }
             if (employee != null)
             {
                 salesmanName = employee.Rec_object("ChrName").ToString();
-                dataXML = dataXML + "<半成品数据><销售员>" + salesmanName + "</销售员>";
+                dataXML = dataXML + "<半成品数据><销售员>" + salesmanName + "</销售员></半成品数据>";
             }
             dataXML = dataXML + Frame.Class.BaseUtil.ConvertXMLYinYong(piaoOut.Rec_string("Extend1"));
             dataXML = dataXML + Frame.Class.BaseUtil.ConvertXMLYinYong(piaoOut.Rec_string("Extend2"));
             dataXML = dataXML + Frame.Class.BaseUtil.ConvertXMLYinYong(piaoOut.Rec_string("Extend3"));
             MessageReceiver.Say("结束获取报表数据。");
-            dataXML = dataXML + "<半成品数据><大写金额>" + (IsPrintAmountInWords ? EncodingConvert.ConvertXWJE(feeTotal) : "") + "</大写金额>";
+            dataXML = dataXML + "<半成品数据><大写金额>" + (IsPrintAmountInWords ? GlobleVariable.Str_转金额_RmB(feeTotal.ToString()) : "") + "</大写金额></半成品数据>";
             if (sReportTitle1.Trim() != "")
             {
-                dataXML = dataXML + "<半成品数据><报表抬头1>" + sReportTitle1 + "</报表抬头1>";
+                dataXML = dataXML + "<半成品数据><报表抬头1>" + sReportTitle1 + "</报表抬头1></半成品数据>";
             }
             else
             {
@@ -174,15 +174,15 @@ namespace Common
             }
             if (sReportTitle2.Trim() != "")
             {
-                dataXML = dataXML + "<半成品数据><报表抬头2>" + sReportTitle2 + "</报表抬头2>";
+                dataXML = dataXML + "<半成品数据><报表抬头2>" + sReportTitle2 + "</报表抬头2></半成品数据>";
             }
             if (sReportFootnote1.Trim() != "")
             {
-                dataXML = dataXML + "<半成品数据><报表脚注1>" + sReportFootnote1 + "</报表脚注1>";
+                dataXML = dataXML + "<半成品数据><报表脚注1>" + sReportFootnote1 + "</报表脚注1></半成品数据>";
             }
             if (sReportFootnote2.Trim() != "")
             {
-                dataXML = dataXML + "<半成品数据><报表脚注2>" + sReportFootnote2 + "</报表脚注2>";
+                dataXML = dataXML + "<半成品数据><报表脚注2>" + sReportFootnote2 + "</报表脚注2></半成品数据>";
             }
             dataXML = dataXML + "</NewDataSet>";
             printForm.MySetXMLData(dataXML);
@@ -239,7 +239,7 @@ namespace Common
             string receivableText = "";
             if (piaoOut.Rec_float("NetReceived") != 0M)
             {
-                receivableText = "应收款:" + piaoOut.Rec_float("NetReceived").ToString("n2") + " " + Utils.Get匹配的金额大写(piaoOut.Rec_float("NetReceived"));
+                receivableText = "应收款:" + piaoOut.Rec_float("NetReceived").ToString("n2") + " " + GlobleVariable.Str_转金额_RmB(piaoOut.Rec_float("NetReceived").ToString());
             }
             printForm.MySetparameterValue("NetReceived", receivableText);
             printForm.MySetparameterValue("Extend1", piaoOut.Rec_string("Extend1"));
@@ -287,21 +287,21 @@ namespace Common
                         select item, Common.Class.printType.预览);
                 }
             }
-            if (printForm.ucGridReport1.loading_error)
+            if (!printForm.ucGridReport1.loading_error)
             {
                 print_销售.PrintPrompt_Logic = PrintPrompt_Logic.PrintPrompt_one;
                 frm_PrintReport frm = new frm_PrintReport(printForm, prType_预览_打印, PiaoOutID.ToString());
-                if (prType_预览_打印 == printType.直接打印)
+                if (prType_预览_打印 == printType.prType_直接打印)
                 {
                     frm.ShowInTaskbar = false;
                     frm.Location = new Point((Screen.PrimaryScreen.Bounds.Width - frm.Width) - 1000, (Screen.PrimaryScreen.Bounds.Height - frm.Height) / 3);
-                    printForm.Show();
+                    frm.Show();
                 }
-                else if (prType_预览_打印 == printType.预览)
+                else if (prType_预览_打印 == printType.prType_预览_打印)
                 {
                     frm.ShowInTaskbar = true;
                     frm.WindowState = FormWindowState.Maximized;
-                    printForm.Show();
+                    frm.Show();
                 }
             }
         }

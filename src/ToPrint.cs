@@ -19,7 +19,7 @@ namespace Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void print_入库单(int PiaoInID, string PiaoType)
         {
-            print_采购打印(PiaoInID, Frame.global_Set.sReportFootnote1, Parameters.printType.prType_预览_打印);
+            print_采购打印(PiaoInID, Frame.global_Set.sReportFootnote1, printType.prType_预览_打印);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,7 +67,7 @@ namespace Common
 
 
 
-            Frm_PrintBase f = new Frm_PrintBase(global::Common.Variables.Report_Print.复合采购入库单_101,"", Parameters.printType.prType_预览_打印);
+            Frm_PrintBase f = new Frm_PrintBase(global::Common.Variables.Report_Print.复合采购入库单_101,"", printType.prType_预览_打印);
             //传递参数
             f.fill_From_SQL(sqlstr103);            
             //显示窗体
@@ -100,7 +100,7 @@ namespace Common
 
             if (PiaoInID >= 0)
             {
-                PiaoEdit = (Parameters.o_Piao_In_Edit)Common.doSql.DoLoadDataRow_To_Parameter(PiaoInID.ToString());
+                PiaoEdit = (Parameters.o_Piao_In_Edit)Common.doSql.DoLoadDataRow_To_Parameter<Parameters.o_Piao_In_Edit>(PiaoInID.ToString());
                 if (PiaoEdit == null)
                 {
                     return;
@@ -213,12 +213,12 @@ namespace Common
                 string Str_New = "/**新商品*/'*" + PiaoInID.ToString() + "*' as Is_新商品入库, @草稿ID as 草稿ID";  
                 sqlstr += " select " + Str_New;
                 //新商品入库 - 草稿 - 打印模板。 
-                f = new Frm_PrintBase(global::Common.Variables.Report_Print.新商品入库草稿_3,"", Parameters.printType.prType_预览_打印);
+                f = new Frm_PrintBase(global::Common.Variables.Report_Print.新商品入库草稿_3,"", printType.prType_预览_打印);
                 
             }
             else
             {
-                f = new Frm_PrintBase(PiaoEdit.Xing.ShangPinType == Variables.ShangPinType_样本 ? global::Common.Variables.Report_Print.采购入库草稿_样本_48 : global::Common.Variables.Report_Print.采购入库草稿_1, PiaoEdit.PiaoNumber, Parameters.printType.prType_预览_打印);
+                f = new Frm_PrintBase(PiaoEdit.Xing.ShangPinType == Variables.ShangPinType_样本 ? global::Common.Variables.Report_Print.采购入库草稿_样本_48 : global::Common.Variables.Report_Print.采购入库草稿_1, PiaoEdit.PiaoNumber, printType.prType_预览_打印);
             }
 
             //传递参数 
@@ -233,7 +233,7 @@ namespace Common
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void print_采购打印(int PiaoInID, string sReportFootnote1, Parameters.printType prType_预览_打印)
+        public static void print_采购打印(int PiaoInID, string sReportFootnote1, printType prType_预览_打印)
         {
             string sqlstr = "", sql_票信息 = "";
             Parameters.o_Piao_In PiaoEdit = null;
@@ -241,7 +241,7 @@ namespace Common
             if (PiaoInID >= 0)
             {
 
-                PiaoEdit = (Parameters.o_Piao_In)Common.doSql.DoLoadDataRow_To_Parameter(PiaoInID.ToString());
+                PiaoEdit = (Parameters.o_Piao_In)Common.doSql.DoLoadDataRow_To_Parameter<Parameters.o_Piao_In>(PiaoInID.ToString());
                 if (PiaoEdit == null)
                 {
                     return;
@@ -423,7 +423,7 @@ namespace Common
 
             if (PiaoInID >= 0)
             {
-                PiaoEdit = (Parameters.o_Piao_In_Edit)Common.doSql.DoLoadDataRow_To_Parameter(PiaoInID.ToString());
+                PiaoEdit = (Parameters.o_Piao_In_Edit)Common.doSql.DoLoadDataRow_To_Parameter<Parameters.o_Piao_In_Edit>(PiaoInID.ToString());
                 if (PiaoEdit == null)
                 {
                     return;
@@ -586,7 +586,7 @@ namespace Common
             }
 
             Frm_PrintBase f = new Frm_PrintBase(
-            PiaoEdit.Xing.ShangPinType == Common.Variables.ShangPinType_样本 ? Common.Variables.Report_Print.采购入库草稿_样本_48 : Common.Variables.Report_Print.采购入库草稿_4, PiaoEdit.PiaoNumber, Parameters.printType.prType_预览_打印);
+            PiaoEdit.Xing.ShangPinType == Common.Variables.ShangPinType_样本 ? Common.Variables.Report_Print.采购入库草稿_样本_48 : Common.Variables.Report_Print.采购入库草稿_4, PiaoEdit.PiaoNumber, printType.prType_预览_打印);
             //传递参数 
             f.fill_From_SQL(sqlstr);
 
@@ -605,7 +605,7 @@ namespace Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static System.Data.DataTable get_Print_凭证(String str_凭证Id)
         {
-            Parameters.o_PingZheng o_Edit = (Parameters.o_PingZheng)Common.doSql.DoLoadDataRow_To_Parameter(str_凭证Id);
+            Parameters.o_PingZheng o_Edit = (Parameters.o_PingZheng)Common.doSql.DoLoadDataRow_To_Parameter<Parameters.o_PingZheng>(str_凭证Id);
             if (o_Edit == null)
             {
                 return null;
@@ -617,7 +617,7 @@ namespace Common
 
             DataTable dt = doSql.DoLoadDataSet_To_DataSet(sql).Tables[0];
             
-            dt.Columns.Add(new DataColumn("借方金额2",  typeof(decimal)));//后加一个 列 
+            dt.Columns.Add(new DataColumn("借方金额2",  typeof(string)));//后加一个 列 
 
             foreach (DataRow dr in dt.Rows)
             {

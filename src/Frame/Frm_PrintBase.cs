@@ -33,11 +33,25 @@ namespace Frame
         private DataTable dt_数据;
         private string str_冻结列 = "";
         private int int_最少行数;
+        /// <summary>
+        /// 报表(装模板、按页取数)
+        /// </summary>
+        public ucGridReport ucGridReport1;
+        /// <summary>
+        /// 报表的公共参数
+        /// </summary>
+        public Common.Class.PublicParameters Parameter;
+        /// <summary>
+        /// 是否打印 POS 小票
+        /// </summary>
+        public bool IsPOSPrint;
         #endregion
 
         public Frm_PrintBase()
         {
             InitializeComponent();
+            ucGridReport1 = new ucGridReport(this);
+            Parameter = new Common.Class.PublicParameters(_GridppReport);
         }
 
         public Frm_PrintBase(string str_报表名, string str_表名, printType prType) : this()
@@ -50,7 +64,10 @@ namespace Frame
         }
 
         #region 取数
-        public void fill_From_SQL(string sql) { str_SQL = sql; }
+        /// <summary>
+        /// 取数的 SQL; select 后的 **全部** 之类占位符表示全部列. 有几个结果集时第一个(单据头)的第一行填参数, 第二个是明细
+        /// </summary>
+        public void fill_From_SQL(string sql) { str_SQL = Regex.Replace(sql, @"(?<=\bselect\s+)\*\*[^*\s]*\*+", "*", RegexOptions.IgnoreCase); }
 
         public void fill_From_DataTable(DataTable dt) { Curr_Table = dt; }
 
@@ -96,7 +113,14 @@ namespace Frame
             if (dt_数据 != null)
                 _GridppReport.DetailGrid.Recordset.Table = dt_数据;
             else if (sql != "")
-                _GridppReport.DetailGrid.Recordset.Table = base_db.dbFunction.GetDataSet(sql).Tables[0];
+            {
+                DataSet ds = base_db.dbFunction.GetDataSet(sql);
+                if (ds.Tables.Count > 1 && ds.Tables[0].Rows.Count > 0)
+                    foreach (DataColumn col in ds.Tables[0].Columns)
+                        if (_GridppReport.ParameterByName(col.ColumnName) == null)
+                            Set_Parameter(col.ColumnName, ds.Tables[0].Rows[0][col]);
+                _GridppReport.DetailGrid.Recordset.Table = ds.Tables[ds.Tables.Count > 1 ? 1 : 0];
+            }
             DataTable dt = _GridppReport.DetailGrid.Recordset.Table;
             while (dt.Rows.Count < int_最少行数)
                 dt.Rows.Add(dt.NewRow());
@@ -125,6 +149,27 @@ namespace Frame
         public void S(string name, string value) { Set_Parameter(name, value); }
         public void C(string name, string value) { Set_Parameter(name, value); }
         public void MySetparameterValue(string name, object value) { Set_Parameter(name, value); }
+
+        /// <summary>
+        /// 单据号码(参数"单据号码")
+        /// </summary>
+        public string MyBillNo
+        {
+            get { IGRParameter p = _GridppReport.ParameterByName("单据号码"); return p == null ? "" : p.AsString; }
+        }
+
+        /// <summary>
+        /// 半成品数据(XML: NewDataSet 下的各个元素)的每一项作为参数
+        /// </summary>
+        public void MySetXMLData(string xml)
+        {
+            DataSet ds = new DataSet();
+            ds.ReadXml(new StringReader(xml));
+            foreach (DataTable dt in ds.Tables)
+                foreach (DataRow row in dt.Rows)
+                    foreach (DataColumn col in dt.Columns)
+                        if (row[col] != DBNull.Value) Set_Parameter(col.ColumnName, row[col]);
+        }
 
         public void setFieldVisible(string name, bool visible)
         {

@@ -81,10 +81,41 @@ namespace Parameters
     }
 
     /// <summary>
+    /// 销售票草稿
+    /// </summary>
+    public class o_Piao_Out_Edit : o_Piao_Out
+    {
+    }
+
+    /// <summary>
     /// 采购票
     /// </summary>
     public class o_Piao_In
     {
+        public int ID;
+        public string PiaoNumber = "";
+        public int YuDingDanID;
+        /// <summary>
+        /// 库存类型(型), 从 Kucun_Type 取
+        /// </summary>
+        public o_Kucun_Type Xing = new o_Kucun_Type();
+    }
+
+    /// <summary>
+    /// 采购票草稿
+    /// </summary>
+    public class o_Piao_In_Edit : o_Piao_In
+    {
+    }
+
+    /// <summary>
+    /// 库存类型: 类、型和商品类型
+    /// </summary>
+    public class o_Kucun_Type
+    {
+        public string Lei = "";
+        public string Xing = "";
+        public string ShangPinType = "";
     }
 
     public class db_Piao_In

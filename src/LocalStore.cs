@@ -1,0 +1,46 @@
+using System.Data;
+using Parameters;
+
+namespace Common
+{
+    /// <summary>
+    /// 从帐套取单据、顾客、职员和设置(各对象带着它的行, 用 Rec_* 按列名读)
+    /// </summary>
+    public class LocalStore
+    {
+        private static readonly LocalStore _实例 = new LocalStore();
+
+        public static LocalStore GetInstance()
+        {
+            return _实例;
+        }
+
+        /// <summary>
+        /// 表中 ID 为 id 的行装入新的 T; 没有时返回 null
+        /// </summary>
+        private static T get_Info<T>(string table, string id) where T : class, new()
+        {
+            DataTable dt = db_Common.Query("select * from " + table + " where ID = " + db_Common.Str(id)).Tables[0];
+            return dt.Rows.Count == 0 ? null : new T().Set_Rec(dt.Rows[0]);
+        }
+
+        /// <summary>
+        /// 已审核的销售单
+        /// </summary>
+        public o_Piao_Out GetPiao_OutInfo(string id) { return get_Info<o_Piao_Out>("Piao_Out", id); }
+
+        /// <summary>
+        /// 销售单草稿
+        /// </summary>
+        public o_Piao_Out_Edit GetPiao_Out_EditInfo(string id) { return get_Info<o_Piao_Out_Edit>("Piao_Out_Edit", id); }
+
+        public o_Customer GetCustomerInfo(string id) { return get_Info<o_Customer>("Customer", id); }
+
+        public o_Employee GetEmployeeInfo(string id) { return get_Info<o_Employee>("Employee", id); }
+
+        /// <summary>
+        /// 物价设置(第 id 套)
+        /// </summary>
+        public object Get物价设置Info(int id) { return get_Info<object>("物价设置", id.ToString()) ?? new object(); }
+    }
+}
