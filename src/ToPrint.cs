@@ -109,7 +109,7 @@ namespace Common
                 {
                     sqlstr += @"		select **全部**   from    vPiao_In_Edit t1  
                                         left outer join vBatchNumber_DeliverBatch t8  on t1.ShangPinID = t8.ShangPinID and t1.BatchNumber = t8.BatchNumber and t1.PiaoNumber = t8.PiaoNumber
-		                                where t1.Id = " + PiaoInID.ToString() + "	" + Environment.NewLine;
+		                                where t1.Id = " + PiaoInID.ToString() + ";" + Environment.NewLine;
 
                     sqlstr += @"
                         SELECT    t1.XuHao ,
@@ -122,8 +122,8 @@ namespace Common
                                           t1.DeliverBatch  , 
                                           t1.Unit,  
                                           t1.ShiChangJia 
-                            FROM      dbo.Kucun_ZanCun t1      WHERE     t1.BillType = 'XX'
-                                                    AND t1.BillNumber = XX
+                            FROM      dbo.Kucun_ZanCun t1      WHERE     t1.BillType = '" + Common.Variables.Piao_Type_采购入库_101 + @"'
+                                                    AND t1.BillNumber = " + PiaoInID.ToString() + @";
                     ";
                 }
             }
@@ -211,7 +211,7 @@ namespace Common
             if (Is_新商品入库)
             {
                 string Str_New = "/**新商品*/'*" + PiaoInID.ToString() + "*' as Is_新商品入库, @草稿ID as 草稿ID";  
-                sqlstr += " select " + Str_New;
+                sqlstr += "; select " + Str_New;
                 //新商品入库 - 草稿 - 打印模板。 
                 f = new Frm_PrintBase(global::Common.Variables.Report_Print.新商品入库草稿_3,"", printType.prType_预览_打印);
                 
@@ -265,10 +265,10 @@ namespace Common
                                         	(
                                                 select  *   from     vLibInOut_Type   where sType='1' and sType2='2' and yesno='1' 
                                              )t4    on t4.id=t1.mtype 
-		                            where   t1.id = " + PiaoInID.ToString() + "	" + Environment.NewLine;
+		                            where   t1.id = " + PiaoInID.ToString() + ";" + Environment.NewLine;
 
                 sqlstr += @"		SELECT *
-		FROM     (SELECT    t1.XuHao ,    -- 1
+		FROM     (SELECT    t1.ShangPinID , t1.XuHao ,    -- 1
                                           t1.Num ,  --2
                                           t1.ShangPinName ,
                                           t1.Price ,     --3
@@ -278,15 +278,15 @@ namespace Common
                                           t1.DeliverBatch  , 
                                           t1.Unit, --6 
                                           t1.ShiChangJia 
-                            FROM      dbo.Kucun_YuanShi t1  join dbo.ShangPinName t3 ON t1.ShangPinID = t3.id   WHERE     t1.BillType = 'XX'
+                            FROM      dbo.Kucun_YuanShi t1  join dbo.ShangPinName t3 ON t1.ShangPinID = t3.id   WHERE     t1.BillType = '101'
                                                     AND t1.BillNumber = XX and t1.ShangPinID>0
                                                     ) testYSZ1
 
-                   join (select         t11.*,t33.*   from     (select  **7***    from (
-                                                            select  * from dbo.vKucun_YuanShi_Sum_Id where BillType = 'XX' and BillNumber = XX    
+                   join (select         t11.*,test3333.*   from     (select  **7***    from (
+                                                            select  * from dbo.vKucun_YuanShi_Sum_Id where BillType = '101' and BillNumber = XX    
                                                             )t11 left outer join
                                                             (
-                                                                 select  *  from     vPiao_In t11  where billtype='XX' and  id = XX
+                                                                 select  *  from     vPiao_In t11  where billtype='101' and  id = XX
                                                             )t12    on t12.id=t11.billnumber
                                                             left outer join
 
@@ -310,7 +310,7 @@ namespace Common
                                                     SELECT     
                                                     t3.ShangPinID,   t3.Num2,t3.BatchNumber,  t3.UnitPrice , t3.KuCun
                                                     FROM     vKucun_YuanShi  t3, (     
-                                                    select * from dbo.vKucun_YuanShi_Sum_Id_All    where  BillType = 'XX' and BillNumber = XX	
+                                                    select * from dbo.vKucun_YuanShi_Sum_Id_All    where  BillType = '101' and BillNumber = XX	
                                                     )t4      WHERE     t3.BillType = t4.BillTypeGround  AND t3.BillNumber = t4.BillNumberGround        AND t3.ShangPinID = t4.ShangPinIDGround and t3.CangKu = t4.CangKuGround
                                                     ) t
                                                     GROUP BY ShangPinID,  KuCun,  BatchNumber,  UnitPrice
@@ -319,7 +319,7 @@ namespace Common
 
 
 			    )testYSZ2 on    testYSZ2.ShangPinID = testYSZ1.ShangPinID 	and testYSZ2.BatchNumber = testYSZ1.BatchNumber 	and testYSZ2.Unit = testYSZ1.Unit 
-		    ) testYSZ3;".Replace("XX", PiaoInID.ToString()).Replace("YYY", PiaoEdit.YuDingDanID.ToString());
+		    ;".Replace("XX", PiaoInID.ToString()).Replace("YYY", PiaoEdit.YuDingDanID.ToString());
             }
             else
             {
@@ -437,7 +437,7 @@ namespace Common
 										left outer join ( select  pici.Piao_Order_ID, Sum(pici.Num-pici.RuKuNum) as CanRuKuNum ,  Sum(pici.Num-pici.RuKuNum) as vSumCanRuKuNum   from     dbo.Piao_Pici pici   where pici.Piao_Order_ID>0 and pici.ZanYesorNo='2'  and pici.RuKuNum<pici.Num group by pici.Piao_Order_ID
                                         ) t3 on t1.YuDingDanID=t3.Piao_Order_ID 
 
-                                    ) t1 where 1=1    -- left outer join vPiao_Type t2 on t1.PiaoNumber= t2.ID";
+                                    ) t1 where 1=1;    -- left outer join vPiao_Type t2 on t1.PiaoNumber= t2.ID";
 
 
                     {
@@ -495,12 +495,12 @@ namespace Common
 
 
                         //采购入库或者 调整入库 的 票信息。
-                        sql_票信息 = @"	select   top " + Common.Variables.Sys_Print_第一页单号个数 + @" ROW_NUMBER() OVER(ORDER BY t1.BillType,t1.BillNumber) AS '编号',t1.权限,t1.BillType,t1.BillNumber  
-                               from    Check_PrintSingle  t1  where    t1.BillType = '" + Common.Variables.Piao_Type_采购入库_101 + @"' and t1.BillNumber like '" + PiaoInID.ToString() + @"%'";
+                        sql_票信息 = @";	select   ROW_NUMBER() OVER(ORDER BY t1.BillType,t1.BillNumber) AS '编号',t1.权限,t1.BillType,t1.BillNumber  
+                               from    Check_PrintSingle  t1  where    t1.BillType = '" + Common.Variables.Piao_Type_采购入库_101 + @"' and t1.BillNumber like '" + PiaoInID.ToString() + @"%' limit " + Common.Variables.Sys_Print_第一页单号个数;
 
                     }
 
-                    sqlstr = sqlstr.Replace("XXXX", Environment.NewLine + PiaoInID.ToString() + @" or BillNumber in (select top 100 PanDian_ID from vPanDian_Edit_Sub_AG where BillType = 'XX' and BillNumber like '" + PiaoInID.ToString() + @"%' and isnull(PanDian_ID,0)<>0)");
+                    sqlstr = sqlstr.Replace("XXXX", Environment.NewLine + PiaoInID.ToString() + @" or BillType = 'XX' and BillNumber in (select PanDian_ID from vPanDian_Edit_Sub_AG where BillType = 'XX' and BillNumber like '" + PiaoInID.ToString() + @"%' and ifnull(PanDian_ID,0)<>0 limit 100)").Replace("'XX'", "'" + Common.Variables.Piao_Type_采购入库_101 + "'").Replace("XX", PiaoInID.ToString());
                     
                 }
                
@@ -613,9 +613,9 @@ namespace Common
 
             String sql = @"  select  *  from [vPiao_In_PingZheng1]  where 1=0    ";  //凭证
 
-            sql += " select *   from    dbo.vPingZheng_Piao1  where  pingzhengid = " + o_Edit.Id;
+            sql += "; select *   from    dbo.vPingZheng_Piao1  where  pingzhengid = " + o_Edit.Id;
 
-            DataTable dt = doSql.DoLoadDataSet_To_DataSet(sql).Tables[0];
+            DataTable dt = doSql.DoLoadDataSet_To_DataSet(sql).Tables[1];
             
             dt.Columns.Add(new DataColumn("借方金额2",  typeof(string)));//后加一个 列 
 
