@@ -210,7 +210,7 @@ namespace Common
             Frm_PrintBase f;
             if (Is_新商品入库)
             {
-                string Str_New = "/**新商品*/'*" + PiaoInID.ToString() + "*' as Is_新商品入库, @草稿ID as 草稿ID";  
+                string Str_New = "/**新商品*/'*" + PiaoInID.ToString() + "*' as Is_新商品入库, " + PiaoInID.ToString() + " as 草稿ID";  
                 sqlstr += "; select " + Str_New;
                 //新商品入库 - 草稿 - 打印模板。 
                 f = new Frm_PrintBase(global::Common.Variables.Report_Print.新商品入库草稿_3,"", printType.prType_预览_打印);
@@ -443,7 +443,7 @@ namespace Common
                     {
                         sqlstr += @"
                         SELECT *
-		FROM     (SELECT    t1.XuHao ,    -- 1
+		FROM     (SELECT    t1.ShangPinID , t1.XuHao ,    -- 1
                                           t1.Num ,  --2
                                           t1.ShangPinName ,
                                           t1.Price ,     --3
@@ -491,7 +491,7 @@ namespace Common
                          
 					)t5)t 
 		    on t.vCompShangPinID = t1.ShangPinID and t.vCompBatchNumber = t1.BatchNumber and t.vCompUnitPrice = t1.Price
-        ) t    ";
+        ) t on t.ShangPinID = testYSZ1.ShangPinID and t.BatchNumber = testYSZ1.BatchNumber and t.Unit = testYSZ1.Unit;    ";
 
 
                         //采购入库或者 调整入库 的 票信息。

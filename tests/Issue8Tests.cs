@@ -138,7 +138,7 @@ namespace Common.Tests
         [Fact]
         public void 收付款_顾客和供应商()
         {
-            Sql("insert into Customer values (3, 'C003', '乙客户')");
+            Sql("insert into Customer (ID, _往来单位编码, _往来单位名称) values (3, 'C003', '乙客户')");
             Sql("insert into Supplier (ID, _往来单位编码, _往来单位名称) values (7, 'S007', '甲公司')");
             Sql("insert into V_客户往来表 values (-1, 3, 0, 1, 5, '2026-05-01', '销售', 100), (-1, 3, 2, 1, 5, '2026-05-02', '作废', 50), (-1, 4, 0, 1, 5, '2026-05-03', '别人', 70)");
             Sql("insert into V_供应商往来表 values (-1, 7, 1, 1, -3, '2026-05-04', '采购', 80), (-1, 7, 1, 1, 3, '2026-05-05', '退货', 20)");
@@ -159,7 +159,7 @@ namespace Common.Tests
         [Fact]
         public void 收票单_无往来单位时不打印()
         {
-            Sql("insert into Customer values (3, 'C003', '乙客户')");
+            Sql("insert into Customer (ID, _往来单位编码, _往来单位名称) values (3, 'C003', '乙客户')");
             Sql("insert into V_客户往来表 values (-1, 3, 0, 1, 5, '2026-05-01', '销售', 100)");
             int n = GRPrinter.PrintCount;
             ToPrint.print_收付款(new o_Piao_Out());

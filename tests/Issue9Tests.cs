@@ -23,6 +23,8 @@ namespace Common.Tests
         {
             timers.ForEach(t => t.Stop());
             timers.Clear();
+            string dir = Path.Combine(Application.StartupPath, "账表");
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
             base.Dispose();
         }
 
@@ -63,7 +65,44 @@ namespace Common.Tests
             Sql("insert into " + (table == "Kucun_YuanShi" ? "Piao_In" : "Piao_In_Edit") + " (ID, BillType, PiaoNumber, YuDingDanID, Lei, Xing, Mtype, ShangPinID, BatchNumber) values (" + id + ", '101', 'CG-00" + id + "', 0, 'L1', 'X" + id + "', 1, 1, 'B1')");
             Sql("insert into ShangPinName values (1, 'L1', '普通') on conflict do nothing");
             Sql("insert into ShangPinName values (2, 'L1', '普通') on conflict do nothing");
-            Sql("insert into " + table + " (BillType, BillNumber, XuHao, ShangPinID, ShangPinName, Num, Price, Unit, BatchNumber, CangKu) values ('101', " + id + ", 1, 1, '钢板', 3, 12.5, '张', 'B1', 'K1'), ('101', " + id + ", 2, 2, '螺丝', 100, 0.5, '个', 'B2', 'K1')");
+            Sql("insert into " + table + " (BillType, BillNumber, XuHao, ShangPinID, ShangPinName, Num, Price, Unit, BatchNumber) values ('101', " + id + ", 1, 1, '钢板', 3, 12.5, '张', 'B1'), ('101', " + id + ", 2, 2, '螺丝', 100, 0.5, '个', 'B2')");
+        }
+        /// <summary>关掉下一个消息框, 返回它的文字</summary>
+        static Func<string> CloseMessageBox()
+        {
+            string text = null;
+            OnForm<Form>(f =>
+            {
+                text = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                f.Close();
+            }, "MessageBoxForm");
+            return () => text;
+        }
+
+        /// <summary>等非模态的打印窗口打出第 n 份</summary>
+        static GRPrintedReport WaitPrinted(int n)
+        {
+            DateTime end = DateTime.Now.AddSeconds(10);
+            while (GRPrinter.PrintCount < n && DateTime.Now < end) Application.DoEvents();
+            Assert.Equal(n, GRPrinter.PrintCount);
+            return GRPrinter.LastPrinted;
+        }
+
+        /// <summary>销售单(id 3 已审核, id 9 草稿)、顾客、职员、明细和销售单模板</summary>
+        static void 销售单()
+        {
+            string cols = "(ID, BillID, BillDate, CustomerID, EmployeeID, SongHuoMan, PiaoJu, dwbm, BaoliCost, ServiceCost, NetReceived, BeiZhu)";
+            Sql("insert into Piao_Out " + cols + " values (3, 1003, '2026-06-01', 4, 2, 2, 1, 'D1', 5, 7.5, 120, '加急')");
+            Sql("insert into Piao_Out_Edit " + cols + " values (9, 1009, '2026-06-02', 4, 0, 0, 1, 'D1', 0, 0, 0, '')");
+            Sql("insert into Customer (ID, ChrName, ChrCode, LianxR) values (4, '乙客户', 'C004', '王五')");
+            Sql("insert into Employee values (2, '赵六')");
+            Sql("insert into Piao_Out_Detail values (3, 1, '钢板', 2, 50, 100), (3, 2, '螺丝', 40, 0.5, 20), (9, 1, '水泥', 1, 30, 30)");
+            string dir = Path.Combine(Application.StartupPath, "账表", "销售");
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "销售单.grp"), "Title=销售单\nParameter=页数\nColumn=ShangPinName|品名|4\nColumn=Num|数量|2\n");
+            global_Set.SellReportFormat = "销售单.grp";
+            global_Set.sReportStyle = "";
+            global_Set.sReportTitle1 = global_Set.sReportTitle2 = global_Set.sReportFootnote1 = global_Set.sReportFootnote2 = "";
         }
         #endregion
 
@@ -82,6 +121,95 @@ namespace Common.Tests
             Assert.Equal("采购入库报表3_样本_49", r.Title);
             Assert.Equal("CG-006", r.Parameters["PiaoNumber"]);
             Assert.Equal(2, r.Rows.Rows.Count);
+        }
+    
+        [Fact]
+        public void 采购入库草稿_普通和新商品()
+        {
+            采购入库单(7, "普通", "Kucun_ZanCun");
+            Sql("insert into Check_PrintSingle values ('1', '101', '7'), ('1', '101', '8')");
+            GRPrintedReport r = PrintFromPreview(() => ToPrint.print_入库单草稿(7, "101"));
+            Assert.Equal("采购入库草稿_4", r.Title);
+            Assert.Equal("CG-007", r.Parameters["PiaoNumber"]);
+            Assert.Equal(new List<object> { "钢板", "螺丝" }, Column(r, "ShangPinName"));
+            r = PrintFromPreview(() => ToPrint.print_入库单_草稿(7, "101"));
+            Assert.Equal("采购入库草稿_1", r.Title);
+            Assert.Equal(new List<object> { "钢板", "螺丝" }, Column(r, "ShangPinName"));
+            r = PrintFromPreview(() => ToPrint.print_入库单_草稿(7, "103"));
+            Assert.Equal("新商品入库草稿_3", r.Title);
+            Assert.Equal("CG-007", r.Parameters["PiaoNumber"]);
+            Assert.Equal(2, r.Rows.Rows.Count);
+        }
+    
+        [Fact]
+        public void 采购入库单_重复打印()
+        {
+            采购入库单(5, "普通");
+            Sql("insert into Piao_In (ID, BillType, PiaoNumber, Lei, Xing, ShangPinID, BatchNumber) values (8, '101', 'CG-008', 'L1', 'X5', 1, 'B1')");
+            Sql("insert into vBatchNumber values (1, 'B1')");
+            GRPrintedReport r = PrintFromPreview(() => ToPrint.print_入库单_重复打印(new List<int> { 5, 8 }));
+            Assert.Equal("复合采购入库单_101", r.Title);
+            Assert.Equal(new List<object> { "CG-005", "CG-008" }, Column(r, "PiaoNumber"));
+        }
+
+        [Fact]
+        public void 凭证_数据打印和查无此凭证()
+        {
+            Sql("insert into 系统参数 values ('公司名称', '测试公司')");
+            Sql("insert into PingZheng (Id, s_凭证编码, o_往来科目名, d_金额, s_制单人, t_制单日期) values (1, 'PZ20260001', '甲公司', 123.45, '张三', '2026-07-01')");
+            Sql("insert into vPingZheng_Piao1 values (1, '进货', '库存商品', 123.45, 0)");
+            DataTable dt = ToPrint.get_Print_凭证("1");
+            Assert.Equal("壹佰贰拾叁元肆角伍分", dt.Rows.Cast<DataRow>().Single()["借方金额2"]);
+            GRPrintedReport r = PrintFromPreview(() => ToPrint.print_凭证("1"));
+            Assert.Equal("测试公司", r.Parameters["公司名称"]);
+            Assert.Equal("甲公司,", r.Parameters["往来单位"]);
+            Assert.Equal("0001#", r.Parameters["汇总编码"]);
+            Assert.Equal("2026年07月01日", r.Parameters["制单日期"]);
+            Assert.Equal(12, r.Rows.Rows.Count);
+            Assert.Equal("进货", r.Rows.Rows[0]["摘要"]);
+            Func<string> msg = CloseMessageBox();
+            ToPrint.print_凭证("99");
+            Assert.Equal("预览报表失败，查无此凭证！", msg());
+        }
+
+        [Fact]
+        public void 销售单_审核草稿和POS小票()
+        {
+            销售单();
+            int n = GRPrinter.PrintCount;
+            OnForm<Frm_PrintBase>(f => f.btn_Ok.PerformClick());
+            ToPrint.print_销售单(3, "", true);
+            GRPrintedReport r = WaitPrinted(n + 1);
+            Assert.Equal("销售单", r.Title);
+            Assert.Equal("1003", r.Parameters["单据号码"]);
+            Assert.Equal("乙客户", r.Parameters["单位名称"]);
+            Assert.Equal("赵六", r.Parameters["开票员名称"]);
+            Assert.Equal("12.50", r.Parameters["费用合计"]);
+            Assert.Equal("加急", r.Parameters["备注"]);
+            Assert.Equal(new List<object> { "钢板", "螺丝" }, Column(r, "ShangPinName"));
+            OnForm<Frm_PrintBase>(f => f.btn_Ok.PerformClick());
+            ToPrint.print_销售单(9, "", false, printType.prType_预览_打印);
+            r = WaitPrinted(n + 2);
+            Assert.Equal("1009", r.Parameters["单据号码"]);
+            Assert.Equal(new List<object> { "水泥" }, Column(r, "ShangPinName"));
+            // POS 小票直接打印, 大写金额
+            ToPrint.print_POS小票(3, "小票", "", "谢谢", "", true, true, false);
+            r = WaitPrinted(n + 3);
+            Assert.Equal("小票", r.Parameters["报表抬头1"]);
+            Assert.Equal("谢谢", r.Parameters["报表脚注1"]);
+            Assert.Equal("壹拾贰元伍角整", r.Parameters["大写金额"]);
+            Assert.Equal(2, r.Rows.Rows.Count);
+        }
+
+        [Fact]
+        public void 销售单_重复打印()
+        {
+            销售单();
+            Sql("insert into Piao_Out (ID, BillID, CustomerID) values (5, 1005, 4)");
+            Sql("insert into Piao_Out_Detail values (5, 1, '沙子', 3, 10, 30)");
+            GRPrintedReport r = PrintFromPreview(() => ToPrint.print_销售单_重复打印(new List<int> { 3, 5 }));
+            Assert.Equal(new List<object> { 1003L, 1003L, 1005L }, Column(r, "单据号码"));
+            Assert.Equal(new List<object> { "钢板", "螺丝", "沙子" }, Column(r, "ShangPinName"));
         }
     }
 }

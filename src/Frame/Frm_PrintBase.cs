@@ -109,7 +109,7 @@ namespace Frame
         /// </summary>
         public void fill_报表()
         {
-            string sql = get_SQL(); File.WriteAllText("/tmp/sql9.txt", sql);
+            string sql = get_SQL();
             if (dt_数据 != null)
                 _GridppReport.DetailGrid.Recordset.Table = dt_数据;
             else if (sql != "")

@@ -71,7 +71,7 @@ create table vPanDian_Edit_Sub_AG (BillType text, BillNumber text, PanDian_ID in
 create table PingZheng (Id integer primary key, s_仓库名 text, s_凭证编码 text, o_往来科目名 text, o_往来科目代码 text, s_科目代码 text, s_科目名 text, d_金额 real, s_业务种类 text, s_经手人 text, s_制单人 text, t_制单日期 text, s_审核人 text, s_用途 text);
 create table vPiao_In_PingZheng1 (pingzhengid integer);
 create table vPingZheng_Piao1 (pingzhengid integer, 摘要 text, 科目 text, 借方金额 real, 贷方金额 real);
-create table Piao_Out (ID integer primary key, BillID text, BillDate text, CustomerID integer, EmployeeID integer, SongHuoMan integer, CaiGouID integer, PiaoJu integer, dwbm text, LingJny real, LingLiR real, BaoliCost real, ServiceCost real, NetReceived real, JieKuanStatus real, XiaoPiaoStatus text, XuShiBuJZ text, SellReportTitle text, BeiZhu text,
+create table Piao_Out (ID integer primary key, BillID integer, BillDate text, CustomerID integer, EmployeeID integer, SongHuoMan integer, CaiGouID integer, PiaoJu integer, dwbm text, LingJny real, LingLiR real, BaoliCost real, ServiceCost real, NetReceived real, JieKuanStatus real, XiaoPiaoStatus text, XuShiBuJZ text, SellReportTitle text, BeiZhu text,
   Extend1 text, Extend2 text, Extend3 text, Extend4 text, Extend5 text, Extend6 text, Extend7 text, Extend8 text, Extend9 text, Extend10 text, Extend11 text, Extend12 text, Extend13 text, Extend14 text, Extend15 text);
 create table Piao_Out_Edit as select * from Piao_Out where 0;
 create table Piao_Out_Detail (PiaoOutID integer, XuHao integer, ShangPinName text, Num real, Price real, Money real);
@@ -90,3 +90,4 @@ alter table Customer add column BankNum text;
 alter table Customer add column TaxNum text;
 alter table Customer add column SellReportFormat text;
 alter table Customer add column JiFen real;
+insert into 物价设置 (ID, Is有批次编号, 广东等保版, 动销查询设置) values (1, 0, 0, '');
