@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Frame;
@@ -67,8 +69,12 @@ namespace Example
             ParameterInfo[] ps = mi.GetParameters();
             object[] values = new object[ps.Length];
             for (int i = 0; i < ps.Length; i++)
-                values[i] = ps[i].ParameterType.IsEnum ? Enum.Parse(ps[i].ParameterType, args[i + 3]) : Convert.ChangeType(args[i + 3], ps[i].ParameterType);
+                values[i] = ps[i].ParameterType.IsEnum ? Enum.Parse(ps[i].ParameterType, args[i + 3])
+                    : ps[i].ParameterType == typeof(List<int>) ? args[i + 3].Split(',').Select(int.Parse).ToList()
+                    : Convert.ChangeType(args[i + 3], ps[i].ParameterType);
             mi.Invoke(null, values);
+            // 非模态的打印窗口(销售单): 等它关闭
+            while (Application.OpenForms.Count > 0) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
             grproLib.GRPrintedReport r = grproLib.GRPrinter.LastPrinted;
             if (r == null) { Console.WriteLine("打印机没有收到报表"); return 0; }
             Console.WriteLine("打印机收到: " + r.Title);

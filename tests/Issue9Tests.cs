@@ -99,7 +99,7 @@ namespace Common.Tests
             Sql("insert into Piao_Out_Detail values (3, 1, '钢板', 2, 50, 100), (3, 2, '螺丝', 40, 0.5, 20), (9, 1, '水泥', 1, 30, 30)");
             string dir = Path.Combine(Application.StartupPath, "账表", "销售");
             Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, "销售单.grp"), "Title=销售单\nParameter=页数\nColumn=ShangPinName|品名|4\nColumn=Num|数量|2\n");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "账表", "销售", "销售单.grp"), Path.Combine(dir, "销售单.grp"), true);
             global_Set.SellReportFormat = "销售单.grp";
             global_Set.sReportStyle = "";
             global_Set.sReportTitle1 = global_Set.sReportTitle2 = global_Set.sReportFootnote1 = global_Set.sReportFootnote2 = "";
@@ -111,14 +111,14 @@ namespace Common.Tests
         {
             采购入库单(5, "普通");
             GRPrintedReport r = PrintFromPreview(() => ToPrint.print_入库单(5, "101"));
-            Assert.Equal("采购入库报表_2", r.Title);
+            Assert.Equal("采购入库单", r.Title);
             Assert.Equal("CG-005", r.Parameters["PiaoNumber"]);
             Assert.Equal(new List<object> { "钢板", "螺丝" }, Column(r, "ShangPinName"));
             // 样本商品, 直接打印
             采购入库单(6, Variables.ShangPinType_样本);
             ToPrint.print_入库单(6, "101", printType.prType_直接打印);
             r = GRPrinter.LastPrinted;
-            Assert.Equal("采购入库报表3_样本_49", r.Title);
+            Assert.Equal("采购入库单(样本)", r.Title);
             Assert.Equal("CG-006", r.Parameters["PiaoNumber"]);
             Assert.Equal(2, r.Rows.Rows.Count);
         }
@@ -129,14 +129,14 @@ namespace Common.Tests
             采购入库单(7, "普通", "Kucun_ZanCun");
             Sql("insert into Check_PrintSingle values ('1', '101', '7'), ('1', '101', '8')");
             GRPrintedReport r = PrintFromPreview(() => ToPrint.print_入库单草稿(7, "101"));
-            Assert.Equal("采购入库草稿_4", r.Title);
+            Assert.Equal("采购入库单(草稿 附单号表)", r.Title);
             Assert.Equal("CG-007", r.Parameters["PiaoNumber"]);
             Assert.Equal(new List<object> { "钢板", "螺丝" }, Column(r, "ShangPinName"));
             r = PrintFromPreview(() => ToPrint.print_入库单_草稿(7, "101"));
-            Assert.Equal("采购入库草稿_1", r.Title);
+            Assert.Equal("采购入库单(草稿)", r.Title);
             Assert.Equal(new List<object> { "钢板", "螺丝" }, Column(r, "ShangPinName"));
             r = PrintFromPreview(() => ToPrint.print_入库单_草稿(7, "103"));
-            Assert.Equal("新商品入库草稿_3", r.Title);
+            Assert.Equal("新商品入库单(草稿)", r.Title);
             Assert.Equal("CG-007", r.Parameters["PiaoNumber"]);
             Assert.Equal(2, r.Rows.Rows.Count);
         }
@@ -148,7 +148,7 @@ namespace Common.Tests
             Sql("insert into Piao_In (ID, BillType, PiaoNumber, Lei, Xing, ShangPinID, BatchNumber) values (8, '101', 'CG-008', 'L1', 'X5', 1, 'B1')");
             Sql("insert into vBatchNumber values (1, 'B1')");
             GRPrintedReport r = PrintFromPreview(() => ToPrint.print_入库单_重复打印(new List<int> { 5, 8 }));
-            Assert.Equal("复合采购入库单_101", r.Title);
+            Assert.Equal("采购入库单(多张)", r.Title);
             Assert.Equal(new List<object> { "CG-005", "CG-008" }, Column(r, "PiaoNumber"));
         }
 

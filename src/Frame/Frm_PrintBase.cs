@@ -65,7 +65,7 @@ namespace Frame
 
         #region 取数
         /// <summary>
-        /// 取数的 SQL; select 后的 **全部** 之类占位符表示全部列. 有几个结果集时第一个(单据头)的第一行填参数, 第二个是明细
+        /// 取数的 SQL; select 后的 **全部** 之类占位符表示全部列. 有几个结果集时第一个(单据头)的第一行填还空着的参数, 第二个是明细
         /// </summary>
         public void fill_From_SQL(string sql) { str_SQL = Regex.Replace(sql, @"(?<=\bselect\s+)\*\*[^*\s]*\*+", "*", RegexOptions.IgnoreCase); }
 
@@ -117,7 +117,7 @@ namespace Frame
                 DataSet ds = base_db.dbFunction.GetDataSet(sql);
                 if (ds.Tables.Count > 1 && ds.Tables[0].Rows.Count > 0)
                     foreach (DataColumn col in ds.Tables[0].Columns)
-                        if (_GridppReport.ParameterByName(col.ColumnName) == null)
+                        if (_GridppReport.ParameterByName(col.ColumnName) == null || _GridppReport.ParameterByName(col.ColumnName).AsString == "")
                             Set_Parameter(col.ColumnName, ds.Tables[0].Rows[0][col]);
                 _GridppReport.DetailGrid.Recordset.Table = ds.Tables[ds.Tables.Count > 1 ? 1 : 0];
             }
