@@ -199,6 +199,12 @@ namespace Common.Tests
             Assert.Equal("谢谢", r.Parameters["报表脚注1"]);
             Assert.Equal("壹拾贰元伍角整", r.Parameters["大写金额"]);
             Assert.Equal(2, r.Rows.Rows.Count);
+            // 模板装不上: 不显示也不打印
+            global_Set.SellReportFormat = "无此格式.grp";
+            ToPrint.print_销售单(3, "", true);
+            Application.DoEvents();
+            Assert.Equal(n + 3, GRPrinter.PrintCount);
+            Assert.Empty(Application.OpenForms.OfType<Frm_PrintBase>());
         }
 
         [Fact]
