@@ -8,7 +8,6 @@ using DevComponents.Editors;
 using Frame;
 using Parameters;
 using Common.Properties;
-using Function;
 
 
 namespace Common
@@ -392,7 +391,7 @@ namespace Common
         {
             if (_oLib != null)
             {
-                os_NowLib b = (Parameters.os_NowLib)Parameters.biz_NowLib.Query_osByCond("字段对比='" + _strObjectName + "' and 门店ID = " + _oLib.仓库ID.ToString());
+                os_NowLib b = (Parameters.os_NowLib)Parameters.biz_NowLib.Query_osByCond("仓库ID = " + _oLib.仓库ID.ToString());
                 if (b != null)
                 {
                     cb_门店.Enabled = false;

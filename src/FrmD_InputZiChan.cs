@@ -371,8 +371,8 @@ namespace Common
             this.txt_名称.Border.Class = "TextBoxBorder";
             this.txt_名称.DecimalPlaces = 0;
             this.txt_名称.FocusHighlightEnabled = true;
-            this.txt_名称.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.数字限制;
-            this.txt_名称.InputType = Frame.TextNumBox.enumInputType.整数类型;
+            this.txt_名称.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.全部;
+            this.txt_名称.InputType = Frame.TextNumBox.enumInputType.String;
             this.txt_名称.Location = new System.Drawing.Point(57, 6);
             this.txt_名称.MaxLength = 20;
             this.txt_名称.Name = "txt_名称";
@@ -401,8 +401,8 @@ namespace Common
             this.txt_备注.Border.Class = "TextBoxBorder";
             this.txt_备注.DecimalPlaces = 0;
             this.txt_备注.FocusHighlightEnabled = true;
-            this.txt_备注.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.数字限制;
-            this.txt_备注.InputType = Frame.TextNumBox.enumInputType.整数类型;
+            this.txt_备注.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.全部;
+            this.txt_备注.InputType = Frame.TextNumBox.enumInputType.String;
             this.txt_备注.Location = new System.Drawing.Point(57, 36);
             this.txt_备注.MaxLength = 50;
             this.txt_备注.Name = "txt_备注";

@@ -25,6 +25,7 @@ namespace Common
             if (this.txt_序列号.Text == "")
             {
                 MessageBox.Show("请输入序列号！");
+                this.DialogResult = DialogResult.None;
                 return;
             }
             #endregion

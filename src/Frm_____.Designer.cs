@@ -194,7 +194,7 @@ namespace Common
             // 
             // 开头
             // 
-            this.开头.Text = "起始于";
+            this.开头.Text = "开头";
             // 
             // 包含
             // 

@@ -210,7 +210,7 @@ namespace Common
 
                 if (cond.is_OR)
                 {
-                    if (!rs.EndsWith(" or "))
+                    if (!rs.EndsWith(" or ") && rs != "1=1")
                         rs += " or ";
                     continue;
                 }
@@ -236,7 +236,7 @@ namespace Common
 
                 if (curCol.data_Type == typeof(DateTime))
                 {
-                    n = "#";
+                    n = "'";
 
                     if (curCol.format == "yyyy年MM月dd日"
                         || curCol.format == "yyyy年MM月dd日 hh时mm分ss秒"
@@ -258,6 +258,8 @@ namespace Common
                 decimal tmp_num;
                 if (n == "" && !decimal.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture, out tmp_num))
                     n = "'";
+                else if (n == "")
+                    text = decimal.Parse(text, NumberStyles.Number, CultureInfo.CurrentCulture).ToString(CultureInfo.InvariantCulture);
 
                 if (cond.cb_符号.Text == "包含")
                     rs += colName + " like '%" + text + "%'";
@@ -689,7 +691,7 @@ namespace Common
                 return;
 
             _Frm_新条件.DataType = dgvCol.ValueType;
-            _Frm_新条件.cb_符号.Text = format.Substring(format.IndexOf(" ") + 1);
+            _Frm_新条件.cb_符号.Text = get_右键符号(format.Substring("本列查询".Length));
             _Frm_新条件.lb_列名.Text = dgvCol.HeaderText;
             _Frm_新条件.txt_dgv列名.Text = dgvCol.Name;
             _Frm_新条件.format = dgvCol.DefaultCellStyle.Format;
@@ -728,6 +730,17 @@ namespace Common
                 curCol = getColumnMsg(dgvCol);
                 this.Add_新条件(curCol);
             }
+        }
+
+        /// <summary>
+        /// 右键菜单项(本列查询等于 等)对应的符号; Like、开头、包含 即其名
+        /// </summary>
+        private static string get_右键符号(string str_菜单)
+        {
+            string[] 名称 = { "等于", "不等于", "大于", "大于等于", "小于", "小于等于" };
+            string[] 符号 = { "=", "<>", ">", ">=", "<", "<=" };
+            int i = Array.IndexOf(名称, str_菜单);
+            return i < 0 ? str_菜单 : 符号[i];
         }
 
         /// <summary>

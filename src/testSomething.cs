@@ -129,7 +129,7 @@ namespace Common
             }
 
             int sec = Frame.CommonX.LoadRegInt(@"SYSTEM\currentcontrolset\control\session manager\bb");
-            DateTime xxrr = DateTime.Parse(@"SYSTEM\currentcontrolset\control\session manager\gg");
+            DateTime xxrr; DateTime.TryParse(Convert.ToString(Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SYSTEM\currentcontrolset\control\session manager", "gg", "")), out xxrr);
             DateTime rt = xxrr.AddSeconds(sec);
             if (rt.Year < 2000)//时间太早，毫无可能
             {
