@@ -70,6 +70,14 @@ namespace Common
             string sql = get_SQL();
             if (sql == null || base_db.dbFunction.DbConnect1.State != ConnectionState.Open) return;
             DataTable dt = Parameters.db_Common.Query(sql).Tables[0];
+            if (dt.Columns["ID"].DataType == typeof(long))
+            {
+                // SQLite 的整数是 long; 调用方以 int 设 SelectedValue
+                DataTable dt_int = dt.Clone();
+                dt_int.Columns["ID"].DataType = typeof(int);
+                foreach (DataRow r in dt.Rows) dt_int.ImportRow(r);
+                dt = dt_int;
+            }
             if (Add_Space)
             {
                 DataRow row = dt.NewRow();

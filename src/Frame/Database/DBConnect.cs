@@ -59,7 +59,8 @@ namespace Frame.Database
         #region 事务
         public void BeginTransaction()
         {
-            _tran = DbConnect1.BeginTransaction();
+            // 延迟加锁: BEGIN IMMEDIATE 会同时锁附加的 dbo(同一文件), 自己锁住自己
+            _tran = DbConnect1.BeginTransaction(true);
         }
 
         public void Commit()

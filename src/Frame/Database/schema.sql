@@ -18,5 +18,5 @@ create table if not exists NowLib (仓库ID integer, 商品ID integer, 数量 re
 create table NowLib_Serial (序列号 text primary key, 商品ID integer, 备注 text);
 create table 资产分类 (资产分类ID integer primary key, 名称 text, 是否付款方式 integer, 是否收款方式 integer, 是否快递 integer, 备注 text, 图片 text, 是否系统类型 integer default 0);
 create table 工资帐套项目 (ID integer primary key, 工资帐套ID integer, 工资项目 text, 项目类型 text, 计算公式 text);
-create table 员工 (员工ID integer primary key, 姓名 text, 工资帐套ID integer, 出生日期 text, 入职日期 text, 年龄 integer, 工龄 integer, 基本工资 real);
+create table 员工 (员工ID integer primary key, 姓名 text, 工资帐套ID integer, 出生日期 text, 入职日期 text, 年龄 integer default 0, 工龄 integer default 0, 基本工资 real default 0);
 create table 工资明细 (工资帐套ID integer, 工资年 integer, 工资月 integer, 员工ID integer, 工资项目 text, 金额 real);
