@@ -18,7 +18,7 @@ namespace Example
         {
             if (args.Length < 1)
             {
-                Console.WriteLine("用法: Example.exe 类名 [数据文件夹 [帐套名]]   (例如 FrmD_EditTiaoMa、MyCountBar)");
+                Console.WriteLine("用法: Example.exe 类名 [数据文件夹 [帐套名 [字段=值 ...]]]   (例如 FrmD_EditTiaoMa、MyCountBar)");
                 return 1;
             }
             ConnectMsg conMsg = new ConnectMsg { server = args.Length > 1 ? args[1] : "data", sIniDataBase = args.Length > 2 ? args[2] : "示例帐套" };
@@ -35,6 +35,12 @@ namespace Example
             Application.EnableVisualStyles();
             Type type = typeof(Common.LPTControl).Assembly.GetType("Common." + args[0], true);
             object obj = Activator.CreateInstance(type);
+            for (int i = 3; i < args.Length; i++)
+            {
+                // 其后的参数 字段=值 设对象的公共字段(字符串、数字)
+                FieldInfo fi = type.GetField(args[i].Substring(0, args[i].IndexOf('=')));
+                fi.SetValue(obj, Convert.ChangeType(args[i].Substring(args[i].IndexOf('=') + 1), fi.FieldType));
+            }
             foreach (FieldInfo field in type.GetFields())
                 if (field.FieldType == typeof(ConnectMsg))
                     field.SetValue(obj, new ConnectMsg { server = conMsg.server, sIniDataBase = conMsg.sIniDataBase });

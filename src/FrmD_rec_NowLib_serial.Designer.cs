@@ -113,7 +113,7 @@ namespace Common
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(35, 14);
             this.label1.TabIndex = 32;
-            this.label1.Text = "序列号";
+            this.label1.Text = "备注";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txt_备注
