@@ -16,7 +16,16 @@ namespace Common
         /// 选项内容的类别
         /// </summary>
         [DefaultValue(EnumContentType.none)]
-        public EnumContentType ContentType { get; set; }
+        public EnumContentType ContentType
+        {
+            get { return _contentType; }
+            set
+            {
+                _contentType = value;
+                InitItems();
+            }
+        }
+        private EnumContentType _contentType;
         /// <summary>
         /// 小资料的分类名, 或内容类别的附加条件
         /// </summary>
@@ -27,14 +36,23 @@ namespace Common
             set
             {
                 _option = value;
-                if (IsHandleCreated) InitItems();
+                InitItems();
             }
         }
         private string _option = "";
         /// <summary>
         /// 是否加一个空白项
         /// </summary>
-        public bool Add_Space { get; set; }
+        public bool Add_Space
+        {
+            get { return _add_Space; }
+            set
+            {
+                _add_Space = value;
+                InitItems();
+            }
+        }
+        private bool _add_Space;
         /// <summary>
         /// 门店ID; 0 为全部
         /// </summary>
@@ -50,7 +68,7 @@ namespace Common
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
-            InitItems();
+            if (DataSource == null) InitItems();
         }
 
         /// <summary>
@@ -70,14 +88,6 @@ namespace Common
             string sql = get_SQL();
             if (sql == null || base_db.dbFunction.DbConnect1.State != ConnectionState.Open) return;
             DataTable dt = Parameters.db_Common.Query(sql).Tables[0];
-            if (dt.Columns["ID"].DataType == typeof(long))
-            {
-                // SQLite 的整数是 long; 调用方以 int 设 SelectedValue
-                DataTable dt_int = dt.Clone();
-                dt_int.Columns["ID"].DataType = typeof(int);
-                foreach (DataRow r in dt.Rows) dt_int.ImportRow(r);
-                dt = dt_int;
-            }
             if (Add_Space)
             {
                 DataRow row = dt.NewRow();
@@ -91,12 +101,26 @@ namespace Common
             DataSource = dt;
         }
 
+        /// <summary>
+        /// 按值选中; 值先转成选项表中值列的类型(如职员ID存为文字时)
+        /// </summary>
+        public new object SelectedValue
+        {
+            get { return base.SelectedValue; }
+            set
+            {
+                DataTable dt = DataSource as DataTable;
+                base.SelectedValue = dt == null || value == null || value == DBNull.Value || value.ToString() == "" || !dt.Columns.Contains(ValueMember) ? value
+                    : Convert.ChangeType(value, dt.Columns[ValueMember].DataType);
+            }
+        }
+
         private string get_SQL()
         {
             switch (ContentType)
             {
                 case EnumContentType.SmallDoc:
-                    return "select Name as ID, Name from doc_small_items where Class=" + Parameters.db_Common.Str(option) + " order by ID";
+                    return "select Name as ID, Name from doc_small_items where Class=" + Parameters.db_Common.Str(option) + " order by doc_small_items.ID";
                 case EnumContentType.EmployeeName:
                     return "select 职员ID as ID, 姓名 as Name from 职员 order by 职员ID";
                 case EnumContentType.CustomerType:

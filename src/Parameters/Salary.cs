@@ -6,7 +6,7 @@ using System.Text.RegularExpressions;
 namespace Parameters
 {
     /// <summary>
-    /// 工资帐套的一个工资项目(表 工资帐套项目); 按表中次序核算
+    /// 工资帐套的一个工资项目(表 SalaryGroup_Items); 按表中次序核算
     /// </summary>
     public class o_SalaryGroup_Items
     {
@@ -33,8 +33,20 @@ namespace Parameters
         /// </summary>
         public static os_SalaryGroup_Items Query_osByCond(string cond)
         {
-            o_SalaryGroup_Items[] objs = db_Common.Select<o_SalaryGroup_Items>("工资帐套项目", cond + " order by ID");
+            o_SalaryGroup_Items[] objs = db_Common.Select<o_SalaryGroup_Items>("SalaryGroup_Items", cond + " order by ID");
             return objs.Length == 0 ? null : new os_SalaryGroup_Items { objs = objs };
+        }
+    }
+
+    public static class db_SalaryGroup
+    {
+        /// <summary>
+        /// 工资帐套的各项目; 没有这个帐套时返回 null
+        /// </summary>
+        public static os_SalaryGroup_Items get_os_Items(string id)
+        {
+            if (db_Common.SelectOne<o_SalaryGroup_Items>("SalaryGroup", "f_wageGroupID=" + db_Common.Str(id)) == null) return null;
+            return new os_SalaryGroup_Items { objs = db_Common.Select<o_SalaryGroup_Items>("SalaryGroup_Items", "工资帐套ID=" + db_Common.Str(id)) };
         }
     }
 
@@ -113,7 +125,7 @@ namespace Parameters
             string 员工字段 = new db_Worker().员工字段集合;
             List<string> 无效 = new List<string>();
             foreach (string s in get_计算公式中式工资项(计算公式))
-                if (!员工字段.Contains("," + s + ",") && db_Common.Query("select 1 from 工资帐套项目 where 工资帐套ID=" + 工资帐套ID
+                if (!员工字段.Contains("," + s + ",") && db_Common.Query("select 1 from SalaryGroup_Items where 工资帐套ID=" + 工资帐套ID
                     + " and 工资项目=" + db_Common.Str(s)).Tables[0].Rows.Count == 0)
                     无效.Add(s);
             return string.Join(",", 无效);
