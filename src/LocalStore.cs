@@ -20,7 +20,15 @@ namespace Common
         /// </summary>
         private static T get_Info<T>(string table, string id) where T : class, new()
         {
-            DataTable dt = db_Common.Query("select * from " + table + " where ID = " + db_Common.Str(id)).Tables[0];
+            return get_Info<T>("select * from " + table + " where ID = " + db_Common.Str(id));
+        }
+
+        /// <summary>
+        /// 查询的第一行装入新的 T; 没有时返回 null
+        /// </summary>
+        private static T get_Info<T>(string sql) where T : class, new()
+        {
+            DataTable dt = db_Common.Query(sql).Tables[0];
             return dt.Rows.Count == 0 ? null : new T().Set_Rec(dt.Rows[0]);
         }
 
@@ -34,9 +42,22 @@ namespace Common
         /// </summary>
         public o_Piao_Out_Edit GetPiao_Out_EditInfo(string id) { return get_Info<o_Piao_Out_Edit>("Piao_Out_Edit", id); }
 
-        public o_Customer GetCustomerInfo(string id) { return get_Info<o_Customer>("Customer", id); }
+        /// <summary>
+        /// 顾客(顾客表), 列另有打印用的名称: ChrName 名称, ChrCode 编号, LianxR 联系人, ChrAddress 地址, OfficePhone 电话, HomePhone 传真, JiFen 积分
+        /// </summary>
+        public o_Customer GetCustomerInfo(string id)
+        {
+            return get_Info<o_Customer>("select *, CustomerName as ChrName, CustomerID as ChrCode, ContactName as LianxR, CustomerAddress as ChrAddress, Phone2 as mobileTelephone,"
+                + " PhoneNum as OfficePhone, Fax as HomePhone, _IPoints as JiFen from 顾客 where ID = " + db_Common.Str(id));
+        }
 
-        public o_Employee GetEmployeeInfo(string id) { return get_Info<o_Employee>("Employee", id); }
+        /// <summary>
+        /// 职员(业务员、开票员), ChrName 为姓名
+        /// </summary>
+        public o_Employee GetEmployeeInfo(string id)
+        {
+            return get_Info<o_Employee>("select 职员ID as ID, 姓名 as ChrName from 职员 where 职员ID = " + db_Common.Str(id));
+        }
 
         /// <summary>
         /// 物价设置(第 id 套)

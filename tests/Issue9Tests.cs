@@ -94,8 +94,8 @@ namespace Common.Tests
             string cols = "(ID, BillID, BillDate, CustomerID, EmployeeID, SongHuoMan, PiaoJu, dwbm, BaoliCost, ServiceCost, NetReceived, BeiZhu)";
             Sql("insert into Piao_Out " + cols + " values (3, 1003, '2026-06-01', 4, 2, 2, 1, 'D1', 5, 7.5, 120, '加急')");
             Sql("insert into Piao_Out_Edit " + cols + " values (9, 1009, '2026-06-02', 4, 0, 0, 1, 'D1', 0, 0, 0, '')");
-            Sql("insert into Customer (ID, ChrName, ChrCode, LianxR) values (4, '乙客户', 'C004', '王五')");
-            Sql("insert into Employee values (2, '赵六')");
+            Sql("insert into 顾客 (ID, CustomerID, CustomerName, ContactName) values (4, 'C004', '乙客户', '王五')");
+            Sql("insert into 职员 values (2, '赵六')");
             Sql("insert into Piao_Out_Detail values (3, 1, '钢板', 2, 50, 100), (3, 2, '螺丝', 40, 0.5, 20), (9, 1, '水泥', 1, 30, 30)");
             string dir = Path.Combine(Application.StartupPath, "账表", "销售");
             Directory.CreateDirectory(dir);
