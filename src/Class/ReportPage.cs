@@ -11,10 +11,6 @@ namespace Common.Class
         /// 页号(按它排序)
         /// </summary>
         public int Number;
-        /// <summary>
-        /// 单据 ID
-        /// </summary>
-        public int BillID;
         public DataTable Rows;
     }
 }

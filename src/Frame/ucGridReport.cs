@@ -59,7 +59,7 @@ namespace Frame
             {
                 DataTable page = dt.Clone();
                 foreach (DataRow row in dt.Select("PiaoOutID = " + ids[i])) page.ImportRow(row);
-                list.Add(new Common.Class.ReportPage { Number = i + 1, BillID = ids[i], Rows = page });
+                list.Add(new Common.Class.ReportPage { Number = i + 1, Rows = page });
             }
             return list;
         }
