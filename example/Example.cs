@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Frame;
@@ -18,7 +20,7 @@ namespace Example
         {
             if (args.Length < 1)
             {
-                Console.WriteLine("用法: Example.exe 类名 [数据文件夹 [帐套名]]   (例如 FrmD_EditTiaoMa、MyCountBar)");
+                Console.WriteLine("用法: Example.exe 类名 [数据文件夹 [帐套名 [字段=值 ...]]]   (例如 FrmD_EditTiaoMa、MyCountBar)");
                 return 1;
             }
             ConnectMsg conMsg = new ConnectMsg { server = args.Length > 1 ? args[1] : "data", sIniDataBase = args.Length > 2 ? args[2] : "示例帐套" };
@@ -40,6 +42,11 @@ namespace Example
             foreach (FieldInfo field in type.GetFields())
                 if (field.FieldType == typeof(ConnectMsg))
                     field.SetValue(obj, new ConnectMsg { server = conMsg.server, sIniDataBase = conMsg.sIniDataBase });
+            for (int i = 3; i < args.Length; i++)   // 其后的 字段=值: 设置对话框的公共字段(如 _strOperatorType=新增)
+            {
+                FieldInfo field = type.GetField(args[i].Split('=')[0]);
+                field.SetValue(obj, Convert.ChangeType(args[i].Substring(args[i].IndexOf('=') + 1), field.FieldType));
+            }
             Form form = obj as Form;
             if (form == null)
             {
@@ -67,8 +74,12 @@ namespace Example
             ParameterInfo[] ps = mi.GetParameters();
             object[] values = new object[ps.Length];
             for (int i = 0; i < ps.Length; i++)
-                values[i] = ps[i].ParameterType.IsEnum ? Enum.Parse(ps[i].ParameterType, args[i + 3]) : Convert.ChangeType(args[i + 3], ps[i].ParameterType);
+                values[i] = ps[i].ParameterType.IsEnum ? Enum.Parse(ps[i].ParameterType, args[i + 3])
+                    : ps[i].ParameterType == typeof(List<int>) ? args[i + 3].Split(',').Select(int.Parse).ToList()
+                    : Convert.ChangeType(args[i + 3], ps[i].ParameterType);
             mi.Invoke(null, values);
+            // 非模态的打印窗口(销售单): 等它关闭
+            while (Application.OpenForms.Count > 0) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
             grproLib.GRPrintedReport r = grproLib.GRPrinter.LastPrinted;
             if (r == null) { Console.WriteLine("打印机没有收到报表"); return 0; }
             Console.WriteLine("打印机收到: " + r.Title);

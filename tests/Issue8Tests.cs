@@ -203,7 +203,7 @@ namespace Common.Tests
         public void 工资单_保存宽度_没有帐套时提示()
         {
             Sql("insert into SalaryGroup values ('G1', '管理部')");
-            Sql("insert into SalaryGroup_Items values ('G1', '基本工资')");
+            Sql("insert into SalaryGroup_Items (工资帐套ID, 工资项目) values ('G1', '基本工资')");
             Sql("insert into v_sum_wage values ('G1', '2026', '11', '赵六', 3000, 500, 3500), ('G1', '2026', '10', '赵六', 3000, 0, 3000)");
             CommonX.SaveReg("PrintPick", "pickflag", "FPWidth", "");
             Func<string> msg = null;
