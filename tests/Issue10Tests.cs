@@ -54,15 +54,20 @@ namespace Common.Tests
         }
 
         [Fact]
-        public void 设计器_打开_插入_编辑格式_报表菜单_保存_另存_关闭时问() => Ui(() =>
+        public void 设计器_新建_打开_插入_编辑格式_报表菜单_保存_另存_关闭时问() => Ui(() =>
         {
             string file = Path.Combine(dir, "样本.grf");
             File.WriteAllText(file, "Title=样本\nControl=1|打印机名称|2|0.5|4|0.6|旧\n");
-            var frm = new FrmI_EditReport { _reportPath = file };
+            var frm = new FrmI_EditReport();
             frm.Show();
             var designer = Get<AxGRDesigner>(frm, "axGRDesigner");
             GridppReport report = designer.Report;
+            Get<ToolStripMenuItem>(frm, "newMenuItem").PerformClick();
+            Assert.Equal("报表设计器", frm.Text);
+            ChooseFile(file);
+            Get<ToolStripMenuItem>(frm, "openMenuItem").PerformClick();
             Assert.Equal("样本", report.Title);
+            Assert.Equal(file, frm.Text);
 
             // 插入静态框, 全选, 按左对齐(以第一个框为准), 撤销, 重复
             Get<ToolStripMenuItem>(frm, "StaticBoxMenuItem").PerformClick();
