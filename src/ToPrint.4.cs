@@ -49,11 +49,11 @@ namespace Common
                     (Parameters.o_Supplier)BLLCom.GetModel("Sale_BF", "Supplier",
                     piao_In_Order.SupplierID.ToString());
 
-                xtraPrint.SetTextValue("供应商全称", o_Supplier_ != null ? o_Supplier_.supplier_company : "");
-                xtraPrint.SetTextValue("联系人", o_Supplier_ != null ? o_Supplier_.supplier_Linkman : "");
-                xtraPrint.SetTextValue("电话", o_Supplier_ != null ? o_Supplier_.supplier_linkmanphone : "");
-                xtraPrint.SetTextValue("传真", o_Supplier_ != null ? o_Supplier_.supplier_ChuanZhen : "");
-                xtraPrint.SetTextValue("地址", o_Supplier_ != null ? o_Supplier_.supplier_Address : "");
+                xtraPrint.SetTextValue("供应商全称", o_Supplier_ != null ? o_Supplier_.st_Name : "");
+                xtraPrint.SetTextValue("联系人", o_Supplier_ != null ? o_Supplier_.st_Contact : "");
+                xtraPrint.SetTextValue("电话", o_Supplier_ != null ? o_Supplier_.st_Mobile : "");
+                xtraPrint.SetTextValue("传真", o_Supplier_ != null ? o_Supplier_.st_Fax : "");
+                xtraPrint.SetTextValue("地址", o_Supplier_ != null ? o_Supplier_.st_Address : "");
 
                 xtraPrint.SetTextValue("grd_ID", 1);
             }

@@ -127,8 +127,8 @@ namespace Common
                     oC = new db_Customer().db_Customer_select(oRec.往来单位编号.ToString());
                     YingSF = oC as o_YingSF;
                     type = "客户";
-                    unit_code = oC._往来单位编码;
-                    unit_name = oC._往来单位名称;
+                    unit_code = oC.CustomerID;
+                    unit_name = oC.CustomerName;
                     str += " and status <= 1";
                 }
                 else
@@ -137,8 +137,8 @@ namespace Common
                     YingSF = oC as o_YingSF;
                     type = "客户(坐支)";
                     tableName = "V_客户往来表_坐支";
-                    unit_code = oC._往来单位编码;
-                    unit_name = oC._往来单位名称;
+                    unit_code = oC.CustomerID;
+                    unit_name = oC.CustomerName;
                     str += " and in_1_out_2=2" + " and status <= 1";
                 }
             }
@@ -149,8 +149,8 @@ namespace Common
                     oS = new db_Supplier().db_Supplier_select(oRec.往来单位编号.ToString());
                     YingSF = oS as o_YingSF;
                     type = "供应商";
-                    unit_code = oS._往来单位编码;
-                    unit_name = oS._往来单位名称;
+                    unit_code = oS.ID_Supplier.ToString();
+                    unit_name = oS.st_Name;
                     str += " and status <= 1";
                 }
                 else
@@ -159,8 +159,8 @@ namespace Common
                     YingSF = oS as o_YingSF;
                     type = "供应商(公司)";
                     tableName = "V_供应商往来表_公司";
-                    unit_code = oS._往来单位编码;
-                    unit_name = oS._往来单位名称;
+                    unit_code = oS.ID_Supplier.ToString();
+                    unit_name = oS.st_Name;
                     str += " and in_1_out_2=2" + " and status <= 1";
                 }
             }
@@ -220,7 +220,7 @@ namespace Common
                 return;
             }
             o_Customer oCust = new db_Customer().db_Customer_select(cust_id.ToString());
-            string unit_code = oCust._往来单位编码;
+            string unit_code = oCust.CustomerID;
 
             Frm_PrintBase formA = new Frm_PrintBase("(收票单)", "V_客户往来表", printtype);
             formA.addField("台账备注", "");

@@ -72,7 +72,7 @@ namespace Common.Tests
         public void 采购合同()
         {
             Sql("insert into Piao_In_Order values (5, '2026-01-05', '北京', '钢板', 3, 12.5, '一级', 7)");
-            Sql("insert into Supplier (ID, supplier_company, supplier_Linkman, supplier_linkmanphone) values (7, '甲公司', '张三', '123')");
+            Sql("insert into 供应商 (ID_Supplier, st_Name, st_Contact, st_Mobile) values (7, '甲公司', '张三', '123')");
             GRPrintedReport r = PrintFromPreview(() => ToPrint.print_采购订单打印(5));
             Assert.Equal("采 购 合 同", r.Parameters["sReportTitle1"]);
             Assert.Equal("000005", r.Parameters["编号"]);
@@ -138,8 +138,8 @@ namespace Common.Tests
         [Fact]
         public void 收付款_顾客和供应商()
         {
-            Sql("insert into Customer values (3, 'C003', '乙客户')");
-            Sql("insert into Supplier (ID, _往来单位编码, _往来单位名称) values (7, 'S007', '甲公司')");
+            Sql("insert into 顾客 (ID, CustomerID, CustomerName) values (3, 'C003', '乙客户')");
+            Sql("insert into 供应商 (ID_Supplier, st_Name) values (7, '甲公司')");
             Sql("insert into V_客户往来表 values (-1, 3, 0, 1, 5, '2026-05-01', '销售', 100), (-1, 3, 2, 1, 5, '2026-05-02', '作废', 50), (-1, 4, 0, 1, 5, '2026-05-03', '别人', 70)");
             Sql("insert into V_供应商往来表 values (-1, 7, 1, 1, -3, '2026-05-04', '采购', 80), (-1, 7, 1, 1, 3, '2026-05-05', '退货', 20)");
             o_YingSF_Rec rec = new o_YingSF_Rec { 往来单位类型Id = o_unit.ID_Customer, 往来单位编号 = 3, 多票标题 = "收款单", 收付款Id = 12, 创建时间 = new DateTime(2026, 5, 6), 财务收款 = 100 };
@@ -154,12 +154,19 @@ namespace Common.Tests
             Assert.Equal("供应商", r.Parameters["单据类型"]);
             Assert.Equal("甲公司", r.Parameters["名称"]);
             Assert.Equal("采购", r.Rows.Rows.Cast<DataRow>().Single()["摘要"]);
+
+            // 坐支: 同一张顾客表, 往来账取坐支的
+            Sql("insert into V_客户往来表_坐支 values (2, 3, 0, 2, 5, '2026-05-07', '坐支', 60), (2, 3, 0, 1, 5, '2026-05-08', '收入', 40)");
+            rec = new o_YingSF_Rec { 公司编号 = 2, 往来单位类型Id = o_unit.ID_Customer, 往来单位编号 = 3 };
+            r = PrintFromPreview(() => ToPrint.print_收付款(rec, printType.prType_预览_打印));
+            Assert.Equal("乙客户", r.Parameters["名称"]);
+            Assert.Equal("坐支", r.Rows.Rows.Cast<DataRow>().Single()["摘要"]);
         }
 
         [Fact]
         public void 收票单_无往来单位时不打印()
         {
-            Sql("insert into Customer values (3, 'C003', '乙客户')");
+            Sql("insert into 顾客 (ID, CustomerID, CustomerName) values (3, 'C003', '乙客户')");
             Sql("insert into V_客户往来表 values (-1, 3, 0, 1, 5, '2026-05-01', '销售', 100)");
             int n = GRPrinter.PrintCount;
             ToPrint.print_收付款(new o_Piao_Out());

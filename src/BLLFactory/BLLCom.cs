@@ -24,11 +24,20 @@ namespace BLLFactory
         }
 
         /// <summary>
+        /// 数据类 o_X 的表另有名称时(o_Supplier: 供应商表)的表名
+        /// </summary>
+        private static string get_表名(string table)
+        {
+            return table == "Supplier" ? "供应商" : table;
+        }
+
+        /// <summary>
         /// 按主键取一行, 返回 Parameters.o_表名; 没有时返回 null
         /// </summary>
         public static object GetModel(string str_数据库, string table, string id)
         {
             Type t = typeof(db_Common).Assembly.GetType("Parameters.o_" + table, true);
+            table = get_表名(table);
             Array objs = (Array)typeof(db_Common).GetMethod("Select").MakeGenericMethod(t)
                 .Invoke(null, new object[] { table, "[" + get_主键(table) + "]=" + db_Common.Str(id) });
             return objs.Length > 0 ? objs.GetValue(0) : null;

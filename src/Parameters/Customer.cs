@@ -3,7 +3,7 @@ using System;
 namespace Parameters
 {
     /// <summary>
-    /// 顾客档案(顾客表)的一行; 打印往来时按 o_YingSF 读 Customer 表
+    /// 顾客档案(顾客表)的一行
     /// </summary>
     public partial class o_Customer : o_YingSF
     {
@@ -92,23 +92,20 @@ namespace Parameters
 
     public class db_Customer
     {
-        protected virtual string str_表名 { get { return "Customer"; } }
-
         /// <summary>
         /// 按编号取顾客; 没有时返回 null
         /// </summary>
         public o_Customer db_Customer_select(string id)
         {
-            return db_Common.SelectOne<o_Customer>(str_表名, "ID=" + db_Common.Str(id));
+            return db_Common.SelectOne<o_Customer>("顾客", "ID=" + db_Common.Str(id));
         }
     }
 
     /// <summary>
-    /// 坐支顾客
+    /// 坐支顾客: 同一张顾客表, 坐支的只是往来账(V_客户往来表_坐支)
     /// </summary>
     public class db_LegalCustomer : db_Customer
     {
-        protected override string str_表名 { get { return "LegalCustomer"; } }
     }
 
     /// <summary>

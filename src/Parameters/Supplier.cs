@@ -3,16 +3,10 @@ using System.Data;
 namespace Parameters
 {
     /// <summary>
-    /// 供应商表的一行; 打印往来时按 o_YingSF 读 Supplier 表(ID, supplier_ 各列)
+    /// 供应商表的一行
     /// </summary>
     public partial class o_Supplier : o_YingSF
     {
-        public int ID;
-        public string supplier_company = "";
-        public string supplier_Linkman = "";
-        public string supplier_linkmanphone = "";
-        public string supplier_ChuanZhen = "";
-        public string supplier_Address = "";
         public int ID_Supplier;
         /// <summary>
         /// 拼音码
@@ -74,14 +68,12 @@ namespace Parameters
 
     public class db_Supplier
     {
-        protected virtual string str_表名 { get { return "Supplier"; } }
-
         /// <summary>
         /// 按编号取供应商; 没有时返回 null
         /// </summary>
         public o_Supplier db_Supplier_select(string id)
         {
-            return db_Common.SelectOne<o_Supplier>(str_表名, "ID=" + db_Common.Str(id));
+            return db_Common.SelectOne<o_Supplier>("供应商", "ID_Supplier=" + db_Common.Str(id));
         }
 
         /// <summary>
@@ -98,10 +90,9 @@ namespace Parameters
     }
 
     /// <summary>
-    /// 公司供应商
+    /// 公司供应商: 同一张供应商表, 公司的只是往来账(V_供应商往来表_公司)
     /// </summary>
     public class db_LegalSupplier : db_Supplier
     {
-        protected override string str_表名 { get { return "LegalSupplier"; } }
     }
 }

@@ -3,12 +3,10 @@ using System;
 namespace Parameters
 {
     /// <summary>
-    /// 往来单位(顾客、供应商)的应收应付
+    /// 往来单位(顾客、供应商)的共同基类; 编码、名称是各自表的列
     /// </summary>
     public class o_YingSF
     {
-        public string _往来单位编码 = "";
-        public string _往来单位名称 = "";
     }
 
     /// <summary>

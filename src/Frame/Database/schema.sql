@@ -17,10 +17,6 @@ create table Piao_In_Order (PiaoInOrderID integer primary key, PiaoInOrderDate t
 create table Piao_Out_Order (PiaoOutOrderId integer primary key, CustomerID integer, CustomerCompany text, CustomerLinkPhone text, CustomerChuanZhen text, CustomerBankName text, CustomerBankCard text, CustomerLinkMan text, CustomerAddress text, PiaoOutOrderDate text, pinMingGuiGe text, Num double, Price double);
 create table Piao_To (PiaoToID integer primary key, PiaoPinMingGuiGe text, PiaoToDate text, Num double, Price double, TotalMoney double);
 create table Piao_To_Edit (PiaoToID integer primary key, DBID integer, PiaoPinMingGuiGe text, PiaoToDate text, Num double, Price double, TotalMoney double);
-create table Supplier (ID integer primary key, _往来单位编码 text, _往来单位名称 text, supplier_company text, supplier_Linkman text, supplier_linkmanphone text, supplier_ChuanZhen text, supplier_Address text);
-create table LegalSupplier (ID integer primary key, _往来单位编码 text, _往来单位名称 text);
-create table Customer (ID integer primary key, _往来单位编码 text, _往来单位名称 text);
-create table LegalCustomer (ID integer primary key, _往来单位编码 text, _往来单位名称 text);
 create table PanDianPi (ID integer primary key, create_Time text, 登帐状态_Str text, 收发状态_Str text, Createor_Str text);
 create table PanDian (LibID integer primary key, create_Time text);
 create table V_盘点在库表 (HuoMaId integer, 库房编号 integer, 盘点批次Id integer, DianPiPiId integer, 货码 text, 货名 text, 规格型号 text, 单价 double, 在库总数 double, 最大可操作数 double, 盘点数量 double, 存入数量 double, 取出数量 double);
