@@ -147,6 +147,14 @@ namespace Common.Tests
             f.btn_Ok.PerformClick();
             Assert.Equal(new[] { "已存在相同品名和规格的商品，是否继续保存？", "商家编码：已存在！", "换算信息中的条码'A2'重复!" }, Messages.Skip(2));
             Assert.Equal(2L, Scalar("select count(*) from 商品"));
+
+            // 有库存的商品不能改为启用序列号
+            Sql("insert into NowLib (仓库ID, 商品ID, 数量) values (1, 7, 5)");
+            f = OpenGoods(Def_Tables_DG.IZ_EDIT, (o_Goods)biz_Goods.GetModel("ID=7"));
+            Get<CheckBox>(f, "chk_启用序列号").Checked = true;
+            f.btn_Ok.PerformClick();
+            Assert.Equal("商品已有库存，修改启用序列号功能需将库存数量清至0！", Messages.Last());
+            Assert.Equal(0L, Scalar("select 启用序列号 from 商品 where ID=7"));
         });
 
         [Fact]
