@@ -43,7 +43,7 @@ namespace Common
             {
                 if (_oLib != null)
                 {
-                    Wheres_库存信息 = " and a.lib=" + _oLib.ID.ToString();
+                    Wheres_库存信息 = Wheres_库存信息 + " and a.lib=" + _oLib.仓库ID.ToString();
                 }
                 Wheres_库存信息 = Wheres_库存信息 + GetString(19900) + Frame.global_Set.ID_当前帐套.ToString();
             }
@@ -95,7 +95,7 @@ namespace Common
                 string P = "( a.CostCode=" + nCost.ToString() + GetString(34118) + Frame.global_Set.ID_当前帐套.ToString();
                 if (this._oLib != null)
                 {
-                    P = P + " and d.lib=" + this._oLib.ID.ToString();
+                    P = P + " and d.lib=" + this._oLib.仓库ID.ToString();
                 }
 
                 string P2 = _rule.get_商品资料条件();
@@ -171,19 +171,19 @@ namespace Common
                 return false;
             }
             //商品基本单位
-            int nUnitCode = this._oGoods.UnitCode;
+            int nUnitCode = this._oGoods.ID;
             Parameters.o_GoodsUnit oGoodsUnit = (Parameters.o_GoodsUnit)Parameters.db_GoodsUnit.get_o_GoodsUnit(nUnitCode.ToString());
             //判断单位对象是否为空
             if (oGoodsUnit == null)
             {
-                MessageBoxEx.Show(this._oGoods.Name + GetString(34242));
+                MessageBoxEx.Show(this._oGoods.品名 + GetString(34242));
                 return false;
             }
 
             //销售价格
-            decimal Price_销售价 = oGoodsUnit.Price_销售价;
+            decimal Price_销售价 = oGoodsUnit.售价;
             //进价
-            decimal Price_进价 = Convert.ToDecimal(setCurrentValue_Lib(GetString(24154)));
+            decimal Price_进价 = DataType.decimal_from_obj(setCurrentValue_Lib(GetString(24154)));
             if (check_修改销售价权(Price_进价, Price_销售价) == false)
             {
                 return false;
@@ -276,7 +276,7 @@ namespace Common
             }
             else
             {
-                if (_rule.is_允许负库存 == false && this._oGoods.GoodsType == 0)
+                if (_rule.is_允许负库存 == false && this._oGoods.不计算库存 == 0)
                 {
                     MessageBoxEx.Show(GetString(34414));
                     return;

@@ -1,15 +1,12 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Frame;
-using Frame.Filter;
 using System;
 
 using System.Windows.Forms;
 using Parameters;
 using Rule;
 using grproLib;
-using HandlerInterface;
-using MISP;
 using System.Data.SqlClient;
 using Common;
 
@@ -69,7 +66,7 @@ namespace Common
                 return;
             }
 
-            Parameters.o_Goods goods = (Parameters.o_Goods)Transf.Get_o_Goods(i_行数.ToString());
+            Parameters.o_Goods goods = (Parameters.o_Goods)db_Goods.get_o_Goods(i_行数.ToString());
             if (goods == null)
             {
                 return;
@@ -79,21 +76,21 @@ namespace Common
             string sWhere = "";
             if (Sys.is_多单位条码)
             {
-                sWhere = "GoodsID=" + i_行数 + " and BarCode='" + txt_编码.Text.Replace("'", "''") + "' and IsDel=0";
+                sWhere = "商品ID=" + i_行数 + " and 条码='" + txt_编码.Text.Replace("'", "''") + "'";
             }
             else
             {
-                sWhere = "GoodsID=" + i_行数 + " and Code='" + txt_编码.Text.Replace("'", "''") + "'";
+                sWhere = "商品ID=" + i_行数 + " and 是否基本单位=1 and 条码='" + txt_编码.Text.Replace("'", "''") + "'";
             }
 
-            if (rb_按编码.Checked && rb_按编码.Text == "按编码")
+            if (rb_按编码.Checked && rb_按编码.Text == "条码")
             {
-                unit = (Parameters.o_GoodsUnit)Transf.Get_o_Unit_ByWhere(sWhere);
+                unit = (Parameters.o_GoodsUnit)db_GoodsUnit.get_o_GoodsUnit_Where(sWhere);
             }
 
             if (unit == null)
             {
-                unit = (Parameters.o_GoodsUnit)Transf.Get_o_Unit(i_行数.ToString());
+                unit = (Parameters.o_GoodsUnit)db_GoodsUnit.get_o_GoodsUnit(i_行数.ToString());
             }
 
             if (unit == null)
@@ -108,11 +105,11 @@ namespace Common
                 int i_库存 = Convert.ToInt32(dgv_NowLib.CurrentRow.Cells["colNL_NowLib"].Value);
                 if (i_库存 > 0)
                 {
-                    nowlib = (Parameters.o_NowLib)Transf.Get_o_NowLib(i_库存.ToString());
+                    nowlib = (Parameters.o_NowLib)db_NowLib.get_o_NowLib(i_库存.ToString());
                 }
             }
 
-            if (!_rule.is_入库操作 && nowlib == null && goods.i_不管理库存 < 1)
+            if (!_rule.is_入库操作 && nowlib == null && goods.不计算库存 < 1)
             {
                 MessageBox.Show("请先选择库存！");
                 return;
@@ -274,7 +271,7 @@ namespace Common
         }
         private void dgv_NowLib_SelectionChanged(object sender, EventArgs e)
         {
-            decimal dec = Convert.ToDecimal(setCurrentValue_Lib(Tag.InPrice));
+            decimal dec = DataType.decimal_from_obj(setCurrentValue_Lib(GetString(24154)));
             if (dec != 0)
             {
                 lb_进价.Text = "进价：" + dec.ToString("0.00");

@@ -5,8 +5,6 @@ using Frame;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.AdvTree;
 using Parameters;
-using Users;
-using Goods;
 namespace Common
 {
     /// <summary>
@@ -148,12 +146,12 @@ namespace Common
                 case System.Windows.Forms.Keys.F2:
                     {
                         rb_按编码.Checked = true;
-                        if (rb_按编码.Text == "查询方式1")
-                            rb_按编码.Text = "查询方式2";
-                        else if (rb_按编码.Text == "查询方式2")
-                            rb_按编码.Text = "查询方式3";
+                        if (rb_按编码.Text == "商品编码")
+                            rb_按编码.Text = "助记码";
+                        else if (rb_按编码.Text == "助记码")
+                            rb_按编码.Text = "条码";
                         else
-                            rb_按编码.Text = "查询方式1";
+                            rb_按编码.Text = "商品编码";
                         Refresh_商品资料列表();
                         break;
                     }
@@ -163,7 +161,7 @@ namespace Common
                             break;
                         //鼠标键盘输入切换
                         panel_显示区域.Visible = !panel_显示区域.Visible;
-                        decimal deci_零售价 = Convert.ToDecimal(setCurrentValue_Lib("dgv_Goods"));
+                        decimal deci_零售价 = DataType.decimal_from_obj(setCurrentValue_Good("零售价"));
                         lb_进价.Text = "";
                         if (deci_零售价 != 0)
                             lb_进价.Text = " 零售价：" + deci_零售价.ToString("F2");
@@ -232,7 +230,7 @@ namespace Common
         /// </summary>
         public void _Refresh_商品树()
         {
-            Tree_Goods.Refresh();
+            Tree_Goods.Refresh_Tree();
             Tree_Goods.SelectedNode = Tree_Goods.Nodes[0];
             if (Tree_Goods.SelectedNode != null)
                 Tree_Goods.SelectedNode.Expand();

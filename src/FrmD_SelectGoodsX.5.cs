@@ -17,7 +17,7 @@ namespace Common
             _sNowControl = NowControl;
 
             #region
-            if (_sNowControl == EN_CONTROL.Control_Goods)
+            if (_sNowControl == DgvNowControl.dgv_Goods)
             {
                 panel_Tree.Style.Border = eBorderType.None;
                 panel_Goods.Style.Border = eBorderType.SingleLine;
@@ -29,7 +29,7 @@ namespace Common
                     dgv_Goods.Select();
                 }
             }
-            if (_sNowControl == EN_CONTROL.Control_NowLib)
+            if (_sNowControl == DgvNowControl.dgv_NowLib)
             {
                 panel_Tree.Style.Border = eBorderType.None;
                 panel_NowLib.Style.Border = eBorderType.SingleLine;
@@ -41,7 +41,7 @@ namespace Common
                     dgv_NowLib.Select();
                 }
             }
-            if (_sNowControl == EN_CONTROL.Control_Tree)
+            if (_sNowControl == DgvNowControl.Tree_Goods)
             {
                 panel_Tree.Style.Border = eBorderType.SingleLine;
                 panel_Goods.Style.Border = eBorderType.None;
@@ -68,7 +68,7 @@ namespace Common
 
             panel_History.Visible = true;
             var sGoods商品ID = dgv_Goods.SelectedRows[0].Cells[CELL_NAME.商品ID].Value.ToString();
-            var sWhere = "" + sGoods商品ID + "" + _rule.往来单位ID.ToString() + "";
+            var sWhere = "商品ID=" + sGoods商品ID + " and 往来单位ID=" + _rule.往来单位ID.ToString() + "";
             var oHistoryPrice = (o_HistoryPrice)FrmD_LookHistoryPriceRecord.Get本次历史价(sWhere);
 
             txt_历史价.Text =
@@ -164,9 +164,9 @@ namespace Common
         #region 复制新增商品
         private void MenuItem_复制新增商品_Click(object sender, EventArgs e)
         {
-            if (!Has权限(Enum_权限.商品资料修改))
+            if (!Has_权限(Enum_权限.商品资料修改))
             {
-                MsgBox.Show("您无权修改此商品资料");
+                MessageBoxEx.Show("您无权修改此商品资料");
                 return;
             }
             if (dgv_Goods.Rows.Count < 1) { return; }
@@ -174,16 +174,16 @@ namespace Common
 
             var cur_goodsid = dgv_Goods.SelectedRows[0].Cells[CELL_NAME.商品ID].Value.ToString();
             _商品ID = int.Parse(cur_goodsid);
-            var o_new = (o_Goods)Rule_商品.GetGoods(cur_goodsid);
+            var o_new = (o_Goods)db_Goods.get_o_Goods(cur_goodsid);
             if (null == o_new)
             {
-                MsgBox.Show("");
+                MessageBoxEx.Show("该商品不存在！");
                 return;
             }
 
             FrmD_InputGoods frmD_Input_Goods = new FrmD_InputGoods();
             frmD_Input_Goods._oGoods = o_new;
-            frmD_Input_Goods._strOperatorType = Valid.Str_Add;
+            frmD_Input_Goods._strOperatorType = Def_Tables_DG.IZ_ADD;
             if (DialogResult.Cancel == frmD_Input_Goods.ShowDialog())
             {
                 return;
@@ -198,9 +198,9 @@ namespace Common
         /// </summary>  
         private void MenuItem_修改商品信息_Click(object sender, EventArgs e)
         {
-            if (!Has权限(Enum_权限.商品资料修改))
+            if (!Has_权限(Enum_权限.商品资料修改))
             {
-                MsgBox.Show("您无权修改此商品资料");
+                MessageBoxEx.Show("您无权修改此商品资料");
                 return;
             }
             if (dgv_Goods.Rows.Count < 1) { return; }
@@ -208,15 +208,15 @@ namespace Common
 
             var cur_goodsid = dgv_Goods.SelectedRows[0].Cells[CELL_NAME.商品ID].Value.ToString();
             _商品ID = int.Parse(cur_goodsid);
-            var obj = (o_Goods)Rule_商品.GetGoods(cur_goodsid);
+            var obj = (o_Goods)db_Goods.get_o_Goods(cur_goodsid);
             if (null == obj)
             {
-                MsgBox.Show("");
+                MessageBoxEx.Show("该商品不存在！");
                 return;
             }
             FrmD_InputGoods frmD_Input_Goods = new FrmD_InputGoods();
             frmD_Input_Goods._oGoods = obj;
-            frmD_Input_Goods._strOperatorType = Valid.Str_Edit;
+            frmD_Input_Goods._strOperatorType = Def_Tables_DG.IZ_EDIT;
             if (DialogResult.Cancel == frmD_Input_Goods.ShowDialog())
             {
                 return;
@@ -242,7 +242,7 @@ namespace Common
 
             _FrmD_商品图片._groupName = this.GetType().FullName;
             next_返回上级焦点控件(_FrmD_商品图片);
-            _FrmD_商品图片.gain_图片findcode(dgv_Goods.CurrentRow == null ? "" : dgv_Goods.CurrentRow.Cells[CELL_NAME.商品ID].Value.ToString());
+            _FrmD_商品图片.Show_图片(dgv_Goods.CurrentRow == null ? "" : dgv_Goods.CurrentRow.Cells[CELL_NAME.商品ID].Value.ToString());
             _FrmD_商品图片.Show();
             this.Activate();
             reset_返回上级焦点();

@@ -32,7 +32,7 @@ namespace Common
 
             if (this._rule.Lib > 0)
             {
-                _oLib = (Parameters.o_Lib)OperateSQL.Lib(this._rule.Lib.ToString());
+                _oLib = db_Common.SelectOne<o_Lib>("仓库", "仓库ID=" + this._rule.Lib.ToString());
                 if (this._oLib == null)
                 {
                     MessageBox.Show("仓库不存在：" + this._rule.Lib.ToString());
@@ -44,11 +44,11 @@ namespace Common
             string strCodeName = CommonFunction.ReadIniValue("Config", "SelectGoods", "CodeName", "商品编码");
             if (strCodeName != "")
             {
-                this.rb_按编码.Text = strCodeName + "查询";
+                this.rb_按编码.Text = strCodeName;
             }
 
             this._Is_可以刷新_商品资料列表 = false;
-            this.lb_提示.SetVisible(LoginInfo.LoginPurview(Enum_权限.设计_组装_状态_标志权限));
+            this.lb_提示.RunTime_SetVisible(LoginInfo.LoginPurview(Enum_权限.设计_组装_状态_标志权限));
 
             if (LoginInfo.LoginPurview(Enum_权限.设计_组装_状态_标志权限) == false)
             {
@@ -89,11 +89,11 @@ namespace Common
 
             if (this._strType.Trim() != "" && this._dgv_Main != null && this._rule.is_批量添加商品)
             {
-                this.chk_批量添加商品.SetVisible(true);
+                this.chk_批量添加商品.RunTime_SetVisible(true);
             }
             else
             {
-                this.chk_批量添加商品.SetVisible(false);
+                this.chk_批量添加商品.RunTime_SetVisible(false);
             }
 
             //获取类型
@@ -107,7 +107,7 @@ namespace Common
             }
 
             if (this._oLib != null)
-                this.lb_仓库.Text = "登入：" + this._oLib.Name + " ";
+                this.lb_仓库.Text = "登入：" + this._oLib.仓库名称 + " ";
             else
                 this.lb_仓库.Text = "登入";
             this.txt_编码.Text = this._IniCode;
@@ -165,8 +165,8 @@ namespace Common
             this._oGoods = null;
             this._oNowLib = null;
             this._oGoodsUnit = null;
-            this._sNowControl = "商品资料";
-            this.chk_批量添加商品.Checked = Convert.ToBoolean(CommonFunction.ReadIniValue("Config", "SelectGoods", "BatchAdd", "false"));
+            this._sNowControl = DgvNowControl.dgv_Goods;
+            this.chk_批量添加商品.Checked = Convert.ToBoolean(CommonFunction.ReadIniValue("Setting", "FrmD_SelectGoodsX", "chk_批量添加商品", "false"));
             this._Dgv_当前选中 = null;
             this._商品ID = 0;
             this._dgv_Main = null;
@@ -203,10 +203,10 @@ namespace Common
                 && Tree_Goods.SelectedNode.Tag != null)
             {
                 o_GoodsType goodsType = (o_GoodsType)Tree_Goods.SelectedNode.Tag;
-                txt_商品属性条件 = txt_商品属性条件 + " or 分类编码 LIKE '" + goodsType.Code + "%'";
+                txt_商品属性条件 = txt_商品属性条件 + " or 分类编码 LIKE '" + goodsType.分类编号 + "%'";
             }
 
-            txt_商品属性条件 = txt_商品属性条件 + " and 是否停用 = 0";
+            txt_商品属性条件 = "(" + txt_商品属性条件 + ") and 是否停用 = 0";
 
             if (_is_选择成品_生产计划)
             {

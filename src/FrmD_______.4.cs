@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Frame;
 using Parameters;
-using _Library;
 
 
 namespace Common
@@ -65,7 +64,7 @@ namespace Common
                 {
                     if ((object)_oNowLib != null)
                     {
-                        this.txt_进价_入库.Text = CommFun.Get单位进价(_oGoods.ID, _oNowLib.进价, _oGoodsUnit.UnitID).ToString("f" + CommVar.ShowFloatNum);
+                        this.txt_进价_入库.Text = CommFun.Get单位进价(_oGoods.ID, _oNowLib.进价, _oGoodsUnit.ID).ToString("f" + CommVar.ShowFloatNum);
                     }
                 }
                 else
@@ -108,7 +107,7 @@ namespace Common
                         return;
                     }
 
-                    DataSet ds = (DataSet)new db_Marketing().Get_部分资料ByCustomerID(CommVar.CurConsumerID, oUnit.GoodsID, oUnit.UnitName, CommVar.CurDate);
+                    DataSet ds = (DataSet)new db_Marketing().Get_部分资料ByCustomerID(CommVar.CurConsumerID, oUnit.商品ID, oUnit.单位, CommVar.CurDate);
 
                     if (ds != null)
                     {
@@ -126,11 +125,11 @@ namespace Common
                     if (_sCustomerID != "" && sGoodsID != "")
                     {
                         o_Customer o = (o_Customer)DB组织结构.Get_客户信息(_sCustomerID);
-                        deci_单价 = CommFun.Get_客户商品单价(o, sGoodsID, _oGoodsUnit.UnitID);
+                        deci_单价 = CommFun.Get_客户商品单价(o, sGoodsID, _oGoodsUnit.ID);
                     }
                     else if ((object)_oGoods != null && (object)_oGoodsUnit != null)
                     {
-                        deci_单价 = _oGoodsUnit.单价;
+                        deci_单价 = _oGoodsUnit.售价;
                     }
                 }
 
@@ -171,11 +170,11 @@ namespace Common
                     if (_sCustomerID != "" && sGoodsID != "")
                     {
                         o_Customer o = (o_Customer)DB组织结构.Get_客户信息(_sCustomerID);
-                        deci_价格 = CommFun.Get_客户商品单价(o, sGoodsID, _oGoodsUnit.UnitID);
+                        deci_价格 = CommFun.Get_客户商品单价(o, sGoodsID, _oGoodsUnit.ID);
                     }
                     else if ((object)_oGoods != null && (object)_oGoodsUnit != null)
                     {
-                        deci_价格 = _oGoodsUnit.单价;
+                        deci_价格 = _oGoodsUnit.售价;
                     }
 
                     this.txt_单价_出库.Text = (deci_价格 > 0) ? deci_价格.ToString("f" + CommVar.ShowFloatNum) : "";

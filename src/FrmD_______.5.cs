@@ -86,7 +86,7 @@ namespace Common
                     {
                         if (_oNowLib != null)
                         {
-                            if (Welvovia_Function.FromDou(txt_单价_出库.Text) < Get_单位价格(_oNowLib.Int_商品ID, _oNowLib.Dec_库存价, _oGoodsUnit.Dec_换算率))
+                            if (Welvovia_Function.FromDou(txt_单价_出库.Text) < Get_单位价格(_oNowLib.商品ID, _oNowLib.进价, _oGoodsUnit.小单位换算率))
                             {
                                 strMes += "出库单价低于库存价格！";
                                 txt_单价_出库.Focus();
@@ -97,9 +97,9 @@ namespace Common
                     //检测库存
                     if (strType == en_操作类型.销售出库
                         && Is_允许负库存() == false
-                        && _oGoods.Int_商品类型 < 1)
+                        && _oGoods.不计算库存 < 1)
                     {
-                        decimal decKuCun = Get_单位数量(_oNowLib.Int_商品ID, _oNowLib.Int_总数, _oGoodsUnit.Dec_换算率);
+                        decimal decKuCun = Get_单位数量(_oNowLib.商品ID, (decimal)_oNowLib.数量, _oGoodsUnit.小单位换算率);
                         if (decKuCun < Welvovia_Function.FromDou(txt_数量_出库.Text))
                         {
                             strMes = strMes + "出库数量(" + Welvovia_Function.FromDou(txt_数量_出库.Text).ToString("0.##") + ")超过库存数量(" + decKuCun.ToString("0.##") + ")！";

@@ -38,14 +38,14 @@ namespace Common
             {
                 set_销售序号(dgv_Main, rowData.Index);
             }
-            rowData.Cells["dgv_ch_col_spbh"].Value = oGoods.s物品编号;
-            rowData.Cells["dgv_ch_col_shangpinmingcheng"].Value = oGoods.s物品名称;
-            rowData.Cells["dgv_ch_col_guige"].Value = oGoods.s规格型号;
+            rowData.Cells["dgv_ch_col_spbh"].Value = oGoods.ID;
+            rowData.Cells["dgv_ch_col_shangpinmingcheng"].Value = oGoods.品名;
+            rowData.Cells["dgv_ch_col_guige"].Value = oGoods.规格;
             DataGridViewComboBoxCell dgv_cmb = rowData.Cells["dgv_ch_col_danwei"] as DataGridViewComboBoxCell;
             rowData.Cells["dgv_ch_col_danwei"].Value = this._oGoodsUnit;
-            o_GoodsType oGoodsType = dgv_cmb.Items.Cast<o_GoodsType>().SingleOrDefault(p => p.i编号 == oGoods.i物品类型编号);
+            o_GoodsType oGoodsType = biz_GoodsType.Query_oByCond("分类编号=" + db_Common.Str(oGoods.商品分类编码));
             rowData.Cells["dgv_ch_col_xianshangshuliang"].Value = "0";
-            rowData.Cells["dgv_ch_col_hanshuibiaozhi"].Value = oGoods.i税务分类编号;
+            rowData.Cells["dgv_ch_col_hanshuibiaozhi"].Value = oGoods.税务分类编号;
             rowData.Cells["dgv_ch_col_shangpinleixing"].Value = oGoodsType;
             int rebatePriceStgID = _dt_特价策略 != null ? Convert.ToInt32(_dt_特价策略.Rows[0]["ID"]) : 0;
             rowData.Cells["dgv_ch_col_zhekoulv"].Value = rebatePriceStgID;
@@ -62,18 +62,18 @@ namespace Common
             rowData.Cells["dgv_ch_col_xiaoji"].Value = deci_小计;
             decimal deci_税额 = Math.Round(deci_卖价 * deci_数量 * this._deci_税率_整数值 / 100, 3);
             rowData.Cells["dgv_ch_col_shuie"].Value = deci_税额;
-            rowData.Cells["dgv_ch_col_pihao"].Value = oNowLib.s批号;
-            rowData.Cells["dgv_ch_col_shengchanriqi"].Value = oNowLib.d生产日期;
-            rowData.Cells["dgv_ch_col_dangqianshuliang"].Value = oNowLib.i现存数量;
-            o_Lib oLib = this.get_Lib(oNowLib.i库位编号.ToString());
+            rowData.Cells["dgv_ch_col_pihao"].Value = oNowLib.批号;
+            rowData.Cells["dgv_ch_col_shengchanriqi"].Value = oNowLib.生产日期;
+            rowData.Cells["dgv_ch_col_dangqianshuliang"].Value = oNowLib.数量;
+            o_Lib oLib = this.get_Lib(oNowLib.仓库ID.ToString());
             rowData.Cells["dgv_ch_col_kuwei"].Value = oLib;
             rowData.Cells["dgv_ch_col_ziduanshu"].Value = dgv_Main.Columns.Count - 15;
-            rowData.Cells["dgv_ch_col_baozhiqi"].Value = oNowLib.i保质期;
-            rowData.Cells["dgv_ch_col_laibeizhushu"].Value = oGoods.i来郝;
-            rowData.Cells["dgv_ch_col_dianji"].Value = oGoods.s串码;
+            rowData.Cells["dgv_ch_col_baozhiqi"].Value = oNowLib.保质期;
+            rowData.Cells["dgv_ch_col_laibeizhushu"].Value = oGoods.来郝;
+            rowData.Cells["dgv_ch_col_dianji"].Value = oGoods.串码;
             rowData.Cells["dgv_ch_col_hsj"].Value = deci_卖价;
             rowData.Cells["dgv_ch_col_hsje"].Value = deci_数量 * deci_卖价;
-            rowData.Cells["dgv_ch_col_score"].Value = (this._oGoodsUnit.i折扣 == 0 ? 1 : deci_卖价 / this._oGoodsUnit.i折扣);//把折扣的值给换算成积分的类型
+            rowData.Cells["dgv_ch_col_score"].Value = (oGoods.积分金额 == 0 ? 1 : deci_卖价 / (decimal)oGoods.积分金额);//把折扣的值给换算成积分的类型
             if (rb_赠品销售.Checked)
             {
                 rowData.DefaultCellStyle.BackColor = Color.FromArgb(224, 224, 224);

@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
@@ -34,7 +33,7 @@ namespace Common
                     {
                         continue;
                     }
-                    if (Convert.ToString(item.Cells[Manager_Field.o_Goods.s_No].Value) == oGoods.s_No)
+                    if (Convert.ToString(item.Cells[Manager_Field.o_Goods.s_No].Value) == oGoods.ID.ToString())
                     {
                         Notification.Show("已经有该条数据！");
                         return;
@@ -42,26 +41,26 @@ namespace Common
                 }
                 dgv_Main.Rows.Add();
                 DataGridViewRow dgv_Row = dgv_Main.Rows[dgv_Main.Rows.Count - 2];//由于最后一行为NRD，这里处理为倒数第2行
-                dgv_Row.Cells[Manager_Field.o_Goods.s_No].Value = oGoods.s_No;
-                dgv_Row.Cells[Manager_Field.o_Goods.s_Name].Value = oGoods.s_Name;
-                dgv_Row.Cells[Manager_Field.o_Goods.s_Spec].Value = oGoods.s_Spec;
-                dgv_Row.Cells[Manager_Field.o_Goods.s_BarCode].Value = oGoods.s_BarCode;
+                dgv_Row.Cells[Manager_Field.o_Goods.s_No].Value = oGoods.ID;
+                dgv_Row.Cells[Manager_Field.o_Goods.s_Name].Value = oGoods.品名;
+                dgv_Row.Cells[Manager_Field.o_Goods.s_Spec].Value = oGoods.规格;
+                dgv_Row.Cells[Manager_Field.o_Goods.s_BarCode].Value = _oGoodsUnit.条码;
                 if (dgv_Main.Columns.Contains(Manager_Field.o_Goods.s_Place))
                 {
-                    dgv_Row.Cells[Manager_Field.o_Goods.s_Place].Value = oGoods.s_Place;
+                    dgv_Row.Cells[Manager_Field.o_Goods.s_Place].Value = oGoods.产地;
                 }
                 if (dgv_Main.Columns.Contains(Manager_Field.o_Goods.s_Brand))
                 {
-                    dgv_Row.Cells[Manager_Field.o_Goods.s_Brand].Value = oGoods.s_Brand;
+                    dgv_Row.Cells[Manager_Field.o_Goods.s_Brand].Value = oGoods.品牌;
                 }
                 DataGridViewComboBoxCell dgvccb = (DataGridViewComboBoxCell)dgv_Row.Cells[Manager_Field.o_Goods.s_GoodsUnitName];
-                Parameters.o_GoodsUnit oGoodsUnit = (Parameters.o_GoodsUnit)Manager_Goods.Get_GoodsUnit(dgvccb, oGoods.s_No);
+                Parameters.o_GoodsUnit oGoodsUnit = (Parameters.o_GoodsUnit)Manager_Goods.Get_GoodsUnit(dgvccb, oGoods.ID.ToString());
                 if (oGoodsUnit == null)
                 {
                     Notification.Show("该商品所在行的 单位 为空值，请选择商品单位！");
                     return;
                 }
-                dgv_Row.Cells[Manager_Field.o_Goods.s_GoodsUnitName].Value = _oGoodsUnit.s_UnitName;
+                dgv_Row.Cells[Manager_Field.o_Goods.s_GoodsUnitName].Value = _oGoodsUnit.单位;
                 dgv_Row.Cells[Manager_Field.o_Goods.s_Price].Value = deci_进价;
                 dgv_Row.Cells[Manager_Field.o_Goods.s_Num].Value = deci_数量;
                 dgv_Row.Cells[Manager_Field.o_Goods.s_Amount].Value = deci_进价 * deci_数量;
@@ -93,37 +92,37 @@ namespace Common
             {
                 if (dgv_Main.Columns.Contains(Manager_Field.o_NowLib.s_NowNum))
                 {
-                    dgv_Row.Cells[Manager_Field.o_NowLib.s_NowNum].Value = oNowLib.f_Num;
+                    dgv_Row.Cells[Manager_Field.o_NowLib.s_NowNum].Value = oNowLib.数量;
                 }
             }
-            dgv_Row.Cells[Manager_Field.o_Goods.s_No].Value = oGoods.s_No;
-            dgv_Row.Cells[Manager_Field.o_Goods.s_Name].Value = oGoods.s_Name;
-            dgv_Row.Cells[Manager_Field.o_Goods.s_Spec].Value = oGoods.s_Spec;
-            dgv_Row.Cells[Manager_Field.o_Goods.s_BarCode].Value = oGoods.s_BarCode;
+            dgv_Row.Cells[Manager_Field.o_Goods.s_No].Value = oGoods.ID;
+            dgv_Row.Cells[Manager_Field.o_Goods.s_Name].Value = oGoods.品名;
+            dgv_Row.Cells[Manager_Field.o_Goods.s_Spec].Value = oGoods.规格;
+            dgv_Row.Cells[Manager_Field.o_Goods.s_BarCode].Value = _oGoodsUnit.条码;
             if (dgv_Main.Columns.Contains(Manager_Field.o_Goods.s_Brand))
             {
-                dgv_Row.Cells[Manager_Field.o_Goods.s_Brand].Value = oGoods.s_Brand;
+                dgv_Row.Cells[Manager_Field.o_Goods.s_Brand].Value = oGoods.品牌;
             }
             if (dgv_Main.Columns.Contains(Manager_Field.o_Goods.s_Place))
             {
-                dgv_Row.Cells[Manager_Field.o_Goods.s_Place].Value = oGoods.s_Place;
+                dgv_Row.Cells[Manager_Field.o_Goods.s_Place].Value = oGoods.产地;
             }
             DataGridViewComboBoxCell dgvccb = (DataGridViewComboBoxCell)dgv_Row.Cells[Manager_Field.o_Goods.s_GoodsUnitName];
-            Parameters.o_GoodsUnit oGoodsUnit = (Parameters.o_GoodsUnit)Manager_Goods.Get_GoodsUnit(dgvccb, oGoods.s_No);
+            Parameters.o_GoodsUnit oGoodsUnit = (Parameters.o_GoodsUnit)Manager_Goods.Get_GoodsUnit(dgvccb, oGoods.ID.ToString());
             if (oGoodsUnit == null)
             {
                 Notification.Show("该商品所在行的 单位 为空值，请选择商品单位！");
                 return;
             }
-            dgv_Row.Cells[Manager_Field.o_Goods.s_GoodsUnitName].Value = _oGoodsUnit.s_UnitName;
-            dgv_Row.Cells[Manager_Field.o_Goods.s_Pack].Value = _oGoodsUnit.s_Pack;
+            dgv_Row.Cells[Manager_Field.o_Goods.s_GoodsUnitName].Value = _oGoodsUnit.单位;
+            dgv_Row.Cells[Manager_Field.o_Goods.s_Pack].Value = _oGoodsUnit.小单位换算率;
 
             if (oNowLib != null)
             {
-                decimal deci_单价 = Manager_Goods.Get_UnitPrice(oNowLib.s_GoodsNo, oNowLib.f_CostPrice, _oGoodsUnit.s_UnitName);
+                decimal deci_单价 = Manager_Goods.Get_UnitPrice(oNowLib.商品ID.ToString(), oNowLib.进价, _oGoodsUnit.单位);
                 if (dgv_Main.Columns.Contains(Manager_Field.o_NowLib.s_CostPrice))
                 {
-                    dgv_Row.Cells[Manager_Field.o_NowLib.s_CostPrice].Value = oNowLib.f_CostPrice;
+                    dgv_Row.Cells[Manager_Field.o_NowLib.s_CostPrice].Value = oNowLib.进价;
                 }
                 if (dgv_Main.Columns.Contains(Manager_Field.o_Goods.s_Price))
                 {
@@ -139,19 +138,19 @@ namespace Common
                 }
                 if (dgv_Main.Columns.Contains(Manager_Field.o_NowLib.s_BatchNo))
                 {
-                    dgv_Row.Cells[Manager_Field.o_NowLib.s_BatchNo].Value = oNowLib.s_BatchNo;
+                    dgv_Row.Cells[Manager_Field.o_NowLib.s_BatchNo].Value = oNowLib.批号;
                 }
                 if (dgv_Main.Columns.Contains(Manager_Field.o_NowLib.s_ProduceDate))
                 {
-                    dgv_Row.Cells[Manager_Field.o_NowLib.s_ProduceDate].Value = oNowLib.dt_ProduceDate;
+                    dgv_Row.Cells[Manager_Field.o_NowLib.s_ProduceDate].Value = oNowLib.生产日期;
                 }
                 if (dgv_Main.Columns.Contains(Manager_Field.o_Goods.s_ChequeDate))
                 {
-                    dgv_Row.Cells[Manager_Field.o_Goods.s_ChequeDate].Value = oNowLib.dt_ChequeDate;
+                    dgv_Row.Cells[Manager_Field.o_Goods.s_ChequeDate].Value = oNowLib.有效期止;
                 }
                 if (dgv_Main.Columns.Contains(Manager_Field.o_NowLib.s_StoreID))
                 {
-                    dgv_Row.Cells[Manager_Field.o_NowLib.s_StoreID].Value = oNowLib.i_StoreID;
+                    dgv_Row.Cells[Manager_Field.o_NowLib.s_StoreID].Value = oNowLib.仓库ID;
                 }
             }
             //

@@ -37,7 +37,7 @@ namespace Common
                     continue;
                 }
 
-                if (Convert.ToInt32(row_Old.Cells["商品编号"].Value) != oGoods.i_商品编号)
+                if (Convert.ToInt32(row_Old.Cells["商品编号"].Value) != oGoods.ID)
                 {
                     continue;
                 }
@@ -49,56 +49,56 @@ namespace Common
             dgv_Main.Rows.Add();
             DataGridViewRow row = dgv_Main.Rows[dgv_Main.RowCount - 2];
 
-            row.Cells["商品编号"].Value = oGoods.i_商品编号;
-            row.Cells["商品名称"].Value = oGoods.s_商品名称;
-            row.Cells["规格型号"].Value = oGoods.s_规格型号;
-            row.Cells["产地"].Value = oGoods.s_产地;
+            row.Cells["商品编号"].Value = oGoods.ID;
+            row.Cells["商品名称"].Value = oGoods.品名;
+            row.Cells["规格型号"].Value = oGoods.规格;
+            row.Cells["产地"].Value = oGoods.产地;
 
             if (dgv_Main.Columns.Contains("品牌"))
             {
-                row.Cells["品牌"].Value = oGoods.s_品牌;
+                row.Cells["品牌"].Value = oGoods.品牌;
             }
 
             if (dgv_Main.Columns.Contains("条码"))
             {
-                row.Cells["条码"].Value = oGoods.s_条码;
+                row.Cells["条码"].Value = _oGoodsUnit.条码;
             }
 
             DataGridViewComboBoxCell cell_单位 =
                 (DataGridViewComboBoxCell)row.Cells["单位"];
-            o_GoodsUnit oGoodsUnit = (o_GoodsUnit)cell_单位.Items[oGoods.i_商品编号];
+            o_GoodsUnit oGoodsUnit = (o_GoodsUnit)db_GoodsUnit.get_o_GoodsUnit(oGoods.ID.ToString());
             if (oGoodsUnit == null)
             {
                 CommonMethod.ErrMsg("商品单位资料有误!");
                 return;
             }
 
-            row.Cells["单位"].Value = _oGoodsUnit.i_单位编号;
-            row.Cells["标准率"].Value = _oGoodsUnit.deci_标准率.ToString("0.####");
-            row.Cells["最低售价"].Value = _oGoodsUnit.deci_最低售价.ToString("0.####");
-            row.Cells["参考进价"].Value = _oGoodsUnit.deci_参考进价.ToString("0.####");
+            row.Cells["单位"].Value = _oGoodsUnit.ID;
+            row.Cells["标准率"].Value = _oGoodsUnit.小单位换算率.ToString("0.####");
+            row.Cells["最低售价"].Value = _oGoodsUnit.最低零售价.ToString("0.####");
+            row.Cells["参考进价"].Value = _oGoodsUnit.进价.ToString("0.####");
 
-            deci_卖价 = deci_卖价 / _oGoodsUnit.deci_换算率;
-            decimal deci = CommonMethod.get_单位价格(oGoods.i_商品编号, deci_卖价, _oGoodsUnit.i_单位编号);
+            deci_卖价 = deci_卖价 / _oGoodsUnit.小单位换算率;
+            decimal deci = CommonMethod.get_单位价格(oGoods.ID, deci_卖价, _oGoodsUnit.ID);
 
             row.Cells["数量"].Value = deci_数量;
             row.Cells["单价"].Value = deci;
             row.Cells["金额"].Value = deci * deci_数量;
 
             decimal deci_基本单价;
-            if (oGoodsUnit.deci_标准率 == 0)
+            if (oGoodsUnit.小单位换算率 == 0)
             {
                 deci_基本单价 = 1m;
             }
             else
             {
-                deci_基本单价 = deci_卖价 / oGoodsUnit.deci_标准率;
+                deci_基本单价 = deci_卖价 / oGoodsUnit.小单位换算率;
             }
             row.Cells["基本单价"].Value = deci_基本单价;
 
             Parameters.db_NowLib dbNowLib = new Parameters.db_NowLib();
-            var r = dbNowLib.Select(string.Format(@"select d_有效期止 from nowlib 
-                        where 商品编号 = {0} and 仓库编号 = {1} ", oGoods.i_商品编号.ToString(), DbPubMethod.i_仓库编号_主仓库));
+            var r = dbNowLib.Select(string.Format(@"select 有效期止 from NowLib 
+                        where 商品ID = {0} and 仓库ID = {1} ", oGoods.ID.ToString(), oNowLib == null ? 0 : oNowLib.仓库ID));
             row.Cells["有效期止"].Value = r;
 
             this.add_商品资料自定义字段(ref dgv_Main, oGoods, row);
@@ -159,7 +159,7 @@ namespace Common
             {
                 if (_oNowLib != null)
                 {
-                    deci_价格0 = _oNowLib.deci_销售价;
+                    deci_价格0 = _oNowLib.进价;
                 }
                 else
                 {
@@ -209,7 +209,7 @@ namespace Common
                 return false;
             }
 
-            if (!CommonMethod.b_检查权限(Enum_权限.销售改价权1))
+            if (CommonMethod.b_检查权限(Enum_权限.销售改价权1))
             {
                 return true;
             }
@@ -246,8 +246,8 @@ namespace Common
             #region 判断1:
             {
                 str1 = CheckDecimal.check_价格_销售价低于进价报警_备注消息(Price_进价, Price_销售价,
-                 _oGoodsUnit.deci_最低售价,
-                 _oGoodsUnit.deci_参考进价,
+                 _oGoodsUnit.最低零售价,
+                 _oGoodsUnit.进价,
                   false, "", false,
                   CommonMethod.b_检查权限(Enum_权限.报价权限),
                   CommonMethod.b_检查权限(Enum_权限.显示进价权限));

@@ -87,7 +87,7 @@ namespace Common
                     i++;
                     continue;
                 }
-                if (Convert.ToInt32(dgv_Main.Rows[i].Cells["PLACEHOLDER_COLUMN"].Value) < 1)
+                if (Convert.ToInt32(dgv_Main.Rows[i].Cells[dgv_Main.Columns.Contains("dgv_ch_col_spbh") ? "dgv_ch_col_spbh" : Manager_Field.o_Goods.s_No].Value) < 1)
                 {
                     dgv_Main.Rows.RemoveAt(i);
                     continue;
@@ -100,7 +100,7 @@ namespace Common
         {
             if (rb_赠品销售.Checked == true)
             {
-                txt_单价_出库.Text = "PLACEHOLDER_PRICE";
+                txt_单价_出库.Text = "0";
 
                 if (is_键盘切换赠品 == true)
                 {

@@ -47,6 +47,17 @@ namespace Frame
         public enum_字符输入控制 TextVilid { get { return Input; } set { Input = value; } }
 
         /// <summary>
+        /// 数字输入框(本框), 其 deci_Value 为输入的数
+        /// </summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public TextNumBox txt_Number { get { return this; } }
+        /// <summary>
+        /// 输入的数, 不是数字时为 0
+        /// </summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public decimal deci_Value { get { return DataType.decimal_from_obj(Text); } }
+
+        /// <summary>
         /// 小数位数
         /// </summary>
         public int DecimalPlaces { get; set; } = 2;

@@ -81,4 +81,26 @@ namespace Parameters
             return db_Common.Update("商品", o, "ID");
         }
     }
+
+    /// <summary>
+    /// 商品表的一行(批量添加商品写入单据表格的列)
+    /// </summary>
+    public partial class o_Goods
+    {
+        public string 产地 = "";
+        public int 税务分类编号;
+        public int 来郝;
+        public string 串码 = "";
+    }
+
+    public static class db_Goods
+    {
+        /// <summary>
+        /// 按商品ID取商品, 没有时为 null
+        /// </summary>
+        public static object get_o_Goods(string str_商品ID)
+        {
+            return db_Common.SelectOne<o_Goods>("商品", "ID=" + db_Common.Str(str_商品ID));
+        }
+    }
 }

@@ -61,7 +61,7 @@ namespace Parameters
         }
     }
 
-    public class db_GoodsUnit
+    public partial class db_GoodsUnit
     {
         /// <summary>
         /// 按条件查询单位表, 没有行时为 null
@@ -70,6 +70,25 @@ namespace Parameters
         {
             DataSet ds = db_Common.Query("select * from 商品单位 where " + where);
             return ds.Tables[0].Rows.Count == 0 ? null : ds;
+        }
+    }
+
+    public partial class db_GoodsUnit
+    {
+        /// <summary>
+        /// 商品的基本单位, 没有时为 null
+        /// </summary>
+        public static object get_o_GoodsUnit(string str_商品ID)
+        {
+            return db_Common.SelectOne<o_GoodsUnit>("商品单位", "商品ID=" + db_Common.Str(str_商品ID) + " and 是否基本单位=1");
+        }
+
+        /// <summary>
+        /// 按条件取第一个单位, 没有时为 null
+        /// </summary>
+        public static object get_o_GoodsUnit_Where(string where)
+        {
+            return db_Common.SelectOne<o_GoodsUnit>("商品单位", where);
         }
     }
 }

@@ -54,7 +54,7 @@ create table Zhang_Change (GP_GoodsID integer, 单位 text);
 
 -- issue 6: 仓库、支付方式、库存序列号、工资
 create table 仓库 (仓库ID integer primary key, 仓库名称 text, 图片编号 text, 备注 text, 门店ID integer, 已停用 integer default 0);
-create table NowLib (仓库ID integer, 商品ID integer, 数量 double);
+create table NowLib (ID integer primary key, 仓库ID integer, 商品ID integer, 数量 double, 批号 text, 进价 numeric, 供应商 text, 生产日期 text, 保质期 integer, 有效期止 text);
 create table NowLib_Serial (序列号 text primary key, 商品ID integer, 备注 text);
 create table 资产分类 (资产分类ID integer primary key, 名称 text, 是否付款方式 integer, 是否收款方式 integer, 是否快递 integer, 备注 text, 图片 text, 是否系统类型 integer default 0);
 create table SalaryGroup_Items (ID integer primary key, 工资帐套ID text, 工资项目 text, 项目类型 text, 计算公式 text);
@@ -105,3 +105,11 @@ insert into 物价设置 (ID, Is有批次编号, 广东等保版, 动销查询�
 
 -- issue 10: 文件(上传到帐套的报表)
 create table 文件 (ID integer primary key, 关联类型 text, 文件格式 text, 文件名称 text, 数据 blob);
+
+-- issue 7: 选商品、批量添加(历史价、特价策略; 商品的批量添加列)
+alter table 商品 add column 产地 text;
+alter table 商品 add column 税务分类编号 integer default 0;
+alter table 商品 add column 来郝 integer default 0;
+alter table 商品 add column 串码 text;
+create table 历史价 (ID integer primary key, 商品ID integer, 往来单位ID integer, 日期 text, n与本次历史价比较 numeric, n数量 numeric, sDescribe单价 text);
+create table 特价策略 (ID integer primary key, 顾客ID integer, 商品ID integer, 单位 text, 特价 numeric, 开始日期 text, 结束日期 text);
