@@ -42,10 +42,18 @@ namespace Example
             foreach (FieldInfo field in type.GetFields())
                 if (field.FieldType == typeof(ConnectMsg))
                     field.SetValue(obj, new ConnectMsg { server = conMsg.server, sIniDataBase = conMsg.sIniDataBase });
-            for (int i = 3; i < args.Length; i++)   // 其后的 字段=值: 设置对话框的公共字段(如 _strOperatorType=新增)
+            for (int i = 3; i < args.Length; i++)   // 其后的 字段=值: 设置对话框的公共字段(如 _strOperatorType=新增; 字段.子字段=值 先建出字段的对象, 如 _rule.Control=销售出库)
             {
-                FieldInfo field = type.GetField(args[i].Split('=')[0]);
-                field.SetValue(obj, Convert.ChangeType(args[i].Substring(args[i].IndexOf('=') + 1), field.FieldType));
+                object target = obj;
+                string[] path = args[i].Split('=')[0].Split('.');
+                for (int k = 0; k < path.Length - 1; k++)
+                {
+                    FieldInfo f = target.GetType().GetField(path[k]);
+                    if (f.GetValue(target) == null) f.SetValue(target, Activator.CreateInstance(f.FieldType));
+                    target = f.GetValue(target);
+                }
+                FieldInfo field = target.GetType().GetField(path[path.Length - 1]);
+                field.SetValue(target, Convert.ChangeType(args[i].Substring(args[i].IndexOf('=') + 1), field.FieldType));
             }
             Form form = obj as Form;
             if (form == null)
