@@ -2,6 +2,15 @@ namespace Common
 {
     partial class FrmD_SelectGoodsX
     {
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         #region Windows 窗体设计器生成的代码
 
         private void InitializeComponent()
