@@ -40,7 +40,7 @@ create table 供应商 (ID_Supplier integer primary key, Py_Code text, st_Name t
 
 -- issue 6: 仓库、支付方式、库存序列号、工资
 create table 仓库 (仓库ID integer primary key, 仓库名称 text, 图片编号 text, 备注 text, 门店ID integer, 已停用 integer default 0);
-create table if not exists NowLib (仓库ID integer, 商品ID integer, 数量 double);
+create table NowLib (ID integer primary key, 仓库ID integer, 商品ID integer, 数量 double, 批号 text, 进价 numeric, 供应商 text, 生产日期 text, 保质期 integer, 有效期止 text);
 create table NowLib_Serial (序列号 text primary key, 商品ID integer, 备注 text);
 create table 资产分类 (资产分类ID integer primary key, 名称 text, 是否付款方式 integer, 是否收款方式 integer, 是否快递 integer, 备注 text, 图片 text, 是否系统类型 integer default 0);
 create table SalaryGroup_Items (ID integer primary key, 工资帐套ID text, 工资项目 text, 项目类型 text, 计算公式 text);
@@ -92,7 +92,7 @@ insert into 物价设置 (ID, Is有批次编号, 广东等保版, 动销查询�
 -- issue 10: 文件(上传到帐套的报表)
 create table 文件 (ID integer primary key, 关联类型 text, 文件格式 text, 文件名称 text, 数据 blob);
 -- issue 4: goods
-create table 商品 (ID integer primary key, 拼音码 text, 品名 text, 规格 text, 商家编码 text, 预警下限 integer, 品牌 text, 已停用 integer default 0, 商品备注 text, 不计算库存 integer default 0, 积分金额 numeric, 商品分类编码 text, 启用序列号 integer default 0, 自定义1 text, 自定义2 text, 自定义3 text, 自定义4 text, 删除标记 integer default 0);
+create table 商品 (ID integer primary key, 拼音码 text, 品名 text, 规格 text, 商家编码 text, 预警下限 integer, 品牌 text, 已停用 integer default 0, 商品备注 text, 不计算库存 integer default 0, 积分金额 numeric, 商品分类编码 text, 启用序列号 integer default 0, 自定义1 text, 自定义2 text, 自定义3 text, 自定义4 text, 删除标记 integer default 0, 产地 text, 税务分类编号 integer default 0, 来郝 integer default 0, 串码 text);
 create table 商品单位 (ID integer primary key, 商品ID integer, 单位 text, 小单位换算率 numeric, 是否基本单位 integer, 条码 text, 售价 numeric, 进价 numeric, 进价含运费 numeric, 批发价 numeric, 指导价 numeric, VIP价 numeric, 合作价 numeric, 最低零售价 numeric, 敏感价格 numeric, 是否称重 integer default 0);
 create table 商品分类 (分类ID integer primary key, 分类编号 text, 名称 text, 上级ID integer, 序号 integer);
 create table 图片 (int_编号 integer primary key, 分类 text, 所属ID integer, 数据 blob);
@@ -104,3 +104,7 @@ create table Zhang_Out_Edit (GP_GoodsID integer, 单位 text);
 create table Zhang_In_Order (GP_GoodsID integer, 单位 text);
 create table Zhang_Out_Order (GP_GoodsID integer, 单位 text);
 create table Zhang_Change (GP_GoodsID integer, 单位 text);
+
+-- issue 7: 选商品、批量添加(历史价、特价策略)
+create table 历史价 (ID integer primary key, 商品ID integer, 往来单位ID integer, 日期 text, n与本次历史价比较 numeric, n数量 numeric, sDescribe单价 text);
+create table 特价策略 (ID integer primary key, 顾客ID integer, 商品ID integer, 单位 text, 特价 numeric, 开始日期 text, 结束日期 text);
