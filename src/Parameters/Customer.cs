@@ -99,6 +99,14 @@ namespace Parameters
         {
             return db_Common.SelectOne<o_Customer>("顾客", "ID=" + db_Common.Str(id));
         }
+
+        /// <summary>
+        /// 按条件查询顾客表
+        /// </summary>
+        public System.Data.DataSet SelectByCond(string cond)
+        {
+            return db_Common.Query("select * from 顾客 where " + cond + " order by ID");
+        }
     }
 
     /// <summary>

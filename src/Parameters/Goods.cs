@@ -81,4 +81,33 @@ namespace Parameters
             return db_Common.Update("商品", o, "ID");
         }
     }
+
+    public partial class db_Goods
+    {
+        /// <summary>
+        /// 各商品(未删除、计算库存的)及其库存合计: 商品ID, 品名, 规格, 库存数量, 库存金额
+        /// </summary>
+        public System.Data.DataSet Select_带库存信息的单品明细()
+        {
+            return db_Common.Query("select g.ID as 商品ID, g.品名, g.规格, ifnull(sum(n.数量),0) as 库存数量, ifnull(sum(n.金额),0) as 库存金额"
+                + " from 商品 g left join NowLib n on n.商品ID=g.ID where g.删除标记=0 and g.不计算库存=0 group by g.ID, g.品名, g.规格 order by g.ID");
+        }
+
+        /// <summary>
+        /// 单品进销记录的合计(一行): 统计数量, 统计金额
+        /// </summary>
+        public System.Data.DataSet retrun_单品进销_统计数量(string str_商品ID)
+        {
+            return db_Common.Query("select ifnull(sum(数量),0) as 统计数量, ifnull(sum(金额),0) as 统计金额 from 单品进销 where 商品ID=" + db_Common.Str(str_商品ID));
+        }
+
+        /// <summary>
+        /// 启用了序列号且库存大于0的商品: 商品ID, 品名, 规格, 库存数量
+        /// </summary>
+        public System.Data.DataSet Select_全部启用了序列号管理且有库存的商品()
+        {
+            return db_Common.Query("select g.ID as 商品ID, g.品名, g.规格, sum(n.数量) as 库存数量 from 商品 g join NowLib n on n.商品ID=g.ID"
+                + " where g.启用序列号=1 and g.删除标记=0 group by g.ID, g.品名, g.规格 having sum(n.数量)>0 order by g.ID");
+        }
+    }
 }

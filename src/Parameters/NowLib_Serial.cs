@@ -19,4 +19,15 @@ namespace Parameters
             return db_Common.Update("NowLib_Serial", obj, keyColumn);
         }
     }
+
+    public class db_NowLib_Serial
+    {
+        /// <summary>
+        /// 商品在库的序列号个数
+        /// </summary>
+        public decimal Select_商品序列号数(string str_商品ID)
+        {
+            return System.Convert.ToDecimal(db_Common.Query("select count(*) from NowLib_Serial where 商品ID=" + db_Common.Str(str_商品ID)).Tables[0].Rows[0][0]);
+        }
+    }
 }

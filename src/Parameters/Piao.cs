@@ -134,6 +134,118 @@ namespace Parameters
             if (ids.Count == 0) return 0;
             return Convert.ToDecimal(db_Common.Query("select ifnull(sum(金额),0) from V_采购清单 where 收票ID in (" + string.Join(",", ids) + ")").Tables[0].Rows[0][0]);
         }
+
+        /// <summary>
+        /// 没有明细(Zhang_In)的采购票张数
+        /// </summary>
+        public int Select_空票_采购票()
+        {
+            return db_Piao.get_空票数("Piao_In", "ID", "Zhang_In", "");
+        }
+
+        /// <summary>
+        /// 没有明细(Zhang_In_Edit)的新商品入库草稿张数
+        /// </summary>
+        public int Select_空票_采购票_新商品入库草稿()
+        {
+            return db_Piao.get_空票数("Piao_In_Edit", "ID", "Zhang_In_Edit", "Is_新商品入库=1");
+        }
+
+        /// <summary>
+        /// 金额与明细金额合计不符的采购票张数
+        /// </summary>
+        public int Select_票金额错误()
+        {
+            return db_Piao.get_金额错误票数("Piao_In", "Zhang_In");
+        }
+    }
+    #endregion
+
+    #region 单据检查
+    public class db_Piao_Out
+    {
+        /// <summary>
+        /// 没有明细(Zhang_Out)的销售票张数
+        /// </summary>
+        public int Select_空票()
+        {
+            return db_Piao.get_空票数("Piao_Out", "ID", "Zhang_Out", "");
+        }
+
+        /// <summary>
+        /// 金额与明细金额合计不符的销售票张数
+        /// </summary>
+        public int Select_票金额错误()
+        {
+            return db_Piao.get_金额错误票数("Piao_Out", "Zhang_Out");
+        }
+    }
+
+    public class db_Piao_To
+    {
+        /// <summary>
+        /// 没有明细(Zhang_To)的调库单张数
+        /// </summary>
+        public int Select_空票()
+        {
+            return db_Piao.get_空票数("Piao_To", "PiaoToID", "Zhang_To", "");
+        }
+    }
+
+    public class db_Piao_Change
+    {
+        /// <summary>
+        /// 没有明细(Zhang_Change)的库存变动单张数
+        /// </summary>
+        public int Select_空票()
+        {
+            return db_Piao.get_空票数("Piao_Change", "ID", "Zhang_Change", "");
+        }
+    }
+
+    public class db_Piao_In_Order
+    {
+        /// <summary>
+        /// 没有明细(Zhang_In_Order)的采购订单张数
+        /// </summary>
+        public int Select_空票()
+        {
+            return db_Piao.get_空票数("Piao_In_Order", "PiaoInOrderID", "Zhang_In_Order", "");
+        }
+    }
+
+    public class db_Piao_Out_Order
+    {
+        /// <summary>
+        /// 没有明细(Zhang_Out_Order)的销售订单张数
+        /// </summary>
+        public int Select_空票()
+        {
+            return db_Piao.get_空票数("Piao_Out_Order", "PiaoOutOrderId", "Zhang_Out_Order", "");
+        }
+    }
+
+    /// <summary>
+    /// 单据表(Piao_X)与其明细表(Zhang_X, 以 PiaoID 对应单据)的检查
+    /// </summary>
+    internal static class db_Piao
+    {
+        /// <summary>
+        /// 没有明细行的单据张数; cond 为单据表的附加条件
+        /// </summary>
+        public static int get_空票数(string str_票表, string str_票ID列, string str_明细表, string cond)
+        {
+            return Convert.ToInt32(db_Common.Query("select count(*) from " + str_票表 + " p where not exists (select 1 from " + str_明细表 + " z where z.PiaoID=p." + str_票ID列 + ")"
+                + (cond == "" ? "" : " and " + cond)).Tables[0].Rows[0][0]);
+        }
+
+        /// <summary>
+        /// 金额(到分)与明细金额合计不符的单据张数
+        /// </summary>
+        public static int get_金额错误票数(string str_票表, string str_明细表)
+        {
+            return Convert.ToInt32(db_Common.Query("select count(*) from " + str_票表 + " p where round(ifnull(p.金额,0),2) <> round((select ifnull(sum(z.金额),0) from " + str_明细表 + " z where z.PiaoID=p.ID),2)").Tables[0].Rows[0][0]);
+        }
     }
     #endregion
 }

@@ -87,6 +87,14 @@ namespace Parameters
                 + " st_Remark as 供应商备注 from 供应商 where Be_Active=1) where " + (cond.Trim() == "" ? "1=1" : cond)
                 + " order by 默认供应商 desc, 拼音码" + (n != 0 ? " limit " + n : ""));
         }
+
+        /// <summary>
+        /// 按条件查询供应商表
+        /// </summary>
+        public DataSet SelectByCond(string cond)
+        {
+            return db_Common.Query("select * from 供应商 where " + cond + " order by ID_Supplier");
+        }
     }
 
     /// <summary>

@@ -43,18 +43,18 @@ create table 商品单位 (ID integer primary key, 商品ID integer, 单位 text
 create table 商品分类 (分类ID integer primary key, 分类编号 text, 名称 text, 上级ID integer, 序号 integer);
 create table 图片 (int_编号 integer primary key, 分类 text, 所属ID integer, 数据 blob);
 create view cp_smallitems as select * from doc_small_items where Class='单位';
-create table Zhang_In (GP_GoodsID integer, 单位 text);
-create table Zhang_In_Edit (GP_GoodsID integer, 单位 text);
-create table Zhang_Out (GP_GoodsID integer, 单位 text);
+create table Zhang_In (GP_GoodsID integer, 单位 text, PiaoID integer, 金额 double);
+create table Zhang_In_Edit (GP_GoodsID integer, 单位 text, PiaoID integer);
+create table Zhang_Out (GP_GoodsID integer, 单位 text, PiaoID integer, 金额 double);
 create table Zhang_Out_Edit (GP_GoodsID integer, 单位 text);
-create table Zhang_In_Order (GP_GoodsID integer, 单位 text);
-create table Zhang_Out_Order (GP_GoodsID integer, 单位 text);
-create table Zhang_Change (GP_GoodsID integer, 单位 text);
+create table Zhang_In_Order (GP_GoodsID integer, 单位 text, PiaoID integer);
+create table Zhang_Out_Order (GP_GoodsID integer, 单位 text, PiaoID integer);
+create table Zhang_Change (GP_GoodsID integer, 单位 text, PiaoID integer);
 
 
 -- issue 6: 仓库、支付方式、库存序列号、工资
 create table 仓库 (仓库ID integer primary key, 仓库名称 text, 图片编号 text, 备注 text, 门店ID integer, 已停用 integer default 0);
-create table NowLib (仓库ID integer, 商品ID integer, 数量 double);
+create table NowLib (仓库ID integer, 商品ID integer, 数量 double, 金额 double);
 create table NowLib_Serial (序列号 text primary key, 商品ID integer, 备注 text);
 create table 资产分类 (资产分类ID integer primary key, 名称 text, 是否付款方式 integer, 是否收款方式 integer, 是否快递 integer, 备注 text, 图片 text, 是否系统类型 integer default 0);
 create table SalaryGroup_Items (ID integer primary key, 工资帐套ID text, 工资项目 text, 项目类型 text, 计算公式 text);
@@ -62,10 +62,10 @@ create table 员工 (员工ID integer primary key, 姓名 text, 工资帐套ID i
 create table 工资明细 (工资帐套ID integer, 工资年 integer, 工资月 integer, 员工ID integer, 工资项目 text, 金额 double);
 
 -- issue 9: 打印(采购入库单、凭证、销售单)
-create table Piao_In (ID integer primary key, BillType text, PiaoNumber text, YuDingDanID integer, yunshuid integer, Lei text, Xing text, Mtype integer, ShangPinID integer, BatchNumber text);
+create table Piao_In (ID integer primary key, BillType text, PiaoNumber text, YuDingDanID integer, yunshuid integer, Lei text, Xing text, Mtype integer, ShangPinID integer, BatchNumber text, SupplierID integer, 金额 double, 欠款 double);
 create view vPiao_In as select * from Piao_In;
 create view vPiao_In_All as select * from Piao_In;
-create table Piao_In_Edit (ID integer primary key, BillType text, PiaoNumber text, YuDingDanID integer, Lei text, Xing text, Mtype integer, ShangPinID integer, BatchNumber text);
+create table Piao_In_Edit (ID integer primary key, BillType text, PiaoNumber text, YuDingDanID integer, Lei text, Xing text, Mtype integer, ShangPinID integer, BatchNumber text, Is_新商品入库 integer default 0);
 create view vPiao_In_Edit as select * from Piao_In_Edit;
 create table Kucun_Type (Lei text, Xing text, ShangPinType text);
 create table ShangPinName (ID integer primary key, Lei text, ShangPinType text);
@@ -95,7 +95,7 @@ create table vPanDian_Edit_Sub_AG (BillType text, BillNumber text, PanDian_ID in
 create table PingZheng (Id integer primary key, s_仓库名 text, s_凭证编码 text, o_往来科目名 text, o_往来科目代码 text, s_科目代码 text, s_科目名 text, d_金额 double, s_业务种类 text, s_经手人 text, s_制单人 text, t_制单日期 text, s_审核人 text, s_用途 text);
 create table vPiao_In_PingZheng1 (pingzhengid integer);
 create table vPingZheng_Piao1 (pingzhengid integer, 摘要 text, 科目 text, 借方金额 double, 贷方金额 double);
-create table Piao_Out (ID integer primary key, BillID integer, BillDate text, CustomerID integer, EmployeeID integer, SongHuoMan integer, CaiGouID integer, PiaoJu integer, dwbm text, LingJny double, LingLiR double, BaoliCost double, ServiceCost double, NetReceived double, JieKuanStatus double, XiaoPiaoStatus text, XuShiBuJZ text, SellReportTitle text, BeiZhu text,
+create table Piao_Out (ID integer primary key, BillID integer, BillDate text, CustomerID integer, EmployeeID integer, SongHuoMan integer, CaiGouID integer, PiaoJu integer, dwbm text, LingJny double, LingLiR double, BaoliCost double, ServiceCost double, NetReceived double, JieKuanStatus double, XiaoPiaoStatus text, XuShiBuJZ text, SellReportTitle text, BeiZhu text, 金额 double, 欠款 double,
   Extend1 text, Extend2 text, Extend3 text, Extend4 text, Extend5 text, Extend6 text, Extend7 text, Extend8 text, Extend9 text, Extend10 text, Extend11 text, Extend12 text, Extend13 text, Extend14 text, Extend15 text);
 create table Piao_Out_Edit as select * from Piao_Out where 0;
 create table Piao_Out_Detail (PiaoOutID integer, XuHao integer, ShangPinName text, Num double, Price double, Money double);
@@ -105,3 +105,9 @@ insert into 物价设置 (ID, Is有批次编号, 广东等保版, 动销查询�
 
 -- issue 10: 文件(上传到帐套的报表)
 create table 文件 (ID integer primary key, 关联类型 text, 文件格式 text, 文件名称 text, 数据 blob);
+
+-- issue 6: 数据检查(单品进销统计、收付款记录、库存变动单、调库单明细)
+create table 单品进销 (商品ID integer, 数量 double, 金额 double);
+create table YingSF_Rec (往来单位类型Id integer, 往来单位编号 integer, 发生额 double, 预收预付额 double);
+create table Piao_Change (ID integer primary key);
+create table Zhang_To (PiaoID integer);
