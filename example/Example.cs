@@ -74,10 +74,23 @@ namespace Example
             ParameterInfo[] ps = mi.GetParameters();
             object[] values = new object[ps.Length];
             for (int i = 0; i < ps.Length; i++)
-                values[i] = ps[i].ParameterType.IsEnum ? Enum.Parse(ps[i].ParameterType, args[i + 3])
-                    : ps[i].ParameterType == typeof(List<int>) ? args[i + 3].Split(',').Select(int.Parse).ToList()
-                    : Convert.ChangeType(args[i + 3], ps[i].ParameterType);
-            mi.Invoke(null, values);
+            {
+                Type t = ps[i].ParameterType.IsByRef ? ps[i].ParameterType.GetElementType() : ps[i].ParameterType;   // ref 参数按其元素类型
+                values[i] = t.IsEnum ? Enum.Parse(t, args[i + 3])
+                    : t == typeof(List<int>) ? args[i + 3].Split(',').Select(int.Parse).ToList()
+                    : t == typeof(int[]) ? (object)args[i + 3].Split(',').Select(int.Parse).ToArray()
+                    : Convert.ChangeType(args[i + 3], t);
+            }
+            object ret = mi.Invoke(null, values);
+            // 返回值(表逐行)和 ref 参数的结果
+            if (ret is DataTable)
+                foreach (DataRow row in ((DataTable)ret).Rows)
+                    Console.WriteLine("返回 | " + string.Join(" | ", row.ItemArray));
+            else if (mi.ReturnType != typeof(void))
+                Console.WriteLine("返回: " + ret);
+            for (int i = 0; i < ps.Length; i++)
+                if (ps[i].ParameterType.IsByRef)
+                    Console.WriteLine(ps[i].Name + ": " + (values[i] is int[] ? string.Join(",", (int[])values[i]) : values[i]));
             // 非模态的打印窗口(销售单): 等它关闭
             while (Application.OpenForms.Count > 0) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
             grproLib.GRPrintedReport r = grproLib.GRPrinter.LastPrinted;
