@@ -40,7 +40,7 @@ create table 供应商 (ID_Supplier integer primary key, Py_Code text, st_Name t
 
 -- issue 6: 仓库、支付方式、库存序列号、工资
 create table 仓库 (仓库ID integer primary key, 仓库名称 text, 图片编号 text, 备注 text, 门店ID integer, 已停用 integer default 0);
-create table NowLib (ID integer primary key, 仓库ID integer, 商品ID integer, 数量 double, 批号 text, 进价 numeric, 供应商 text, 生产日期 text, 保质期 integer, 有效期止 text);
+create table NowLib (ID integer primary key, 仓库ID integer, 商品ID integer, 数量 double, 金额 double, 批号 text, 进价 numeric, 供应商 text, 生产日期 text, 保质期 integer, 有效期止 text);
 create table NowLib_Serial (序列号 text primary key, 商品ID integer, 备注 text);
 create table 资产分类 (资产分类ID integer primary key, 名称 text, 是否付款方式 integer, 是否收款方式 integer, 是否快递 integer, 备注 text, 图片 text, 是否系统类型 integer default 0);
 create table SalaryGroup_Items (ID integer primary key, 工资帐套ID text, 工资项目 text, 项目类型 text, 计算公式 text);
@@ -48,10 +48,10 @@ create table 员工 (员工ID integer primary key, 姓名 text, 工资帐套ID i
 create table 工资明细 (工资帐套ID integer, 工资年 integer, 工资月 integer, 员工ID integer, 工资项目 text, 金额 double);
 
 -- issue 9: 打印(采购入库单、凭证、销售单)
-create table Piao_In (ID integer primary key, BillType text, PiaoNumber text, YuDingDanID integer, yunshuid integer, Lei text, Xing text, Mtype integer, ShangPinID integer, BatchNumber text);
+create table Piao_In (ID integer primary key, BillType text, PiaoNumber text, YuDingDanID integer, yunshuid integer, Lei text, Xing text, Mtype integer, ShangPinID integer, BatchNumber text, SupplierID integer, 金额 double, 欠款 double);
 create view vPiao_In as select * from Piao_In;
 create view vPiao_In_All as select * from Piao_In;
-create table Piao_In_Edit (ID integer primary key, BillType text, PiaoNumber text, YuDingDanID integer, Lei text, Xing text, Mtype integer, ShangPinID integer, BatchNumber text);
+create table Piao_In_Edit (ID integer primary key, BillType text, PiaoNumber text, YuDingDanID integer, Lei text, Xing text, Mtype integer, ShangPinID integer, BatchNumber text, Is_新商品入库 integer default 0);
 create view vPiao_In_Edit as select * from Piao_In_Edit;
 create table Kucun_Type (Lei text, Xing text, ShangPinType text);
 create table ShangPinName (ID integer primary key, Lei text, ShangPinType text);
@@ -81,7 +81,7 @@ create table vPanDian_Edit_Sub_AG (BillType text, BillNumber text, PanDian_ID in
 create table PingZheng (Id integer primary key, s_仓库名 text, s_凭证编码 text, o_往来科目名 text, o_往来科目代码 text, s_科目代码 text, s_科目名 text, d_金额 double, s_业务种类 text, s_经手人 text, s_制单人 text, t_制单日期 text, s_审核人 text, s_用途 text);
 create table vPiao_In_PingZheng1 (pingzhengid integer);
 create table vPingZheng_Piao1 (pingzhengid integer, 摘要 text, 科目 text, 借方金额 double, 贷方金额 double);
-create table Piao_Out (ID integer primary key, BillID integer, BillDate text, CustomerID integer, EmployeeID integer, SongHuoMan integer, CaiGouID integer, PiaoJu integer, dwbm text, LingJny double, LingLiR double, BaoliCost double, ServiceCost double, NetReceived double, JieKuanStatus double, XiaoPiaoStatus text, XuShiBuJZ text, SellReportTitle text, BeiZhu text,
+create table Piao_Out (ID integer primary key, BillID integer, BillDate text, CustomerID integer, EmployeeID integer, SongHuoMan integer, CaiGouID integer, PiaoJu integer, dwbm text, LingJny double, LingLiR double, BaoliCost double, ServiceCost double, NetReceived double, JieKuanStatus double, XiaoPiaoStatus text, XuShiBuJZ text, SellReportTitle text, BeiZhu text, 金额 double, 欠款 double,
   Extend1 text, Extend2 text, Extend3 text, Extend4 text, Extend5 text, Extend6 text, Extend7 text, Extend8 text, Extend9 text, Extend10 text, Extend11 text, Extend12 text, Extend13 text, Extend14 text, Extend15 text);
 create table Piao_Out_Edit as select * from Piao_Out where 0;
 create table Piao_Out_Detail (PiaoOutID integer, XuHao integer, ShangPinName text, Num double, Price double, Money double);
@@ -97,14 +97,20 @@ create table 商品单位 (ID integer primary key, 商品ID integer, 单位 text
 create table 商品分类 (分类ID integer primary key, 分类编号 text, 名称 text, 上级ID integer, 序号 integer);
 create table 图片 (int_编号 integer primary key, 分类 text, 所属ID integer, 数据 blob);
 create view cp_smallitems as select * from doc_small_items where Class='单位';
-create table Zhang_In (GP_GoodsID integer, 单位 text);
-create table Zhang_In_Edit (GP_GoodsID integer, 单位 text);
-create table Zhang_Out (GP_GoodsID integer, 单位 text);
+create table Zhang_In (GP_GoodsID integer, 单位 text, PiaoID integer, 金额 double);
+create table Zhang_In_Edit (GP_GoodsID integer, 单位 text, PiaoID integer);
+create table Zhang_Out (GP_GoodsID integer, 单位 text, PiaoID integer, 金额 double);
 create table Zhang_Out_Edit (GP_GoodsID integer, 单位 text);
-create table Zhang_In_Order (GP_GoodsID integer, 单位 text);
-create table Zhang_Out_Order (GP_GoodsID integer, 单位 text);
-create table Zhang_Change (GP_GoodsID integer, 单位 text);
+create table Zhang_In_Order (GP_GoodsID integer, 单位 text, PiaoID integer);
+create table Zhang_Out_Order (GP_GoodsID integer, 单位 text, PiaoID integer);
+create table Zhang_Change (GP_GoodsID integer, 单位 text, PiaoID integer);
 
 -- issue 7: 选商品、批量添加(历史价、特价策略)
 create table 历史价 (ID integer primary key, 商品ID integer, 往来单位ID integer, 日期 text, n与本次历史价比较 numeric, n数量 numeric, sDescribe单价 text);
 create table 特价策略 (ID integer primary key, 顾客ID integer, 商品ID integer, 单位 text, 特价 numeric, 开始日期 text, 结束日期 text);
+
+-- issue 6: 数据检查(单品进销统计、收付款记录、库存变动单、调库单明细)
+create table 单品进销 (商品ID integer, 数量 double, 金额 double);
+create table YingSF_Rec (往来单位类型Id integer, 往来单位编号 integer, 发生额 double, 预收预付额 double);
+create table Piao_Change (ID integer primary key);
+create table Zhang_To (PiaoID integer);
