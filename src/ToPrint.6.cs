@@ -147,12 +147,12 @@ namespace Common
                 if (dr.Cells["f_GoodsID"].Value != null)
                 {
                     og = g_pub.ObjectByID<o_Goods>(dr.Cells["f_GoodsID"].Value.ToString());
-                    temp.f_GoodsNO = og.f_GoodsNO;
+                    temp.f_GoodsNO = og.商家编码;
                 }
                 if (dr.Cells["f_GoodsName"].Value != null)
                     temp.f_GoodsName = dr.Cells["f_GoodsName"].Value.ToString();
                 else
-                    temp.f_GoodsName = og.f_goodsName;
+                    temp.f_GoodsName = og.品名;
                 if (is_新品入库)
                 {
                     temp.f_PR = g_pub.CDbl(dr.Cells["f_SalePrice_NOTAX"].Value);
@@ -168,7 +168,7 @@ namespace Common
                 }
                 if (og != null)
                 {
-                    f_PCSX += "\r\n" + og.f_标签追加;
+                    f_PCSX += "\r\n" + og.标签追加;
                 }
                 temp.f_PCSX = f_PCSX;
                 if (dr.Cells["f_Producer"].Value != null)

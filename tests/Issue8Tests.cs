@@ -240,7 +240,7 @@ namespace Common.Tests
         [Fact]
         public void 价签()
         {
-            Sql("insert into Goods values (1, 'G001', '苹果', '产地直供')");
+            Sql("insert into 商品 (ID, 商家编码, 品名, 标签追加) values (1, 'G001', '苹果', '产地直供')");
             DataGridView dgv = new DataGridView();
             foreach (string c in "f_unitNO f_Amount f_UnitName_Goods f_UnitName f_BarCode_Goods f_BarCode f_GoodsID f_GoodsName f_SalePrice_NOTAX f_PR f_PCSX f_Producer f_Model f_Designation".Split(' '))
                 dgv.Columns.Add(c, c);

@@ -24,11 +24,11 @@ namespace BLLFactory
         }
 
         /// <summary>
-        /// 数据类 o_X 的表另有名称时(o_Supplier: 供应商表)的表名
+        /// 数据类 o_X 的表另有名称时(o_Supplier: 供应商表, o_Goods: 商品表)的表名
         /// </summary>
         private static string get_表名(string table)
         {
-            return table == "Supplier" ? "供应商" : table;
+            return table == "Supplier" ? "供应商" : table == "Goods" ? "商品" : table;
         }
 
         /// <summary>

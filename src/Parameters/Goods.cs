@@ -1,17 +1,6 @@
 namespace Parameters
 {
     /// <summary>
-    /// 商品(只写了打印价签用到的成员)
-    /// </summary>
-    public partial class o_Goods
-    {
-        public int f_GoodsID;
-        public string f_GoodsNO = "";
-        public string f_goodsName = "";
-        public string f_标签追加 = "";
-    }
-
-    /// <summary>
     /// 商品单位(只写了打印价签用到的成员)
     /// </summary>
     public partial class o_GoodsUnit
@@ -91,6 +80,10 @@ namespace Parameters
         public int 税务分类编号;
         public int 来郝;
         public string 串码 = "";
+        /// <summary>
+        /// 打印价签时追加的文字
+        /// </summary>
+        public string 标签追加 = "";
     }
 
     public partial class db_Goods

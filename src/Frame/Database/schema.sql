@@ -31,7 +31,6 @@ create table V_采购清单 (收票ID integer, 货名 text, 数量 double, 单�
 create table V_销售清单 (f_SaleID integer, f_GoodsID integer, f_GoodsName text, f_Amount double, f_RetailAmount double);
 create table SalaryGroup (f_wageGroupID text primary key, f_Name text);
 create table v_sum_wage (f_wageGroupID text, f_year text, f_month text, f_EmployeeName text, 基本工资 double, 奖金 double, 合计 double);
-create table Goods (f_GoodsID integer primary key, f_GoodsNO text, f_goodsName text, f_标签追加 text);
 
 -- issue 5: 顾客、顾客分类、供应商
 create table 顾客 (ID integer primary key, CustomerID text, CardNo text, CustomerName text, PYShorthand text, Barcode text, IDNumber text, CustomerType integer, Birthday datetime, OpeningDate datetime, PhoneNum text, Phone2 text, CustomerAddress text, ContactName text, Fax text, Email text, QQ text, InitialReceivable numeric default 0, CreditLimit numeric default 0, IsAllowDebt integer default 0, IsDefault integer default 0, IsScore integer default 0, IsStop integer default 0, Note text, ParentCode text, PricingMode text, DefaultSaler text, DefaultPayType integer, _IPoints numeric default 0, _DTotalPoints numeric default 0, _DTotalConsume numeric default 0, _DReceivable numeric default 0, _DPrepayment numeric default 0);
@@ -92,7 +91,7 @@ insert into 物价设置 (ID, Is有批次编号, 广东等保版, 动销查询�
 -- issue 10: 文件(上传到帐套的报表)
 create table 文件 (ID integer primary key, 关联类型 text, 文件格式 text, 文件名称 text, 数据 blob);
 -- issue 4: goods
-create table 商品 (ID integer primary key, 拼音码 text, 品名 text, 规格 text, 商家编码 text, 预警下限 integer, 品牌 text, 已停用 integer default 0, 商品备注 text, 不计算库存 integer default 0, 积分金额 numeric, 商品分类编码 text, 启用序列号 integer default 0, 自定义1 text, 自定义2 text, 自定义3 text, 自定义4 text, 删除标记 integer default 0, 产地 text, 税务分类编号 integer default 0, 来郝 integer default 0, 串码 text);
+create table 商品 (ID integer primary key, 拼音码 text, 品名 text, 规格 text, 商家编码 text, 预警下限 integer, 品牌 text, 已停用 integer default 0, 商品备注 text, 不计算库存 integer default 0, 积分金额 numeric, 商品分类编码 text, 启用序列号 integer default 0, 自定义1 text, 自定义2 text, 自定义3 text, 自定义4 text, 删除标记 integer default 0, 产地 text, 税务分类编号 integer default 0, 来郝 integer default 0, 串码 text, 标签追加 text);
 create table 商品单位 (ID integer primary key, 商品ID integer, 单位 text, 小单位换算率 numeric, 是否基本单位 integer, 条码 text, 售价 numeric, 进价 numeric, 进价含运费 numeric, 批发价 numeric, 指导价 numeric, VIP价 numeric, 合作价 numeric, 最低零售价 numeric, 敏感价格 numeric, 是否称重 integer default 0);
 create table 商品分类 (分类ID integer primary key, 分类编号 text, 名称 text, 上级ID integer, 序号 integer);
 create table 图片 (int_编号 integer primary key, 分类 text, 所属ID integer, 数据 blob);
