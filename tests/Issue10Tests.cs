@@ -28,20 +28,6 @@ namespace Common.Tests
             base.Dispose();
         }
 
-        /// <summary>下一个出现的 T 窗体(类型名为 typeName 时按名字找): 对它做 act</summary>
-        static void OnForm<T>(Action<T> act, string typeName = null) where T : Form
-        {
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible && (typeName == null || x.GetType().Name == typeName));
-                if (f == null) return;
-                t.Dispose();
-                act(f);
-            };
-            t.Start();
-        }
-
         /// <summary>在下一个文件对话框(Mono 的 FileDialog)里填文件名并确定</summary>
         static void ChooseFile(string path)
         {

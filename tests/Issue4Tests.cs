@@ -15,20 +15,6 @@ namespace Common.Tests
     public class Issue4Tests : DbTest
     {
         #region 帮助
-        /// <summary>下一个出现的 T 窗体: 对它做 act (在它的模态循环里)</summary>
-        static void OnForm<T>(Action<T> act) where T : Form
-        {
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null) return;
-                t.Stop();
-                act(f);
-            };
-            t.Start();
-        }
-
         static FrmD_InputGoods OpenGoods(string type, o_Goods o)
         {
             FrmD_InputGoods f = new FrmD_InputGoods { _strOperatorType = type, _oGoods = o };

@@ -38,20 +38,6 @@ namespace Common.Tests
         static DataGridView Stock(FrmD_SelectGoodsX f) => Get<DataGridView>(f, "dgv_NowLib");
         static void Pick(DataGridView g, int row) => g.CurrentCell = g.Rows[row].Cells["colGoods"];
 
-        /// <summary>下一个出现的 T 窗体: 对它做 act (在它的模态循环里)</summary>
-        static void OnForm<T>(Action<T> act) where T : Form
-        {
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                T d = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                if (d == null) return;
-                t.Stop();
-                act(d);
-            };
-            t.Start();
-        }
-
         /// <summary>单据表格: 销售(dgv_ch_col_*)或其他单据(商品编号…); 单位列是下拉格, 末行为新行</summary>
         static DataGridView DocGrid(bool is_销售)
         {

@@ -1,73 +1,20 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Frame;
 using grproLib;
 using Parameters;
 using Xunit;
+using static Common.Tests.UiTestUtil;
 
 namespace Common.Tests
 {
     /// <summary>
     /// issue 8: 打印(Frm_PrintBase 和 Grid++Report 替身)的各打印作业
     /// </summary>
-    public class Issue8PrintTests : DbTest
+    public class Issue8PrintTests : PrintTest
     {
-        #region 帮助
-        private static readonly System.Collections.Generic.List<Timer> timers = new System.Collections.Generic.List<Timer>();
-
-        public override void Dispose()
-        {
-            timers.ForEach(t => t.Stop());
-            timers.Clear();
-            base.Dispose();
-        }
-
-        /// <summary>下一个出现的 T 窗体: 对它做 act</summary>
-        static void OnForm<T>(Action<T> act, string typeName = null) where T : Form
-        {
-            Timer t = new Timer { Interval = 50 };
-            timers.Add(t);
-            t.Tick += (s, e) =>
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible && (typeName == null || x.GetType().Name == typeName));
-                if (f == null) return;
-                t.Stop();
-                act(f);
-            };
-            t.Start();
-        }
-
-        /// <summary>预览出现时按"打印"(打印并关闭), 返回打印机收到的报表</summary>
-        static GRPrintedReport PrintFromPreview(Action call)
-        {
-            int n = GRPrinter.PrintCount;
-            OnForm<Frm_PrintBase>(f => f.btn_Ok.PerformClick());
-            call();
-            Assert.Equal(n + 1, GRPrinter.PrintCount);
-            return GRPrinter.LastPrinted;
-        }
-
-        /// <summary>关掉下一个消息框, 返回它的文字</summary>
-        static Func<string> CloseMessageBox()
-        {
-            string text = null;
-            OnForm<Form>(f =>
-            {
-                text = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                f.Close();
-            }, "MessageBoxForm");
-            return () => text;
-        }
-
-        static object Private(object o, string name)
-        {
-            return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-        #endregion
-
         [Fact]
         public void 采购合同()
         {
@@ -216,9 +163,9 @@ namespace Common.Tests
             Func<string> msg = null;
             OnForm<Frm_Print_工资单>(f =>
             {
-                ((TextBox)Private(f, "txt_宽度")).Text = "3";
+                Get<TextBox>(f, "txt_宽度").Text = "3";
                 msg = CloseMessageBox();
-                ((Button)Private(f, "btn_选择图片")).PerformClick();
+                Get<Button>(f, "btn_选择图片").PerformClick();
                 f.btn_Cancel.PerformClick();
             });
             ToPrint.print_工资单("G1", "2026", "11");

@@ -3,54 +3,25 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Frame;
 using grproLib;
 using Xunit;
+using static Common.Tests.UiTestUtil;
 
 namespace Common.Tests
 {
     /// <summary>
     /// issue 9: 采购入库单、凭证、销售单和 POS 小票的打印
     /// </summary>
-    public class Issue9PrintTests : DbTest
+    public class Issue9PrintTests : PrintTest
     {
         #region 帮助
-        private static readonly List<Timer> timers = new List<Timer>();
-
         public override void Dispose()
         {
-            timers.ForEach(t => t.Stop());
-            timers.Clear();
             string dir = Path.Combine(Application.StartupPath, "账表");
             if (Directory.Exists(dir)) Directory.Delete(dir, true);
             base.Dispose();
-        }
-
-        /// <summary>下一个出现的 T 窗体: 对它做 act</summary>
-        static void OnForm<T>(Action<T> act, string typeName = null) where T : Form
-        {
-            Timer t = new Timer { Interval = 50 };
-            timers.Add(t);
-            t.Tick += (s, e) =>
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible && (typeName == null || x.GetType().Name == typeName));
-                if (f == null) return;
-                t.Stop();
-                act(f);
-            };
-            t.Start();
-        }
-
-        /// <summary>预览出现时按"打印"(打印并关闭), 返回打印机收到的报表</summary>
-        static GRPrintedReport PrintFromPreview(Action call)
-        {
-            int n = GRPrinter.PrintCount;
-            OnForm<Frm_PrintBase>(f => f.btn_Ok.PerformClick());
-            call();
-            Assert.Equal(n + 1, GRPrinter.PrintCount);
-            return GRPrinter.LastPrinted;
         }
 
         static List<object> Column(GRPrintedReport r, string name)
@@ -66,17 +37,6 @@ namespace Common.Tests
             Sql("insert into ShangPinName values (1, 'L1', '普通') on conflict do nothing");
             Sql("insert into ShangPinName values (2, 'L1', '普通') on conflict do nothing");
             Sql("insert into " + table + " (BillType, BillNumber, XuHao, ShangPinID, ShangPinName, Num, Price, Unit, BatchNumber) values ('101', " + id + ", 1, 1, '钢板', 3, 12.5, '张', 'B1'), ('101', " + id + ", 2, 2, '螺丝', 100, 0.5, '个', 'B2')");
-        }
-        /// <summary>关掉下一个消息框, 返回它的文字</summary>
-        static Func<string> CloseMessageBox()
-        {
-            string text = null;
-            OnForm<Form>(f =>
-            {
-                text = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                f.Close();
-            }, "MessageBoxForm");
-            return () => text;
         }
 
         /// <summary>等非模态的打印窗口打出第 n 份</summary>

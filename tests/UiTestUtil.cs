@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
@@ -25,6 +26,7 @@ namespace Common.Tests
         private const BindingFlags All = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
         private static readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
         private static System.Windows.Forms.Timer closer;
+        private static readonly List<System.Windows.Forms.Timer> formTimers = new List<System.Windows.Forms.Timer>();
 
         static UiTestUtil()
         {
@@ -56,6 +58,7 @@ namespace Common.Tests
                     catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
                     finally
                     {
+                        StopOnForm();
                         foreach (Form f in OpenForms()) f.Dispose();
                         done.Set();
                     }
@@ -63,6 +66,28 @@ namespace Common.Tests
                 if (!done.Wait(60000)) throw new TimeoutException("界面线程一分钟没有做完 (有没自动关掉的模态窗口?)");
             }
             error?.Throw();
+        }
+
+        /// <summary>下一个出现的 T 窗体(给了 typeName 时按类型名找): 对它做 act (在它的模态循环里)</summary>
+        public static void OnForm<T>(Action<T> act, string typeName = null) where T : Form
+        {
+            var t = new System.Windows.Forms.Timer { Interval = 50 };
+            formTimers.Add(t);
+            t.Tick += (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible && (typeName == null || x.GetType().Name == typeName));
+                if (f == null) return;
+                t.Stop();
+                act(f);
+            };
+            t.Start();
+        }
+
+        /// <summary>停下 OnForm 还在等窗体的计时器</summary>
+        public static void StopOnForm()
+        {
+            formTimers.ForEach(t => t.Stop());
+            formTimers.Clear();
         }
 
         /// <summary>在界面线程上处理消息, 直到 done() 为真或过了 ms 毫秒; 返回 done()</summary>
