@@ -21,6 +21,12 @@ namespace Common.Tests
 
         public Issue10Tests() { Directory.CreateDirectory(dir); }
 
+        /// <summary>Mono 的文件对话框记着上次的文件夹(~/.mono/mwf_config); 那个文件夹已删时对话框打不开, 所以先清掉这份记录</summary>
+        static Issue10Tests()
+        {
+            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".mono", "mwf_config"));
+        }
+
         public override void Dispose()
         {
             global_Set.ReportPath = oldReportPath;
