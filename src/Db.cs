@@ -59,7 +59,7 @@ namespace Common
         /// </summary>
         public static int Count(db_GoodsUnit db, string str_商品ID)
         {
-            return Convert.ToInt32(db_Common.Query("select count(*) from 商品单位 where 是否基本单位=1 and 商品ID=" + db_Common.Str(str_商品ID)).Tables[0].Rows[0][0]);
+            return Convert.ToInt32(db_Common.Scalar("select count(*) from 商品单位 where 是否基本单位=1 and 商品ID=" + db_Common.Str(str_商品ID)));
         }
 
         /// <summary>

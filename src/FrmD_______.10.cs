@@ -31,8 +31,7 @@ namespace Common
         /// </summary>
         private bool Is_允许负库存()
         {
-            System.Data.DataTable dt = db_Common.Query("select 参数值 from 系统参数 where 参数名='允许负库存'").Tables[0];
-            return dt.Rows.Count > 0 && dt.Rows[0][0].ToString() == "1";
+            return global_Set.get_服务器参数("允许负库存", "0") == "1";
         }
 
         /// <summary>

@@ -48,8 +48,7 @@ namespace BLLFactory
         /// </summary>
         public static object GetSomeRow(string table, string column, string id)
         {
-            DataTable dt = db_Common.Query("select [" + column + "] from " + table + " where [" + get_主键(table) + "]=" + db_Common.Str(id)).Tables[0];
-            return dt.Rows.Count > 0 ? dt.Rows[0][0] : null;
+            return db_Common.Scalar("select [" + column + "] from " + table + " where [" + get_主键(table) + "]=" + db_Common.Str(id));
         }
     }
 }

@@ -17,18 +17,12 @@ namespace Frame
         }
 
         #region 页面设置(系统参数表)
-        private static string get_参数(string 参数名, string 默认值)
-        {
-            System.Data.DataTable dt = db_Common.Query("select 参数值 from 系统参数 where 参数名=" + db_Common.Str(参数名)).Tables[0];
-            return dt.Rows.Count == 0 || dt.Rows[0][0] == System.DBNull.Value ? 默认值 : dt.Rows[0][0].ToString();
-        }
-
         /// <summary>
         /// 顾客售价的来源: "指定售价"(顾客指定售价/参考售价1-3) 或 "顾客类型"(按顾客类型折扣)
         /// </summary>
         public static string str_顾客售价来源模式
         {
-            get { return get_参数("顾客售价来源模式", "顾客类型"); }
+            get { return global_Set.get_服务器参数("顾客售价来源模式", "顾客类型"); }
         }
 
         /// <summary>
@@ -36,7 +30,7 @@ namespace Frame
         /// </summary>
         public static bool bl_使用默认业务员
         {
-            get { return get_参数("使用默认业务员", "0") == "1"; }
+            get { return global_Set.get_服务器参数("使用默认业务员", "0") == "1"; }
         }
 
         /// <summary>
@@ -46,7 +40,7 @@ namespace Frame
         {
             string[] items = { "售价", "参考售价1", "参考售价2", "参考售价3" };
             for (int i = 0; i < items.Length; i++)
-                items[i] = items[i] + "=" + get_参数(items[i] + "名称", items[i]);
+                items[i] = items[i] + "=" + global_Set.get_服务器参数(items[i] + "名称", items[i]);
             return string.Join(is多行 ? "\n" : "，", items);
         }
         #endregion

@@ -61,6 +61,15 @@ namespace Frame
         #endregion
 
         /// <summary>
+        /// 读 系统参数 表中的一项; 没有或为空时返回默认值
+        /// </summary>
+        public static string get_服务器参数(string 参数名, string 默认值)
+        {
+            object v = Parameters.db_Common.Scalar("select 参数值 from 系统参数 where 参数名=" + Parameters.db_Common.Str(参数名));
+            return v == null || v == DBNull.Value ? 默认值 : v.ToString();
+        }
+
+        /// <summary>
         /// 保存本机设置
         /// </summary>
         public static bool SaveAll_LocalSetting()

@@ -57,8 +57,7 @@ namespace Parameters
         /// </summary>
         public object Select(string sql)
         {
-            DataTable dt = db_Common.Query(sql).Tables[0];
-            return dt.Rows.Count == 0 ? null : dt.Rows[0][0];
+            return db_Common.Scalar(sql);
         }
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace Parameters
         /// </summary>
         public decimal Select_商品序列号数(string str_商品ID)
         {
-            return System.Convert.ToDecimal(db_Common.Query("select count(*) from NowLib_Serial where 商品ID=" + db_Common.Str(str_商品ID)).Tables[0].Rows[0][0]);
+            return System.Convert.ToDecimal(db_Common.Scalar("select count(*) from NowLib_Serial where 商品ID=" + db_Common.Str(str_商品ID)));
         }
     }
 }

@@ -132,7 +132,7 @@ namespace Parameters
                 if (int.TryParse(s.Trim(), out id)) ids.Add(id.ToString());
             }
             if (ids.Count == 0) return 0;
-            return Convert.ToDecimal(db_Common.Query("select ifnull(sum(金额),0) from V_采购清单 where 收票ID in (" + string.Join(",", ids) + ")").Tables[0].Rows[0][0]);
+            return Convert.ToDecimal(db_Common.Scalar("select ifnull(sum(金额),0) from V_采购清单 where 收票ID in (" + string.Join(",", ids) + ")"));
         }
 
         /// <summary>
@@ -235,8 +235,8 @@ namespace Parameters
         /// </summary>
         public static int get_空票数(string str_票表, string str_票ID列, string str_明细表, string cond)
         {
-            return Convert.ToInt32(db_Common.Query("select count(*) from " + str_票表 + " p where not exists (select 1 from " + str_明细表 + " z where z.PiaoID=p." + str_票ID列 + ")"
-                + (cond == "" ? "" : " and " + cond)).Tables[0].Rows[0][0]);
+            return Convert.ToInt32(db_Common.Scalar("select count(*) from " + str_票表 + " p where not exists (select 1 from " + str_明细表 + " z where z.PiaoID=p." + str_票ID列 + ")"
+                + (cond == "" ? "" : " and " + cond)));
         }
 
         /// <summary>
@@ -244,7 +244,7 @@ namespace Parameters
         /// </summary>
         public static int get_金额错误票数(string str_票表, string str_明细表)
         {
-            return Convert.ToInt32(db_Common.Query("select count(*) from " + str_票表 + " p where round(ifnull(p.金额,0),2) <> round((select ifnull(sum(z.金额),0) from " + str_明细表 + " z where z.PiaoID=p.ID),2)").Tables[0].Rows[0][0]);
+            return Convert.ToInt32(db_Common.Scalar("select count(*) from " + str_票表 + " p where round(ifnull(p.金额,0),2) <> round((select ifnull(sum(z.金额),0) from " + str_明细表 + " z where z.PiaoID=p.ID),2)"));
         }
     }
     #endregion

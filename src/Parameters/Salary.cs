@@ -77,7 +77,7 @@ namespace Parameters
             if (str_无效 != "") throw new Exception("无效计算项: " + str_无效);
             string str_金额 = "round(" + get_SQL表达式(item.计算公式, 工资帐套ID, 工资年, 工资月) + ", 2)";
             string str_来源 = " from 员工 w where w.工资帐套ID=" + 工资帐套ID;
-            if (!is屏蔽遇零 && Convert.ToInt32(db_Common.Query("select count(*)" + str_来源 + " and " + str_金额 + " is null").Tables[0].Rows[0][0]) > 0)
+            if (!is屏蔽遇零 && Convert.ToInt32(db_Common.Scalar("select count(*)" + str_来源 + " and " + str_金额 + " is null")) > 0)
                 throw new Exception("计算时除数为零");
             db_Common.Execute("insert into 工资明细 (工资帐套ID, 工资年, 工资月, 员工ID, 工资项目, 金额) select " + 工资帐套ID + ", " + 工资年 + ", " + 工资月
                 + ", w.员工ID, " + db_Common.Str(item.工资项目) + ", ifnull(" + str_金额 + ", 0)" + str_来源);

@@ -44,7 +44,7 @@ namespace Parameters
     {
         private static decimal get_合计(string sql)
         {
-            return Convert.ToDecimal(db_Common.Query(sql).Tables[0].Rows[0][0]);
+            return Convert.ToDecimal(db_Common.Scalar(sql));
         }
 
         private static decimal get_记录合计(string str_列, int i_类型, string str_单位ID)

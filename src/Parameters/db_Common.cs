@@ -22,6 +22,15 @@ namespace Parameters
             return db.GetDataSet(sql);
         }
 
+        /// <summary>
+        /// 查询第一行第一列; 没有行时为 null (按 DataTable 的列类型读, 与 Query 一致)
+        /// </summary>
+        public static object Scalar(string sql)
+        {
+            DataTable dt = Query(sql).Tables[0];
+            return dt.Rows.Count == 0 ? null : dt.Rows[0][0];
+        }
+
         public static int Execute(string sql)
         {
             return db.ExecuteSQL(sql);

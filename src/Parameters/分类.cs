@@ -72,7 +72,7 @@ namespace Parameters
         public string Get新编号(T parent)
         {
             string pre = parent == null ? "" : parent.分类编号;
-            object max = db_Common.Query("select max(分类编号) from " + new T().str_表名 + " where 上级ID=" + (parent == null ? 0 : parent.分类ID)).Tables[0].Rows[0][0];
+            object max = db_Common.Scalar("select max(分类编号) from " + new T().str_表名 + " where 上级ID=" + (parent == null ? 0 : parent.分类ID));
             int n = max == System.DBNull.Value ? 1 : int.Parse(max.ToString().Substring(pre.Length)) + 1;
             return pre + n.ToString("00");
         }

@@ -1,7 +1,3 @@
-using System;
-using System.Data;
-using Parameters;
-
 namespace Frame.Frame_Login
 {
     /// <summary>
@@ -16,8 +12,7 @@ namespace Frame.Frame_Login
         {
             get
             {
-                DataTable dt = db_Common.Query("select 参数值 from 系统参数 where 参数名 = '公司名称'").Tables[0];
-                return dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0][0]) : "";
+                return global_Set.get_服务器参数("公司名称", "");
             }
         }
     }
