@@ -221,7 +221,7 @@ namespace Common
         #region 确定
         private void btn_Ok_Click(object sender, EventArgs e)
         {
-            string[] strDelimiter = { "\r\n" };
+            string[] strDelimiter = { "\r\n", "\n" };
 
             string[] rows = null;
             if (tab_Main.SelectedTab == tabItem_文本模式)
@@ -280,7 +280,7 @@ namespace Common
             list_序列号.Text = list_序列号.Text.Replace(" ", "");
 
             #region 获取数量
-            string[] strDelimiter = { "\r\n" };
+            string[] strDelimiter = { "\r\n", "\n" };
             string[] rows = list_序列号.Text.Split(strDelimiter, StringSplitOptions.RemoveEmptyEntries);
 
             int nowLines = rows.Length;

@@ -59,7 +59,8 @@ namespace Common.Tests
             var f = new FrmD_InputSerial();
             f.Show();
             Get<RadioButton>(f, "rb_文本模式").Checked = true;
-            Get<TextBox>(f, "list_序列号").Text = "A\r\n \r\nB\r\nA";
+            Get<TextBox>(f, "list_序列号").Text = "A\n \nB\nA";
+            Assert.Equal("数量3个", Get<Label>(f, "lb_数量文本").Text);
             f.btn_Ok.PerformClick();
             Assert.Equal(",A,B,", f._str_序列号s);
             Assert.Equal(DialogResult.OK, f.DialogResult);
