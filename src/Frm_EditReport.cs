@@ -285,6 +285,7 @@ namespace Common
             {
                 if (File.Exists(SourceFilePath))
                 {
+                    Directory.CreateDirectory(Path.GetDirectoryName(DestFilePath));
                     File.Delete(DestFilePath);
 
                     File.Copy(SourceFilePath, DestFilePath);

@@ -77,6 +77,13 @@ namespace Common.Tests
             Get<ToolStripMenuItem>(frm, "databaseQueryMenuItem").PerformClick();
             Get<ToolStripMenuItem>(frm, "buildFieldMenuItem").PerformClick();
             Get<ToolStripMenuItem>(frm, "buildColumnMenuItem").PerformClick();
+
+            // 参数集合里给参数一个值; 撤销、重复后值还在
+            OnForm<GRCollectionDialog>(d => { ((DataTable)d.grid.DataSource).Rows.Add("P_Date", "2026-12"); d.btn_Ok.PerformClick(); });
+            Get<ToolStripMenuItem>(frm, "parameterCollectionMenuItem").PerformClick();
+            Get<ToolStripMenuItem>(frm, "cancelMenuItem").PerformClick();
+            Get<ToolStripMenuItem>(frm, "repeatMenuItem").PerformClick();
+            Assert.Equal("2026-12", designer.Report.ParameterByName("P_Date").AsString);
             Assert.Equal(new[] { "货码", "金额" }, designer.Report.DetailGrid.Columns.Cast<IGRColumn>().Select(c => c.Name));
 
             // 查看: 工具条、浏览窗口靠右
@@ -103,11 +110,15 @@ namespace Common.Tests
             Assert.Contains("QuerySQL=select a.货码, 单价*2 as 金额 from t a", saved);
             Assert.Contains("Control=1|StaticBox1|2|1.35|3|0.6|StaticBox1", saved);
             Assert.Contains("Control=1|打印机名称|2|0.5|4|0.6|" + printer + "\n", saved);
+            Assert.Contains("Parameter=P_Date|2026-12\n", saved);
             string other = Path.Combine(dir, "另存.grf");
             ChooseFile(other);
             Get<ToolStripMenuItem>(frm, "anotherSaveMenuItem").PerformClick();
             Assert.Equal(saved, File.ReadAllText(other));
             Assert.Equal(other, frm.currentReportFullPath);
+            ChooseFile(file);
+            Get<ToolStripMenuItem>(frm, "openMenuItem").PerformClick();
+            Assert.Equal("2026-12", designer.Report.ParameterByName("P_Date").AsString);
 
             // 关闭时问是否保存: 取消则不关
             Answer = DialogResult.Cancel;
@@ -120,9 +131,9 @@ namespace Common.Tests
         public void 报表管理_列表_未选_恢复默认_编辑_上传_下载() => Ui(() =>
         {
             global_Set.ReportPath = dir;
-            Directory.CreateDirectory(Path.Combine(dir, "default"));
-            File.Copy(Path.Combine(oldReportPath, "default", "产品ID.rdlc"), Path.Combine(dir, "default", "产品ID.rdlc"));
-            string file = Path.Combine(dir, "产品ID.rdlc");
+            Directory.CreateDirectory(Path.Combine(dir, "default", "后加CDZ"));
+            File.Copy(Path.Combine(oldReportPath, "default", "后加CDZ", "发控.rdlc"), Path.Combine(dir, "default", "后加CDZ", "发控.rdlc"));
+            string file = Path.Combine(dir, "后加CDZ", "发控.rdlc");
             var frm = new Frm_EditReport();
             frm.Show();
             var list = Get<ListBox>(frm, "list_报表显示名称");
@@ -130,22 +141,22 @@ namespace Common.Tests
             Get<Button>(frm, "btn_编辑报表").PerformClick();
             Assert.Equal("请选择报表", Messages.Last());
 
-            list.SelectedItem = "产品ID";
+            list.SelectedItem = "后加CDZ/发控";
             Get<Button>(frm, "btn_恢复报表").PerformClick();
             Assert.Equal("恢复默认报表成功！", Messages.Last());
-            Assert.Contains("Title=产品ID", File.ReadAllText(file));
+            Assert.Contains("Title=后加CDZ/发控", File.ReadAllText(file));
 
             // 编辑: 设计器打开这个文件
             string opened = null;
             OnForm<FrmI_EditReport>(d => { opened = d.currentReportFullPath + " " + d.Text; d.Close(); });
             Get<Button>(frm, "btn_编辑报表").PerformClick();
-            Assert.Equal(file + " 编辑报表 - 产品ID", opened);
+            Assert.Equal(file + " 编辑报表 - 后加CDZ/发控", opened);
 
             // 上传到帐套, 本地改坏后下载回来
             byte[] bytes = File.ReadAllBytes(file);
             Get<Button>(frm, "btn_上传报表").PerformClick();
             Assert.Equal("报表上传成功！", Messages.Last());
-            Assert.Equal(1L, Scalar("select count(*) from 文件 where 关联类型='报表' and 文件名称='产品ID.rdlc'"));
+            Assert.Equal(1L, Scalar("select count(*) from 文件 where 关联类型='报表' and 文件名称='后加CDZ/发控.rdlc'"));
             File.WriteAllText(file, "改过");
             Get<Button>(frm, "btn_下载报表").PerformClick();
             Assert.Equal("下载报表成功！", Messages.Last());

@@ -495,7 +495,7 @@ namespace AxgrdesLib
             Controls.Add(bottom);
             AcceptButton = btn_Ok;
             CancelButton = btn_Cancel;
-            btn_Ok.Click += (s, e) => grid.EndEdit();
+            btn_Ok.Click += (s, e) => { grid.EndEdit(); BindingContext[dt].EndCurrentEdit(); };
         }
     }
 }

@@ -103,7 +103,7 @@ namespace grproLib
             StringBuilder sb = new StringBuilder("; Grid++Report stand-in template\n");
             sb.Append("Title=").Append(Title).Append('\n');
             if (DetailGrid.Recordset.QuerySQL != "") sb.Append("QuerySQL=").Append(DetailGrid.Recordset.QuerySQL).Append('\n');
-            foreach (IGRParameter p in Parameters) sb.Append("Parameter=").Append(p.Name).Append('\n');
+            foreach (IGRParameter p in Parameters) sb.Append("Parameter=").Append(p.Name).Append('|').Append(p.AsString).Append('\n');
             foreach (IGRColumn c in DetailGrid.Columns)
                 sb.Append("Column=").Append(c.Name).Append('|').Append(c.Title).Append('|').Append(str(c.Width)).Append('\n');
             foreach (string n in Sections) sb.Append("Section=").Append(n).Append('\n');
