@@ -108,6 +108,9 @@ namespace Example
                 Console.WriteLine("  " + p.Key + " = " + p.Value);
             foreach (DataRow row in r.Rows.Rows)
                 Console.WriteLine("  | " + string.Join(" | ", row.ItemArray));
+            foreach (DataTable t in r.SubTables)
+                foreach (DataRow row in t.Rows)
+                    Console.WriteLine("  附表 | " + string.Join(" | ", row.ItemArray));
             return 0;
         }
     }

@@ -235,6 +235,7 @@ namespace Common
             formA.addField("对应付款", oPiaoOut.对应付款);
             formA.setFieldVisible("台账备注", false);
             formA.setFieldVisible("是否提交", false);
+            formA.setBillCondition(" compid = -1 And UnitId =" + cust_id + " and status <= 1");
             formA.ShowDialog();
         }
 

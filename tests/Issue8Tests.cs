@@ -114,7 +114,7 @@ namespace Common.Tests
         public void 收票单_无往来单位时不打印()
         {
             Sql("insert into 顾客 (ID, CustomerID, CustomerName) values (3, 'C003', '乙客户')");
-            Sql("insert into V_客户往来表 values (-1, 3, 0, 1, 5, '2026-05-01', '销售', 100)");
+            Sql("insert into V_客户往来表 values (-1, 3, 0, 1, 5, '2026-05-01', '销售', 100), (-1, 3, 2, 1, 5, '2026-05-02', '作废', 50), (-1, 4, 0, 1, 5, '2026-05-03', '别人', 70)");
             int n = GRPrinter.PrintCount;
             ToPrint.print_收付款(new o_Piao_Out());
             Assert.Equal(n, GRPrinter.PrintCount);
@@ -126,7 +126,7 @@ namespace Common.Tests
             Assert.Equal("一千二百零三", r.Parameters["单据编号"]);
             Assert.Equal("113", r.Parameters["单据金额"]);
             Assert.False(r.Parameters.ContainsKey("台账备注"));
-            Assert.Single(r.Rows.Rows);
+            Assert.Equal("销售", r.Rows.Rows.Cast<DataRow>().Single()["摘要"]);
         }
 
         [Fact]

@@ -87,17 +87,22 @@ namespace Common.Tests
         public void 采购入库草稿_普通和新商品()
         {
             采购入库单(7, "普通", "Kucun_ZanCun");
-            Sql("insert into Check_PrintSingle values ('1', '101', '7'), ('1', '101', '8')");
+            Sql("insert into Check_PrintSingle values ('1', '101', '7'), ('2', '101', '7'), ('1', '101', '8')");
             GRPrintedReport r = PrintFromPreview(() => ToPrint.print_入库单草稿(7, "101"));
             Assert.Equal("采购入库单(草稿 附单号表)", r.Title);
             Assert.Equal("CG-007", r.Parameters["PiaoNumber"]);
             Assert.Equal(new List<object> { "钢板", "螺丝" }, Column(r, "ShangPinName"));
+            DataTable 票信息 = r.SubTables.Single();
+            Assert.Equal(new[] { "1", "2" }, 票信息.Rows.Cast<DataRow>().Select(x => x["权限"]));
+            Assert.Equal(new[] { "7", "7" }, 票信息.Rows.Cast<DataRow>().Select(x => x["BillNumber"]));
             r = PrintFromPreview(() => ToPrint.print_入库单_草稿(7, "101"));
             Assert.Equal("采购入库单(草稿)", r.Title);
             Assert.Equal(new List<object> { "钢板", "螺丝" }, Column(r, "ShangPinName"));
             r = PrintFromPreview(() => ToPrint.print_入库单_草稿(7, "103"));
             Assert.Equal("新商品入库单(草稿)", r.Title);
             Assert.Equal("CG-007", r.Parameters["PiaoNumber"]);
+            Assert.Equal("*7*", r.Parameters["Is_新商品入库"]);
+            Assert.Equal("7", r.Parameters["草稿ID"]);
             Assert.Equal(2, r.Rows.Rows.Count);
         }
     
@@ -105,11 +110,12 @@ namespace Common.Tests
         public void 采购入库单_重复打印()
         {
             采购入库单(5, "普通");
-            Sql("insert into Piao_In (ID, BillType, PiaoNumber, Lei, Xing, ShangPinID, BatchNumber) values (8, '101', 'CG-008', 'L1', 'X5', 1, 'B1')");
-            Sql("insert into vBatchNumber values (1, 'B1')");
+            采购入库单(8, "普通");
+            Sql("update Kucun_YuanShi set Num = 4 where BillNumber = 8 and XuHao = 1");
             GRPrintedReport r = PrintFromPreview(() => ToPrint.print_入库单_重复打印(new List<int> { 5, 8 }));
             Assert.Equal("采购入库单(多张)", r.Title);
             Assert.Equal(new List<object> { "CG-005", "CG-008" }, Column(r, "PiaoNumber"));
+            Assert.Equal(new List<object> { 87.5, 100.0 }, Column(r, "合计金额"));
         }
 
         [Fact]

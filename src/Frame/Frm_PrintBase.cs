@@ -65,7 +65,7 @@ namespace Frame
 
         #region 取数
         /// <summary>
-        /// 取数的 SQL; select 后的 **全部** 之类占位符表示全部列. 有几个结果集时第一个(单据头)的第一行填还空着的参数, 第二个是明细
+        /// 取数的 SQL; select 后的 **全部** 之类占位符表示全部列. 有几个结果集时第一个(单据头)的第一行填还空着的参数, 第二个是明细; 之后只有一行的结果集填(也改)参数, 多行的作为附表(如附单号表)
         /// </summary>
         public void fill_From_SQL(string sql) { str_SQL = Regex.Replace(sql, @"(?<=\bselect\s+)\*\*[^*\s]*\*+", "*", RegexOptions.IgnoreCase); }
 
@@ -115,11 +115,19 @@ namespace Frame
             else if (sql != "")
             {
                 DataSet ds = base_db.dbFunction.GetDataSet(sql);
-                if (ds.Tables.Count > 1 && ds.Tables[0].Rows.Count > 0)
-                    foreach (DataColumn col in ds.Tables[0].Columns)
-                        if (_GridppReport.ParameterByName(col.ColumnName) == null || _GridppReport.ParameterByName(col.ColumnName).AsString == "")
-                            Set_Parameter(col.ColumnName, ds.Tables[0].Rows[0][col]);
-                _GridppReport.DetailGrid.Recordset.Table = ds.Tables[ds.Tables.Count > 1 ? 1 : 0];
+                int detail = ds.Tables.Count > 1 ? 1 : 0;
+                for (int i = 0; i < ds.Tables.Count; i++)
+                {
+                    DataTable t = ds.Tables[i];
+                    if (i == detail || t.Rows.Count == 0) continue;
+                    if (i > 0 && t.Rows.Count > 1)
+                        _GridppReport.SubTables.Add(t);
+                    else
+                        foreach (DataColumn col in t.Columns)
+                            if (i > 0 || _GridppReport.ParameterByName(col.ColumnName) == null || _GridppReport.ParameterByName(col.ColumnName).AsString == "")
+                                Set_Parameter(col.ColumnName, t.Rows[0][col]);
+                }
+                _GridppReport.DetailGrid.Recordset.Table = ds.Tables[detail];
             }
             DataTable dt = _GridppReport.DetailGrid.Recordset.Table;
             while (dt.Rows.Count < int_最少行数)
@@ -218,6 +226,12 @@ namespace Frame
         {
             fill_报表();
             refresh_界面();
+            foreach (DataTable t in _GridppReport.SubTables)
+            {
+                DataGridView grid = new DataGridView { Dock = DockStyle.Bottom, Height = 120, DataSource = t, ReadOnly = true, AllowUserToAddRows = false, RowHeadersVisible = false };
+                panel_Main.Controls.Add(grid);
+                panel_Main.Controls.SetChildIndex(grid, 1);   // 附表在明细下面
+            }
         }
 
         private void Frm_PrintBase_Shown(object sender, EventArgs e)

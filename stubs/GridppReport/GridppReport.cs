@@ -1,7 +1,7 @@
 // Stand-in for Grid++Report (grproLib, a commercial COM report engine that cannot be obtained here).
 // Written from the callers in src/: a report keeps its template in a plain text file (LoadFromFile /
 // SaveToFile: title, query, parameters, detail-grid columns), its parameter values, its columns and
-// the detail rows; GRDisplayViewer shows the rows in a grid; Print sends a copy of the filled report
+// the detail rows and the tables printed after them (a sub-report's rows); GRDisplayViewer shows the rows in a grid; Print sends a copy of the filled report
 // to the stand-in printer GRPrinter, which keeps the last printed report for whoever wants to read it.
 // For the designer stand-in (AxgrdesLib.AxGRDesigner) the report also keeps its sections, its layout
 // boxes (type, name, place and size in cm, text), the detail grid's groups and the recordset's fields.
@@ -39,6 +39,8 @@ namespace grproLib
         List<string> Sections { get; }
         /// <summary>Layout boxes, back to front.</summary>
         List<IGRControl> Controls { get; }
+        /// <summary>Tables printed after the detail grid (a sub-report's rows, e.g. a list of bill numbers).</summary>
+        List<DataTable> SubTables { get; }
         bool LoadFromFile(string FileName);
         void SaveToFile(string FileName);
         bool LoadFromStr(string Data);
@@ -57,6 +59,7 @@ namespace grproLib
 
         public List<string> Sections { get; } = new List<string>();
         public List<IGRControl> Controls { get; } = new List<IGRControl>();
+        public List<DataTable> SubTables { get; } = new List<DataTable>();
 
         public bool LoadFromFile(string FileName)
         {
@@ -125,6 +128,7 @@ namespace grproLib
             DetailGrid = new IGRDetailGrid();
             Sections.Clear();
             Controls.Clear();
+            SubTables.Clear();
         }
 
         public IGRParameter ParameterByName(string Name)
@@ -244,6 +248,7 @@ namespace grproLib
         public Dictionary<string, string> Parameters = new Dictionary<string, string>();
         public List<IGRColumn> Columns = new List<IGRColumn>();
         public DataTable Rows;
+        public List<DataTable> SubTables = new List<DataTable>();
         public GRColumnPrintAdaptMethod PrintAdaptMethod;
     }
 
@@ -265,6 +270,7 @@ namespace grproLib
                 if (p.Visible) copy.Parameters[p.Name] = p.AsString;
             foreach (IGRColumn c in report.DetailGrid.Columns)
                 copy.Columns.Add(new IGRColumn { Name = c.Name, Title = c.Title, Width = c.Width, Visible = c.Visible });
+            foreach (DataTable t in report.SubTables) copy.SubTables.Add(t.Copy());
             LastPrinted = copy;
             PrintCount++;
         }
