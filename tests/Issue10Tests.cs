@@ -77,6 +77,7 @@ namespace Common.Tests
             Get<ToolStripMenuItem>(frm, "databaseQueryMenuItem").PerformClick();
             Get<ToolStripMenuItem>(frm, "buildFieldMenuItem").PerformClick();
             Get<ToolStripMenuItem>(frm, "buildColumnMenuItem").PerformClick();
+            Assert.Equal(new[] { "货码", "金额" }, designer.Report.DetailGrid.Columns.Cast<IGRColumn>().Select(c => c.Name));
 
             // 参数集合里给参数一个值; 撤销、重复后值还在
             OnForm<GRCollectionDialog>(d => { ((DataTable)d.grid.DataSource).Rows.Add("P_Date", "2026-12"); d.btn_Ok.PerformClick(); });
@@ -84,7 +85,6 @@ namespace Common.Tests
             Get<ToolStripMenuItem>(frm, "cancelMenuItem").PerformClick();
             Get<ToolStripMenuItem>(frm, "repeatMenuItem").PerformClick();
             Assert.Equal("2026-12", designer.Report.ParameterByName("P_Date").AsString);
-            Assert.Equal(new[] { "货码", "金额" }, designer.Report.DetailGrid.Columns.Cast<IGRColumn>().Select(c => c.Name));
 
             // 查看: 工具条、浏览窗口靠右
             Get<ToolStripMenuItem>(frm, "toolbarMenuItem").PerformClick();

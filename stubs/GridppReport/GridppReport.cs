@@ -1,8 +1,9 @@
 // Stand-in for Grid++Report (grproLib, a commercial COM report engine that cannot be obtained here).
 // Written from the callers in src/: a report keeps its template in a plain text file (LoadFromFile /
-// SaveToFile: title, query, parameters, detail-grid columns), its parameter values, its columns and
-// the detail rows and the tables printed after them (a sub-report's rows); GRDisplayViewer shows the rows in a grid; Print sends a copy of the filled report
-// to the stand-in printer GRPrinter, which keeps the last printed report for whoever wants to read it.
+// SaveToFile: title, query, parameters, detail-grid columns), its parameter values, its columns, the
+// detail rows and the tables printed after them (a sub-report's rows); GRDisplayViewer shows the rows
+// in a grid; Print sends a copy of the filled report to the stand-in printer GRPrinter, which keeps
+// the last printed report for whoever wants to read it.
 // For the designer stand-in (AxgrdesLib.AxGRDesigner) the report also keeps its sections, its layout
 // boxes (type, name, place and size in cm, text), the detail grid's groups and the recordset's fields.
 // No layout or printing engine. Grid++Report's interfaces are plain classes here.
