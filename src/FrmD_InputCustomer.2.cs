@@ -55,7 +55,7 @@ namespace Common
                 this.dtp_开户日期.Text = this._oCustomer.OpeningDate.ToString();
                 this.txt_联系电话.Text = this._oCustomer.PhoneNum.ToString();
                 this.txt_顾客地址.Text = this._oCustomer.CustomerAddress.ToString();
-                if (this._strOperatorType == "查看" || this._strOperatorType == "修改")
+                if (this._strOperatorType == "查看" || this._strOperatorType == "修改" || this._strOperatorType == "修改商品顾客")
                 {
                     this.txt_积分.Text = this._oCustomer._IPoints.ToString();
                     this.txt_期初应收额.Text = this._oCustomer.InitialReceivable.ToString();

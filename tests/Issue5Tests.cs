@@ -53,6 +53,11 @@ namespace Common.Tests
             ClickOk(frm);
             Assert.Equal("13900000000", Scalar("select PhoneNum from 顾客 where ID=" + o.ID));
 
+            // 修改商品顾客: 也照样显示并保存期初应收额、欠款限额
+            frm = Show(new FrmD_InputCustomer { _strOperatorType = "修改商品顾客", _oCustomer = o });
+            Assert.Empty(ClickOk(frm));
+            Assert.Equal(new object[] { 100m, 500m }, new object[] { Convert.ToDecimal(Scalar("select InitialReceivable from 顾客 where ID=" + o.ID)), Convert.ToDecimal(Scalar("select CreditLimit from 顾客 where ID=" + o.ID)) });
+
             frm = Show(new FrmD_InputCustomer { _strOperatorType = "查看", _oCustomer = o });
             Assert.False(Get<Control>(frm, "txt_顾客名称").Enabled);
             Assert.False(frm.panel_Bottom.Visible);
