@@ -99,7 +99,7 @@ namespace Common
             //获取类型
             if (this._strType == "AE" || this._strType == "消耗品仓")
             {
-                this.dgv_NowLib.Columns["供应商"].Visible = true;
+                this.dgv_NowLib.Columns["供应商"].Visible = LoginInfo.LoginPurview(Enum_权限.设计_组装_状态_标志权限);
             }
             else
             {
@@ -194,6 +194,10 @@ namespace Common
                     txt_商品属性条件 = txt_商品属性条件 + " or 助记码 LIKE '" + strText + "%'";
                     txt_商品属性条件 = txt_商品属性条件 + " or 商品名称 LIKE '%" + strText + "%'";
                     txt_商品属性条件 = txt_商品属性条件 + " or 助记码 = '" + strText + "'";
+                }
+                else
+                {
+                    txt_商品属性条件 = txt_商品属性条件 + " or 商品名称 LIKE '%" + strText + "%'";
                 }
             }
 

@@ -99,7 +99,7 @@ namespace Common
                         && Is_允许负库存() == false
                         && _oGoods.不计算库存 < 1)
                     {
-                        decimal decKuCun = Get_单位数量(_oNowLib.商品ID, (decimal)_oNowLib.数量, _oGoodsUnit.小单位换算率);
+                        decimal decKuCun = _oNowLib == null ? 0 : Get_单位数量(_oNowLib.商品ID, (decimal)_oNowLib.数量, _oGoodsUnit.小单位换算率);
                         if (decKuCun < Welvovia_Function.FromDou(txt_数量_出库.Text))
                         {
                             strMes = strMes + "出库数量(" + Welvovia_Function.FromDou(txt_数量_出库.Text).ToString("0.##") + ")超过库存数量(" + decKuCun.ToString("0.##") + ")！";

@@ -62,13 +62,13 @@ namespace Common
             rowData.Cells["dgv_ch_col_xiaoji"].Value = deci_小计;
             decimal deci_税额 = Math.Round(deci_卖价 * deci_数量 * this._deci_税率_整数值 / 100, 3);
             rowData.Cells["dgv_ch_col_shuie"].Value = deci_税额;
-            rowData.Cells["dgv_ch_col_pihao"].Value = oNowLib.批号;
-            rowData.Cells["dgv_ch_col_shengchanriqi"].Value = oNowLib.生产日期;
-            rowData.Cells["dgv_ch_col_dangqianshuliang"].Value = oNowLib.数量;
-            o_Lib oLib = this.get_Lib(oNowLib.仓库ID.ToString());
+            rowData.Cells["dgv_ch_col_pihao"].Value = oNowLib == null ? "" : oNowLib.批号;
+            rowData.Cells["dgv_ch_col_shengchanriqi"].Value = oNowLib == null ? "" : oNowLib.生产日期;
+            rowData.Cells["dgv_ch_col_dangqianshuliang"].Value = oNowLib == null ? 0 : oNowLib.数量;
+            o_Lib oLib = oNowLib == null ? null : this.get_Lib(oNowLib.仓库ID.ToString());
             rowData.Cells["dgv_ch_col_kuwei"].Value = oLib;
             rowData.Cells["dgv_ch_col_ziduanshu"].Value = dgv_Main.Columns.Count - 15;
-            rowData.Cells["dgv_ch_col_baozhiqi"].Value = oNowLib.保质期;
+            rowData.Cells["dgv_ch_col_baozhiqi"].Value = oNowLib == null ? 0 : oNowLib.保质期;
             rowData.Cells["dgv_ch_col_laibeizhushu"].Value = oGoods.来郝;
             rowData.Cells["dgv_ch_col_dianji"].Value = oGoods.串码;
             rowData.Cells["dgv_ch_col_hsj"].Value = deci_卖价;

@@ -75,6 +75,13 @@ namespace Common.Tests
             Frame.global_Set.is_启用多单位 = false;
             Assert.Equal("箱", f._oGoodsUnit.单位);
 
+            // 编码标签设为 商品名称 时按名称查
+            f = Open("");
+            Get<RadioButton>(f, "rb_按编码").Checked = true;
+            Get<RadioButton>(f, "rb_按编码").Text = "商品名称";
+            Type(Get<TextBoxBase>(f, "txt_编码"), "雪");
+            Assert.Equal(new object[] { "K2" }, Goods(f).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colGoods"].Value));
+
             // 分类树: 选 饮料, 双击第一行
             f = Open("");
             TreeView tree = Get<TreeView>(f, "Tree_Goods");
@@ -179,6 +186,19 @@ namespace Common.Tests
             OnForm<FrmD_批量添加商品>(d => { Get<TextBox>(d, "txt_单价_出库").Text = "0"; Get<TextBox>(d, "txt_数量_出库").Text = "1"; d.btn_Ok.PerformClick(); });
             f.btn_Ok.PerformClick();
             Assert.Equal(2, g.Rows.Count);
+
+            // 没有库存记录(雪碧, 单据规则允许负库存、不要求先选库存): 销售出库提示超过库存, 销售退货照样添加
+            foreach (string type in new[] { "销售出库", "销售退货" })
+            {
+                g = DocGrid(true);
+                f = Open("K2", true, g, type);
+                f._rule.is_允许负库存 = true;
+                Get<CheckBox>(f, "chk_批量添加商品").Checked = true;
+                OnForm<FrmD_批量添加商品>(d => { Get<TextBox>(d, "txt_数量_出库").Text = "2"; d.btn_Ok.PerformClick(); if (d.Visible) d.btn_Cancel.PerformClick(); });
+                f.btn_Ok.PerformClick();
+                Assert.Equal(type == "销售出库" ? 1 : 2, g.Rows.Count);
+            }
+            Assert.Contains("超过库存数量(0)", Messages.Last());
         });
     }
 }
