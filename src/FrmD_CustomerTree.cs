@@ -242,7 +242,11 @@ namespace Common
                 else
                 {
                     this._oCustomerTree = (Parameters.o_CustomerTree)Parameters.biz_CustomerTree.Query_oByID(this._EditTypeID.ToString());                 
-                    
+                    if (this._oCustomerTree == null)
+                    {
+                        MessageBox.Show("顾客分类不存在！");
+                        return;
+                    }
                 }
                 this._oCustomerTree.名称 = this.txt_名称.Text;
 

@@ -144,7 +144,7 @@ namespace Common
                 img = Image.FromFile(imgPath);
                 _sPicType = openFileDialog1.FileName.Substring(openFileDialog1.FileName.Length - 3);                //获取图片类型
 
-                img = GlobalMethod.SetImageSize(img, 640);//设置图片大小
+                using (Image img原图 = img) img = GlobalMethod.SetImageSize(img原图, 640);//设置图片大小
                 if (_sPicType == GlobalMethod.GetMessage(16348))
                 {
                     _sPicType = GlobalMethod.GetMessage(16358);

@@ -276,8 +276,10 @@ namespace Common
         #region 文本框相对应内容
         private void list_序列号_TextChanged(object sender, EventArgs e)
         {
+            int i光标 = list_序列号.SelectionStart, i原长 = list_序列号.Text.Length;
             list_序列号.Text = list_序列号.Text.Replace("\r\n \r\n", "\r\n");
             list_序列号.Text = list_序列号.Text.Replace(" ", "");
+            list_序列号.SelectionStart = Math.Max(0, i光标 - (i原长 - list_序列号.Text.Length));
 
             #region 获取数量
             string[] strDelimiter = { "\r\n", "\n" };

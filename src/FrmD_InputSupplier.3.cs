@@ -96,7 +96,7 @@ namespace Common
                 return;
             }
 
-            this.lb_Caption.Text = this._strOperatorType + "查看 | 供应商信息";
+            this.lb_Caption.Text = this._strOperatorType + " | 供应商信息";
 
             if (this._strOperatorType.CompareTo(clsOperatorType.UpdateRecord) == 0 || this._strOperatorType.CompareTo(clsOperatorType.ScanRecord) == 0)
             {

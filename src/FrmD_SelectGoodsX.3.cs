@@ -257,7 +257,7 @@ namespace Common
         #region KeyDown
         private void Tree_Goods_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Space)
+            if (e.KeyCode == Keys.Space && Tree_Goods.SelectedNode != null)
             {
                 if (Tree_Goods.SelectedNode.IsExpanded == false)
                 {

@@ -86,7 +86,7 @@ namespace Common
             var cellValue = "";
             if (dgv_Goods.Rows.Count >= 1 && dgv_Goods.SelectedRows.Count >= 1)
             {
-                if (dgv_NowLib.Rows.Count >= 1 && dgv_NowLib.SelectedRows.Count >= 1)
+                if (dgv_Goods.SelectedRows[0].Cells[CellName].Value != null)
                 {
                     cellValue = dgv_Goods.SelectedRows[0].Cells[CellName].Value.ToString();
                 }
@@ -181,7 +181,7 @@ namespace Common
                 return;
             }
 
-            FrmD_InputGoods frmD_Input_Goods = new FrmD_InputGoods();
+            using FrmD_InputGoods frmD_Input_Goods = new FrmD_InputGoods();
             frmD_Input_Goods._oGoods = o_new;
             frmD_Input_Goods._strOperatorType = Def_Tables_DG.IZ_ADD;
             if (DialogResult.Cancel == frmD_Input_Goods.ShowDialog())
@@ -214,7 +214,7 @@ namespace Common
                 MessageBoxEx.Show("该商品不存在！");
                 return;
             }
-            FrmD_InputGoods frmD_Input_Goods = new FrmD_InputGoods();
+            using FrmD_InputGoods frmD_Input_Goods = new FrmD_InputGoods();
             frmD_Input_Goods._oGoods = obj;
             frmD_Input_Goods._strOperatorType = Def_Tables_DG.IZ_EDIT;
             if (DialogResult.Cancel == frmD_Input_Goods.ShowDialog())

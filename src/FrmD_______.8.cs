@@ -78,7 +78,8 @@ namespace Common
             row.Cells["最低售价"].Value = _oGoodsUnit.最低零售价.ToString("0.####");
             row.Cells["参考进价"].Value = _oGoodsUnit.进价.ToString("0.####");
 
-            deci_卖价 = deci_卖价 / _oGoodsUnit.小单位换算率;
+            if (_oGoodsUnit.小单位换算率 != 0)
+                deci_卖价 = deci_卖价 / _oGoodsUnit.小单位换算率;
             decimal deci = CommonMethod.get_单位价格(oGoods.ID, deci_卖价, _oGoodsUnit.ID);
 
             row.Cells["数量"].Value = deci_数量;
