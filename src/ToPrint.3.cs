@@ -132,32 +132,32 @@ namespace Common
             print_销售打印_取半成品付款数据(piaoOut, ref dataXML);
             if (Convert.ToInt32(piaoOut.Rec_object("SongHuoMan")) > 0)
             {
-                dataXML = dataXML + "<半成品数据><开票员>" + ((o_Employee) LocalStore.GetInstance().GetEmployeeInfo(Convert.ToInt32(piaoOut.Rec_object("SongHuoMan")).ToString()))?.Rec_object("ChrName") + "</开票员></半成品数据>";
+                dataXML = dataXML + "<半成品数据><开票员>" + Frame.Class.BaseUtil.ConvertXMLYinYong(((o_Employee) LocalStore.GetInstance().GetEmployeeInfo(Convert.ToInt32(piaoOut.Rec_object("SongHuoMan")).ToString()))?.Rec_string("ChrName")) + "</开票员></半成品数据>";
             }
             if (Convert.ToInt32(piaoOut.Rec_object("CaiGouID")) > 0)
             {
-                dataXML = dataXML + "<半成品数据><采购人>" + ((o_Employee) LocalStore.GetInstance().GetEmployeeInfo(Convert.ToInt32(piaoOut.Rec_object("CaiGouID")).ToString()))?.Rec_object("ChrName") + "</采购人></半成品数据>";
+                dataXML = dataXML + "<半成品数据><采购人>" + Frame.Class.BaseUtil.ConvertXMLYinYong(((o_Employee) LocalStore.GetInstance().GetEmployeeInfo(Convert.ToInt32(piaoOut.Rec_object("CaiGouID")).ToString()))?.Rec_string("ChrName")) + "</采购人></半成品数据>";
             }
             dataXML = dataXML + "<半成品数据><单据号码>" + printForm.MyBillNo + "</单据号码></半成品数据>";
             dataXML = dataXML + "<半成品数据><单据日期>" + Convert.ToDateTime(piaoOut.Rec_object("BillDate")).ToString("yyyy.MM.dd") + "</单据日期></半成品数据>";
             dataXML = dataXML + "<半成品数据><终端编码>" + global_Set.终端编码 + "</终端编码></半成品数据>";
-            dataXML = dataXML + "<半成品数据><备注>" + piaoOut.Rec_object("BeiZhu") + "</备注></半成品数据>";
+            dataXML = dataXML + "<半成品数据><备注>" + Frame.Class.BaseUtil.ConvertXMLYinYong(piaoOut.Rec_string("BeiZhu")) + "</备注></半成品数据>";
             dataXML = dataXML + "<半成品数据><转入改价标记>" + change_进销暗扣率(piaoOut.Rec_int("PiaoJu"), piaoOut.Rec_object("dwbm").ToString()) + "</转入改价标记></半成品数据>";
             feeTotal = Convert.ToDecimal(piaoOut.Rec_object("BaoliCost")) + Convert.ToDecimal(piaoOut.Rec_object("ServiceCost"));
             dataXML = dataXML + "<半成品数据><费用合计>" + feeTotal.ToString("n2") + "</费用合计></半成品数据>";
             if (customer != null)
             {
-                dataXML = dataXML + "<半成品数据><单位名称>" + customer.Rec_object("ChrName") + "</单位名称></半成品数据>";
-                dataXML = dataXML + "<半成品数据><单位业务联系人>" + customer.Rec_object("LianxR") + "</单位业务联系人></半成品数据>";
-                dataXML = dataXML + "<半成品数据><单位地址>" + customer.Rec_object("ChrAddress") + "</单位地址></半成品数据>";
-                dataXML = dataXML + "<半成品数据><单位编码>" + customer.Rec_object("ChrCode") + "</单位编码></半成品数据>";
+                dataXML = dataXML + "<半成品数据><单位名称>" + Frame.Class.BaseUtil.ConvertXMLYinYong(customer.Rec_string("ChrName")) + "</单位名称></半成品数据>";
+                dataXML = dataXML + "<半成品数据><单位业务联系人>" + Frame.Class.BaseUtil.ConvertXMLYinYong(customer.Rec_string("LianxR")) + "</单位业务联系人></半成品数据>";
+                dataXML = dataXML + "<半成品数据><单位地址>" + Frame.Class.BaseUtil.ConvertXMLYinYong(customer.Rec_string("ChrAddress")) + "</单位地址></半成品数据>";
+                dataXML = dataXML + "<半成品数据><单位编码>" + Frame.Class.BaseUtil.ConvertXMLYinYong(customer.Rec_string("ChrCode")) + "</单位编码></半成品数据>";
                 customer.Rec_object("mobileTelephone");
-                dataXML = dataXML + "<半成品数据><单位电话>" + customer.Rec_object("OfficePhone") + "</单位电话></半成品数据>";
+                dataXML = dataXML + "<半成品数据><单位电话>" + Frame.Class.BaseUtil.ConvertXMLYinYong(customer.Rec_string("OfficePhone")) + "</单位电话></半成品数据>";
             }
             if (employee != null)
             {
                 salesmanName = employee.Rec_object("ChrName").ToString();
-                dataXML = dataXML + "<半成品数据><销售员>" + salesmanName + "</销售员></半成品数据>";
+                dataXML = dataXML + "<半成品数据><销售员>" + Frame.Class.BaseUtil.ConvertXMLYinYong(salesmanName) + "</销售员></半成品数据>";
             }
             dataXML = dataXML + Frame.Class.BaseUtil.ConvertXMLYinYong(piaoOut.Rec_string("Extend1"));
             dataXML = dataXML + Frame.Class.BaseUtil.ConvertXMLYinYong(piaoOut.Rec_string("Extend2"));
@@ -166,7 +166,7 @@ namespace Common
             dataXML = dataXML + "<半成品数据><大写金额>" + (IsPrintAmountInWords ? GlobleVariable.Str_转金额_RmB(feeTotal.ToString()) : "") + "</大写金额></半成品数据>";
             if (sReportTitle1.Trim() != "")
             {
-                dataXML = dataXML + "<半成品数据><报表抬头1>" + sReportTitle1 + "</报表抬头1></半成品数据>";
+                dataXML = dataXML + "<半成品数据><报表抬头1>" + Frame.Class.BaseUtil.ConvertXMLYinYong(sReportTitle1) + "</报表抬头1></半成品数据>";
             }
             else
             {
@@ -174,15 +174,15 @@ namespace Common
             }
             if (sReportTitle2.Trim() != "")
             {
-                dataXML = dataXML + "<半成品数据><报表抬头2>" + sReportTitle2 + "</报表抬头2></半成品数据>";
+                dataXML = dataXML + "<半成品数据><报表抬头2>" + Frame.Class.BaseUtil.ConvertXMLYinYong(sReportTitle2) + "</报表抬头2></半成品数据>";
             }
             if (sReportFootnote1.Trim() != "")
             {
-                dataXML = dataXML + "<半成品数据><报表脚注1>" + sReportFootnote1 + "</报表脚注1></半成品数据>";
+                dataXML = dataXML + "<半成品数据><报表脚注1>" + Frame.Class.BaseUtil.ConvertXMLYinYong(sReportFootnote1) + "</报表脚注1></半成品数据>";
             }
             if (sReportFootnote2.Trim() != "")
             {
-                dataXML = dataXML + "<半成品数据><报表脚注2>" + sReportFootnote2 + "</报表脚注2></半成品数据>";
+                dataXML = dataXML + "<半成品数据><报表脚注2>" + Frame.Class.BaseUtil.ConvertXMLYinYong(sReportFootnote2) + "</报表脚注2></半成品数据>";
             }
             dataXML = dataXML + "</NewDataSet>";
             printForm.MySetXMLData(dataXML);
