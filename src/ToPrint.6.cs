@@ -175,10 +175,8 @@ namespace Common
                     temp.f_Producer = dr.Cells["f_Producer"].Value.ToString();
                 else
                     temp.f_Producer = "";
-                if (dr.Cells["f_Model"].Value != null)
+                if (dr.Cells["f_Designation"].Value != null)
                     temp.f_Designation = dr.Cells["f_Designation"].Value.ToString();
-                else
-                    temp.f_Designation = "";
                 bill_group.Add(temp, count);
             }
             //当前商品列表待选账单商品列表数量为0返回
