@@ -291,14 +291,14 @@ namespace Common
                                                             left outer join
 
                                                             (
-                                                                select  *     from     (   select  mtype as orderMtype, *   from     vPiao_Order  where billtype='XX' and  id = YYY     )t22 left outer join
+                                                                select  *     from     (   select  mtype as orderMtype, *   from     vPiao_Order  where billtype='101' and  id = YYY     )t22 left outer join
                                                                     (select  id as InOutTypeID,sType as DingDanType  from     vLibInOut_Type where type='4' and sType1='3')t23 on t23.InOutTypeID=orderMtype  
                                                             )t13    on  t12.YuDingDanID=t13.ID 
                                                             left outer join
                                                             (
                                                                 select  *      from     (select  id as InOutTypeID2,sType as DingDanType2  from     vLibInOut_Type where type='4' and sType1='3')t31
                                                                   left outer join
-                                                                 (select  mtype as orderMtype2, *   from     vPiao_Order  where billtype='YYY' and  id = YYY)t32
+                                                                 (select  mtype as orderMtype2, *   from     vPiao_Order  where billtype='101' and  id = YYY)t32
                                                                 on t31.InOutTypeID2=t32.orderMtype2 	    
                                                             )t5   on  t12.yunshuid=t5.ID   
                                                 )t11      
