@@ -468,7 +468,7 @@ namespace Common
 
                         left outer join
                          (
-                            select SUM(t33.CanRuKuNum)   as CanRuKuNum111   , t33.Piao_Order_ID222     from     (select   pici3.*  from     (
+                            select SUM(t33.CanRuKuNum)   as CanRuKuNum111   , t33.Piao_Order_ID222     from     (select   pici3.Num-pici3.RuKuNum as CanRuKuNum, pici3.Piao_Order_ID as Piao_Order_ID222  from     (
                                     select   Xing as Xing111, ShangPinID as ShangPinID111      from      vPiao_In_Edit     where    Id = " + PiaoInID.ToString() + @"
                                    )t31  left outer join
 										dbo.Piao_Pici  pici3  on t31.ShangPinID111=pici3.ShangPinID and pici3.Piao_Order_Xing=Xing111  

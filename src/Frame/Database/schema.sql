@@ -74,7 +74,7 @@ create table vBatchNumber_DeliverBatch (ShangPinID integer, BatchNumber text, Pi
 -- 每张入库单按明细算的合计金额; BillType '0' 是重复打印(ToPrint.print_入库单_重复打印)取的入库单合计
 create view vPiao_In_Sum_Single as select '0' as BillType, t1.ID as BillNumber, sum(t2.Num * t2.Price) as 合计金额 from Piao_In t1 join Kucun_YuanShi t2 on t2.BillType = t1.BillType and t2.BillNumber = t1.ID group by t1.ID;
 create table Piao_YuDingDan (ID integer primary key);
-create table Piao_Pici (Piao_Order_ID integer, Piao_Order_Xing text, ShangPinID integer, Num double, RuKuNum double, ZanYesorNo text, CanRuKuNum double, Piao_Order_ID222 integer);
+create table Piao_Pici (Piao_Order_ID integer, Piao_Order_Xing text, ShangPinID integer, Num double, RuKuNum double, ZanYesorNo text);
 create table Temp_CangKuStatus (ID integer, CangKu text);
 create table Check_PrintSingle (权限 text, BillType text, BillNumber text);
 create table vPanDian_Edit_Sub_AG (BillType text, BillNumber text, PanDian_ID integer);
