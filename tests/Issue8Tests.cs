@@ -199,6 +199,10 @@ namespace Common.Tests
             Assert.Equal(6.8m, row["f_PR"]);
             Assert.Equal("一级\r\n产地直供", row["f_PCSX"]);
             Assert.Equal(4m, row["张数"]);
+            // 有型号没规格的行; 规格取规格列
+            dgv.Rows.Add("U2", 1, "斤", "箱", "", "", 1, "梨", 5.5, 3, null, "", "M8", null);
+            r = PrintFromPreview(() => ToPrint.print_价签(dgv, false));
+            Assert.Equal(new object[] { "大果", "" }, r.Rows.Rows.Cast<DataRow>().Select(x => x["f_Designation"]));
         }
     }
 }

@@ -70,10 +70,15 @@ namespace Common.Tests
         public void 采购入库单_两种调用()
         {
             采购入库单(5, "普通");
+            // 预订单 3 的订单类型
+            Sql("update Piao_In set YuDingDanID = 3 where ID = 5");
+            Sql("insert into vPiao_Order values (3, '101', 2)");
+            Sql("insert into LibInOut_Type (ID, sType, sType1, type) values (2, '预订', '3', '4')");
             GRPrintedReport r = PrintFromPreview(() => ToPrint.print_入库单(5, "101"));
             Assert.Equal("采购入库单", r.Title);
             Assert.Equal("CG-005", r.Parameters["PiaoNumber"]);
             Assert.Equal(new List<object> { "钢板", "螺丝" }, Column(r, "ShangPinName"));
+            Assert.Equal(new List<object> { "预订", "预订" }, Column(r, "DingDanType"));
             // 样本商品, 直接打印
             采购入库单(6, Variables.ShangPinType_样本);
             ToPrint.print_入库单(6, "101", printType.prType_直接打印);
@@ -88,10 +93,14 @@ namespace Common.Tests
         {
             采购入库单(7, "普通", "Kucun_ZanCun");
             Sql("insert into Check_PrintSingle values ('1', '101', '7'), ('2', '101', '7'), ('1', '101', '8')");
+            // 订单 20 的批次还可入库 10 - 3
+            Sql("update Piao_In_Edit set YuDingDanID = 20 where ID = 7");
+            Sql("insert into Piao_Pici (Piao_Order_ID, Piao_Order_Xing, ShangPinID, Num, RuKuNum) values (20, 'X7', 1, 10, 3)");
             GRPrintedReport r = PrintFromPreview(() => ToPrint.print_入库单草稿(7, "101"));
             Assert.Equal("采购入库单(草稿 附单号表)", r.Title);
             Assert.Equal("CG-007", r.Parameters["PiaoNumber"]);
             Assert.Equal(new List<object> { "钢板", "螺丝" }, Column(r, "ShangPinName"));
+            Assert.Equal(new List<object> { 7.0, 7.0 }, Column(r, "CanRuKuNum111"));
             DataTable 票信息 = r.SubTables.Single();
             Assert.Equal(new[] { "1", "2" }, 票信息.Rows.Cast<DataRow>().Select(x => x["权限"]));
             Assert.Equal(new[] { "7", "7" }, 票信息.Rows.Cast<DataRow>().Select(x => x["BillNumber"]));
@@ -171,6 +180,21 @@ namespace Common.Tests
             Application.DoEvents();
             Assert.Equal(n + 3, GRPrinter.PrintCount);
             Assert.Empty(Application.OpenForms.OfType<Frm_PrintBase>());
+        }
+
+        [Fact]
+        public void 销售单_备注和单位名称带符号_开票员已删除()
+        {
+            销售单();
+            Sql("update Piao_Out set BeiZhu = '<急>&', SongHuoMan = 99, CaiGouID = 98 where ID = 3");
+            Sql("update 顾客 set CustomerName = '甲&乙' where ID = 4");
+            int n = GRPrinter.PrintCount;
+            OnForm<Frm_PrintBase>(f => f.btn_Ok.PerformClick());
+            ToPrint.print_销售单(3, "", true);
+            GRPrintedReport r = WaitPrinted(n + 1);
+            Assert.Equal("<急>&", r.Parameters["备注"]);
+            Assert.Equal("甲&乙", r.Parameters["单位名称"]);
+            Assert.Equal("", r.Parameters["开票员名称"]);
         }
 
         [Fact]
