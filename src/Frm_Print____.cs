@@ -250,7 +250,6 @@ namespace Common
             if (this.txt_宽度.Text == "")
             {
                 MessageBox.Show("请先输入需要的宽度，如果想自动适应栏位页面请将界面宽度置请。");
-                return;
             }
 
             if (this.txt_宽度.Text == "")
