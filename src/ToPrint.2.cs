@@ -66,7 +66,8 @@ namespace Common
 
             frm_print.fill_From_DataTable(dt);
 
-            frm_print.ShowDialog();
+            using (frm_print)
+                frm_print.ShowDialog();
         }
 
         public static void print_销售单_重复打印(List<int> ids)
@@ -86,7 +87,8 @@ namespace Common
             sql = sql.Replace("father_id_str", inStr);
             Frm_PrintBase oFromPrint = new Frm_PrintBase(Class_jalradex.global_PrintPath.print_销售, "", printType.prType_预览_打印);
             oFromPrint.fill_From_SQL(sql);
-            oFromPrint.ShowDialog();
+            using (oFromPrint)
+                oFromPrint.ShowDialog();
         }
 
         public static void print_销售单(int PiaoOutID, string PiaoType, bool is_票已审核)
