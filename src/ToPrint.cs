@@ -71,7 +71,8 @@ namespace Common
             //传递参数
             f.fill_From_SQL(sqlstr103);            
             //显示窗体
-            f.ShowDialog();
+            using (f)
+                f.ShowDialog();
 
         }
 
