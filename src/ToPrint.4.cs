@@ -60,6 +60,8 @@ namespace Common
 
             xtraPrint.Is_显示工具条 = true;
             xtraPrint.ShowDialog();
+            if (!xtraPrint.IsDisposed)
+                xtraPrint.Dispose();
         }
 
 
@@ -176,6 +178,8 @@ namespace Common
 
             xtraPrint.Is_显示工具条 = true;
             xtraPrint.ShowDialog();
+            if (!xtraPrint.IsDisposed)
+                xtraPrint.Dispose();
         }
 
 
