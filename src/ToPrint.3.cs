@@ -234,7 +234,6 @@ namespace Common
                 printForm.MySetparameterValue("报表脚注2", sReportFootnote2);
             }
             printForm.MySetparameterValue("零进标记", !string.IsNullOrEmpty(piaoOut.Rec_string("Extend13")) ? (piaoOut.Rec_string("Extend13").Contains("D03=1") ? print_销售.Set.STR_零进标记 : "") : "");
-            printForm.MySetparameterValue("零进标记", "");
             printForm.MySetparameterValue("零进额", lingJinText);
             string receivableText = "";
             if (piaoOut.Rec_float("NetReceived") != 0M)
