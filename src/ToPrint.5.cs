@@ -127,8 +127,8 @@ namespace Common
                     oC = new db_Customer().db_Customer_select(oRec.往来单位编号.ToString());
                     YingSF = oC as o_YingSF;
                     type = "客户";
-                    unit_code = oC.CustomerID;
-                    unit_name = oC.CustomerName;
+                    unit_code = oC?.CustomerID;
+                    unit_name = oC?.CustomerName;
                     str += " and status <= 1";
                 }
                 else
@@ -137,8 +137,8 @@ namespace Common
                     YingSF = oC as o_YingSF;
                     type = "客户(坐支)";
                     tableName = "V_客户往来表_坐支";
-                    unit_code = oC.CustomerID;
-                    unit_name = oC.CustomerName;
+                    unit_code = oC?.CustomerID;
+                    unit_name = oC?.CustomerName;
                     str += " and in_1_out_2=2" + " and status <= 1";
                 }
             }
