@@ -149,8 +149,8 @@ namespace Common
                     oS = new db_Supplier().db_Supplier_select(oRec.往来单位编号.ToString());
                     YingSF = oS as o_YingSF;
                     type = "供应商";
-                    unit_code = oS.ID_Supplier.ToString();
-                    unit_name = oS.st_Name;
+                    unit_code = oS?.ID_Supplier.ToString();
+                    unit_name = oS?.st_Name;
                     str += " and status <= 1";
                 }
                 else
@@ -159,8 +159,8 @@ namespace Common
                     YingSF = oS as o_YingSF;
                     type = "供应商(公司)";
                     tableName = "V_供应商往来表_公司";
-                    unit_code = oS.ID_Supplier.ToString();
-                    unit_name = oS.st_Name;
+                    unit_code = oS?.ID_Supplier.ToString();
+                    unit_name = oS?.st_Name;
                     str += " and in_1_out_2=2" + " and status <= 1";
                 }
             }
