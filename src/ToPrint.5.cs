@@ -220,7 +220,7 @@ namespace Common
                 return;
             }
             o_Customer oCust = new db_Customer().db_Customer_select(cust_id.ToString());
-            string unit_code = oCust.CustomerID;
+            string unit_code = oCust?.CustomerID;
 
             Frm_PrintBase formA = new Frm_PrintBase("(收票单)", "V_客户往来表", printtype);
             formA.addField("台账备注", "");
