@@ -64,9 +64,9 @@ namespace Common
                 default:
                     formA.addField("单据标题", "盘点出库");
                     formA.addField("单据编号", PanDianPiID.ToString());
-                    formA.addField("登账状态", oPan.登帐状态_Str);
-                    formA.addField("当前状态", oPan.收发状态_Str);
-                    formA.addField("制表人", oPan.Createor_Str);
+                    formA.addField("登账状态", oPan?.登帐状态_Str);
+                    formA.addField("当前状态", oPan?.收发状态_Str);
+                    formA.addField("制表人", oPan?.Createor_Str);
                     break;
             }
             if (SQLcond != "")
