@@ -66,8 +66,8 @@ namespace Common
                     fm.PrintPrintSettings();
                 Close_bill_list();
             }
-            catch
-            { }
+            catch (Exception ex)
+            { g_pub.Msg(ex.Message); }
         }
 
         /// <summary>
