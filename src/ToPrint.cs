@@ -71,7 +71,8 @@ namespace Common
             //传递参数
             f.fill_From_SQL(sqlstr103);            
             //显示窗体
-            f.ShowDialog();
+            using (f)
+                f.ShowDialog();
 
         }
 
@@ -291,14 +292,14 @@ namespace Common
                                                             left outer join
 
                                                             (
-                                                                select  *     from     (   select  mtype as orderMtype, *   from     vPiao_Order  where billtype='XX' and  id = YYY     )t22 left outer join
+                                                                select  *     from     (   select  mtype as orderMtype, *   from     vPiao_Order  where billtype='101' and  id = YYY     )t22 left outer join
                                                                     (select  id as InOutTypeID,sType as DingDanType  from     vLibInOut_Type where type='4' and sType1='3')t23 on t23.InOutTypeID=orderMtype  
                                                             )t13    on  t12.YuDingDanID=t13.ID 
                                                             left outer join
                                                             (
                                                                 select  *      from     (select  id as InOutTypeID2,sType as DingDanType2  from     vLibInOut_Type where type='4' and sType1='3')t31
                                                                   left outer join
-                                                                 (select  mtype as orderMtype2, *   from     vPiao_Order  where billtype='YYY' and  id = YYY)t32
+                                                                 (select  mtype as orderMtype2, *   from     vPiao_Order  where billtype='101' and  id = YYY)t32
                                                                 on t31.InOutTypeID2=t32.orderMtype2 	    
                                                             )t5   on  t12.yunshuid=t5.ID   
                                                 )t11      
@@ -468,7 +469,7 @@ namespace Common
 
                         left outer join
                          (
-                            select SUM(t33.CanRuKuNum)   as CanRuKuNum111   , t33.Piao_Order_ID222     from     (select   pici3.*  from     (
+                            select SUM(t33.CanRuKuNum)   as CanRuKuNum111   , t33.Piao_Order_ID222     from     (select   pici3.Num-pici3.RuKuNum as CanRuKuNum, pici3.Piao_Order_ID as Piao_Order_ID222  from     (
                                     select   Xing as Xing111, ShangPinID as ShangPinID111      from      vPiao_In_Edit     where    Id = " + PiaoInID.ToString() + @"
                                    )t31  left outer join
 										dbo.Piao_Pici  pici3  on t31.ShangPinID111=pici3.ShangPinID and pici3.Piao_Order_Xing=Xing111  
