@@ -1289,6 +1289,7 @@ namespace Common
             else if (comformResult == DialogResult.Yes)
             {
                 SaveReport();
+                e.Cancel = currentReportFullPath == string.Empty;   //另存时取消了则不关
             }
         }
 

@@ -125,6 +125,12 @@ namespace Common.Tests
             frm.Close();
             Assert.Equal("当前报表未保存，是否保存？", Messages.Last());
             Assert.True(frm.Visible);
+            // 新建的报表: 答"是"而另存对话框取消, 也不关
+            Get<ToolStripMenuItem>(frm, "newMenuItem").PerformClick();
+            Answer = DialogResult.Yes;
+            OnForm<Form>(f => Get<Button>(Get<object>(f, "owner"), "cancelButton").PerformClick(), "DialogForm");
+            frm.Close();
+            Assert.True(frm.Visible);
         });
 
         [Fact]
