@@ -245,7 +245,7 @@ namespace Common
             panel_Main.Controls.Remove(_lb_Cur);
             panel_Main.ColumnStyles.RemoveAt(index);
             panel_Main.ColumnCount = panel_Main.ColumnCount - 1;
-            panel_Main.ColumnStyles[panel_Main.ColumnCount - 1].Width = 1 - GetSumWidth();
+            panel_Main.ColumnStyles[panel_Main.ColumnCount - 1].Width = Math.Max(0, 1 - GetSumWidth());
             count = index;
             while (count < _lst_Items.Count)
             {

@@ -200,6 +200,10 @@ namespace Common.Tests
             var panel = Get<TableLayoutPanel>(bar, "panel_Main");
             Assert.Equal(0.7f, panel.ColumnStyles[1].Width, 3);
             Assert.Equal(1, panel.GetColumn(Get<Label>(bar, "lb_Remain")));
+            bar.AddItem(Color.Green, "C", 80, 3); // 30 + 80 超过总值
+            bar.AddItem(Color.Green, "D", 10, 4);
+            bar.RemoveItem();
+            Assert.Equal(0f, panel.ColumnStyles[2].Width);
             bar.RemoveAllItem();
             Assert.Null(bar.Lb_Cur);
             Assert.Single(panel.Controls);
