@@ -264,6 +264,10 @@ namespace Common
                     _lb_Cur = lb_Remain;
                     SelectedItemChangedImp(_lb_Cur);
                 }
+                else if (_lst_Items.Count > 0)
+                    ItemsClick(_lst_Items[0], EventArgs.Empty);
+                else
+                    _lb_Cur = null;
             }
             else
             {

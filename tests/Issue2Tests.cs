@@ -204,6 +204,10 @@ namespace Common.Tests
             bar.AddItem(Color.Green, "D", 10, 4);
             bar.RemoveItem();
             Assert.Equal(0f, panel.ColumnStyles[2].Width);
+            Get<Button>(bar, "btn_Left").PerformClick();
+            bar.RemoveItem(); // 第一项, 不用保留项: 选中其后的 C
+            Assert.Equal(3, bar.Lb_Cur.Tag);
+            Assert.Equal("ABABACDCAC", changed);
             bar.RemoveAllItem();
             Assert.Null(bar.Lb_Cur);
             Assert.Single(panel.Controls);
