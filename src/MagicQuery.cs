@@ -715,7 +715,7 @@ namespace Common
                     string txt_formatType = "g";
 
                     if (_Frm_新条件.format != "" && _Frm_新条件.format != "g")
-                        txt_formatType = "yyyy年MM月dd日 hh时mm分ss秒";
+                        txt_formatType = (_Frm_新条件.format.Contains(":") ? "yyyy-MM-dd HH:mm:ss" : "yyyy-MM-dd");
                     
                     _Frm_新条件.txt_条件值.Text = ((DateTime)_dgv_Using.Rows[row].Cells[col].Value).ToString(txt_formatType);
                 }

@@ -223,6 +223,15 @@ namespace Common.Tests
             cond.BringToFront();
             Assert.Equal("(1=1 and 仓库名称 like '副%' and 门店ID < 1000 and date('2024-05-02') > '2024-05-01')", mq.getWhere());
             Assert.Equal(1L, 行数(mq.getWhere()));
+
+            // 右键查询按年月日显示的日期列: 条件值取数字日期
+            DataTable dt = (DataTable)dgv.DataSource;
+            dt.Columns.Add("入库", typeof(DateTime));
+            foreach (DataRow r in dt.Rows) r["入库"] = new DateTime(2024, 5, 2, 14, 30, 0);
+            dgv.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "入库", DataPropertyName = "入库", ValueType = typeof(DateTime), ToolTipText = "date('2024-05-02')" });
+            dgv.Columns[2].DefaultCellStyle.Format = "yyyy年MM月dd日";
+            执行(() => 右键(dgv, 0, 2, mq, "本列查询大于等于"), 填条件(null, null), f => f.DialogResult = DialogResult.Cancel);
+            Assert.EndsWith(" and date('2024-05-02') >= '2024-05-02')", mq.getWhere());
             form.Close();
         });
         #endregion
