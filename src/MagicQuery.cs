@@ -134,6 +134,11 @@ namespace Common
         private Frm_添加条件 _Frm_新条件;
 
         /// <summary>
+        /// 添加条件时控件撑大的宽或高; 删除条件时至多缩回这么多
+        /// </summary>
+        private int _i撑大;
+
+        /// <summary>
         /// 显示鼠标右键菜单
         /// </summary>
         private bool _is显示鼠标右键菜单;
@@ -512,6 +517,7 @@ namespace Common
             {
                 if ((newCond.Left + newCond.Width) > Panel_Conds.Width)
                 {
+                    _i撑大 += newCond.Left + newCond.Width + panel_Right.Width + 4 - this.Width;
                     this.Width = newCond.Left + newCond.Width + panel_Right.Width + 4;
                 }
             }
@@ -519,6 +525,7 @@ namespace Common
             {
                 if ((newCond.Top + newCond.Height) > Panel_Conds.Height)
                 {
+                    _i撑大 += newCond.Top + newCond.Height + panel_Bottom.Height + 4 - this.Height;
                     this.Height = newCond.Top + newCond.Height + panel_Bottom.Height + 4;
                 }
             }
@@ -545,6 +552,7 @@ namespace Common
             {
                 if ((newCond.Left + newCond.Width) > Panel_Conds.Width)
                 {
+                    _i撑大 += newCond.Left + newCond.Width + panel_Right.Width + 4 - this.Width;
                     this.Width = newCond.Left + newCond.Width + panel_Right.Width + 4;
                 }
             }
@@ -552,6 +560,7 @@ namespace Common
             {
                 if ((newCond.Top + newCond.Height) > Panel_Conds.Height)
                 {
+                    _i撑大 += newCond.Top + newCond.Height + panel_Bottom.Height + 4 - this.Height;
                     this.Height = newCond.Top + newCond.Height + panel_Bottom.Height + 4;
                 }
             }
@@ -566,13 +575,15 @@ namespace Common
         /// <param name="e"></param>
         private void Panel_Conds_ControlRemoved(object sender, ControlEventArgs e)
         {
+            int i缩回 = Math.Min(_is横向 ? e.Control.Width : e.Control.Height, _i撑大);
+            _i撑大 -= i缩回;
             if (_is横向)
             {
-                this.Width = this.Width - e.Control.Width;
+                this.Width = this.Width - i缩回;
             }
             else
             {
-                this.Height = this.Height - e.Control.Height;
+                this.Height = this.Height - i缩回;
             }
 
             NewCondQuery_Active();

@@ -179,6 +179,7 @@ namespace Common.Tests
         public void Issue6_MagicQuery_菜单右键或者和删除() => Ui(() =>
         {
             var (form, dgv, mq) = 查询窗();
+            int 高 = mq.Height;
             int 事件 = 0;
             mq.MagicQuery查询事件 += () => 事件++;
             ContextMenuStrip menu = Get<ContextMenuStrip>(mq, "menu_增加条件");
@@ -197,6 +198,7 @@ namespace Common.Tests
             Call(门店条件.lb_列名, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
             Assert.Equal("(1=1 and 仓库名称 = '主仓')", mq.getWhere());
             Assert.Equal(1L, 行数(mq.getWhere()));
+            Assert.Equal(高, mq.Height); // 删条件不缩到原来的高度以下
             Assert.Equal(3, 事件);
             form.Close();
         });
