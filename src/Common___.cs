@@ -130,14 +130,14 @@ namespace Common
                        {
                            str_缺失项 += " " + str_field + " ";
                        }
-                       else
-                       {
-                           已核算的的集合.Add(item);
-                       }
                    }
                    if (str_缺失项 != item.工资项目 + "中引用的某计算项过多或有缺失:")
                    {
                        check_计算项组 += str_缺失项 + "\r\n";
+                   }
+                   else
+                   {
+                       已核算的的集合.Add(item);
                    }
                }
            }
