@@ -83,7 +83,9 @@ namespace Common
         public bool Close()
         {
 
-            return CloseHandle(iHandle);
+            bool rs = CloseHandle(iHandle);
+            iHandle = -1;
+            return rs;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool isUsed(string vFileName)
