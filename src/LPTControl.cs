@@ -30,7 +30,7 @@ namespace Common
         [DllImport("kernel32.dll")]
         private static extern bool CloseHandle(int hObject);
         [DllImport("kernel32.dll")]
-        public static extern IntPtr _lopen(string lpPathName, int iReadWrite);
+        public static extern int _lopen(string lpPathName, int iReadWrite);
         [DllImport("kernel32.dll")]
         public static extern bool CloseHandle(IntPtr hObject);
         [DllImport("kernel32.dll", CharSet = CharSet.Auto)]
@@ -92,8 +92,8 @@ namespace Common
         {
             if (File.Exists(vFileName))
             {
-                IntPtr vHandle = _lopen(vFileName, OF_READWRITE | OF_SHARE_DENY_NONE);
-                if (vHandle == HFILE_ERROR)
+                int vHandle = _lopen(vFileName, OF_READWRITE | OF_SHARE_DENY_NONE);
+                if (vHandle == HFILE_ERROR.ToInt32())
                 {
                     return true;
                 }
