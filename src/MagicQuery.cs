@@ -360,6 +360,7 @@ namespace Common
                 return;
 
             btn_查询.SubItems.Clear();
+            menu_增加条件.Items.Clear();
 
             ToolStripMenuItem menu;
             for (int i = 0; i < _dgv_Using.ColumnCount; i++)
