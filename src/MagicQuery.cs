@@ -108,7 +108,8 @@ namespace Common
             {
                 _is显示查询按钮 = value;
                 btn_查询.Visible = _is显示查询按钮;
-                this.panel_Right.Width = (_is显示查询按钮 ? 170 : 63);
+                if (_is横向)
+                    this.panel_Right.Width = (_is显示查询按钮 ? 170 : 63);
             }
         }
 
