@@ -243,6 +243,7 @@ namespace Common
                 return;
             _lst_Items.Remove(_lb_Cur);
             panel_Main.Controls.Remove(_lb_Cur);
+            Label lb_移除 = _lb_Cur;
             panel_Main.ColumnStyles.RemoveAt(index);
             panel_Main.ColumnCount = panel_Main.ColumnCount - 1;
             panel_Main.ColumnStyles[panel_Main.ColumnCount - 1].Width = Math.Max(0, 1 - GetSumWidth());
@@ -279,6 +280,7 @@ namespace Common
                 SelectedItemChangedImp(_lb_Cur);
             }
             SetBtnsEnable();
+            lb_移除.Dispose();
         }
 
         /// <summary>
@@ -287,6 +289,8 @@ namespace Common
         public void RemoveAllItem()
         {
             panel_Main.Controls.Clear();
+            foreach (Label lb in _lst_Items)
+                lb.Dispose();
             _lst_Items.Clear();
             _lb_Cur = null;
             panel_Main.ColumnStyles.Clear();
