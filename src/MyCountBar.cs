@@ -343,7 +343,7 @@ namespace Common
 
                 if (_lb_Cur != lb_Remain)
                 {
-                    if (index == _lst_Items.Count - 1 && GetSumWidth() == 1)
+                    if (index == _lst_Items.Count - 1 && 1 - GetSumWidth() < 0.00001f)   //浮点和只近似等于1
                         btn_Right.Enabled = false;
                     else
                         btn_Right.Enabled = true;
