@@ -304,8 +304,8 @@ namespace Common
                 lb_Remain.BorderStyle = BorderStyle.FixedSingle;
                 lb_Remain.ForeColor = Color.Red;
                 lb_Remain.Font = new Font("微软雅黑", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(134)));
-                SetBtnsEnable();
             }
+            SetBtnsEnable();
             panel_Main.RowCount = 1;
             panel_Main.RowStyles.Add(new RowStyle(SizeType.Percent, 100f));
         }
