@@ -1049,8 +1049,6 @@ namespace Common
         /// <param name="e"></param>
         private void anotherSaveMenuItem_Click(object sender, EventArgs e)
         {
-            if (currentReportFullPath == string.Empty)
-                return;
             AsSaveReport();
         }
 
