@@ -929,21 +929,23 @@ namespace Common
         /// </summary>
         private void OpenReport()
         {
-            OpenFileDialog openFileDialog = new OpenFileDialog();
-           openFileDialog.Filter = "取色器件文件(*.grf)|*.grf";
-           openFileDialog.FilterIndex = 0;
-           openFileDialog.RestoreDirectory = true;
-           if (openFileDialog.ShowDialog() == DialogResult.OK)
-           {
-               currentReportFullPath = openFileDialog.FileName;
-               _currentReport.LoadFromFile(currentReportFullPath);
-               if (this._currentReport.DetailGrid != null)
+            using (OpenFileDialog openFileDialog = new OpenFileDialog())
+            {
+               openFileDialog.Filter = "取色器件文件(*.grf)|*.grf";
+               openFileDialog.FilterIndex = 0;
+               openFileDialog.RestoreDirectory = true;
+               if (openFileDialog.ShowDialog() == DialogResult.OK)
                {
-                   _currentReport.DetailGrid.Recordset.ConnectionString = "";
+                   currentReportFullPath = openFileDialog.FileName;
+                   _currentReport.LoadFromFile(currentReportFullPath);
+                   if (this._currentReport.DetailGrid != null)
+                   {
+                       _currentReport.DetailGrid.Recordset.ConnectionString = "";
+                   }
+                   this.axGRDesigner.Reload();
+                   this.Text = currentReportFullPath;
                }
-               this.axGRDesigner.Reload();
-               this.Text = currentReportFullPath;
-           }
+            }
         }
 
         /// <summary>
@@ -978,17 +980,19 @@ namespace Common
         /// </summary>
         private void AsSaveReport()
         {
-            SaveFileDialog saveFileDialog = new SaveFileDialog();
-            saveFileDialog.Filter = "ReportDesign Files(*.grf)|*.grf";
-            saveFileDialog.CheckFileExists = false;
-            saveFileDialog.DefaultExt = "*.grf";
-
-            if (saveFileDialog.ShowDialog() != DialogResult.OK)
+            using (SaveFileDialog saveFileDialog = new SaveFileDialog())
             {
-                return;
-            }
+                saveFileDialog.Filter = "ReportDesign Files(*.grf)|*.grf";
+                saveFileDialog.CheckFileExists = false;
+                saveFileDialog.DefaultExt = "*.grf";
 
-            currentReportFullPath = saveFileDialog.FileName;
+                if (saveFileDialog.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+
+                currentReportFullPath = saveFileDialog.FileName;
+            }
             if (currentReportFullPath != string.Empty && System.IO.File.Exists(currentReportFullPath))
                 System.IO.File.Delete(currentReportFullPath);
 
@@ -1301,12 +1305,15 @@ namespace Common
         /// <param name="e"></param>
         private void 打印机设置ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.PrintDialog _printDialog = new PrintDialog();
-            if (_printDialog.ShowDialog() == DialogResult.Cancel)
+            string printerName;
+            using (System.Windows.Forms.PrintDialog _printDialog = new PrintDialog())
             {
-                return;
+                if (_printDialog.ShowDialog() == DialogResult.Cancel)
+                {
+                    return;
+                }
+                printerName = _printDialog.PrinterSettings.PrinterName.ToString();
             }
-            string printerName = _printDialog.PrinterSettings.PrinterName.ToString();
             try
             {
                 GridppReport report = _currentReport;
