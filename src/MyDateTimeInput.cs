@@ -142,7 +142,7 @@ namespace Common
             this.dtp_日期.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dtp_日期.FocusHighlightEnabled = true;
             this.dtp_日期.Font = new System.Drawing.Font("微软雅黑", 10F);
-            this.dtp_日期.Format = DevComponents.Editors.eDateTimePickerFormat.Short;
+            this.dtp_日期.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.dtp_日期.Location = new System.Drawing.Point(0, 0);
             this.dtp_日期.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
             this.dtp_日期.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;

@@ -34,7 +34,7 @@ namespace DevComponents.Editors.DateTimeAdv
         public eDotNetBarStyle Style { get; set; }
         /// <summary>Look settings of the drop-down calendar.</summary>
         public MonthCalendarAdv MonthCalendar { get; } = new MonthCalendarAdv();
-        /// <summary>Kept for the designer; the display follows <see cref="Format"/>.</summary>
+        /// <summary>The display pattern when <see cref="Format"/> is Custom.</summary>
         public new string CustomFormat { get; set; }
 
         public new eDateTimePickerFormat Format
@@ -84,6 +84,11 @@ namespace DevComponents.Editors.DateTimeAdv
             if (isEmpty)
             {
                 base.CustomFormat = " ";
+                base.Format = DateTimePickerFormat.Custom;
+            }
+            else if (format == eDateTimePickerFormat.Custom)
+            {
+                base.CustomFormat = CustomFormat;
                 base.Format = DateTimePickerFormat.Custom;
             }
             else

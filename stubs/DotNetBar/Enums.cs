@@ -39,7 +39,7 @@ namespace DevComponents.DotNetBar
 
 namespace DevComponents.Editors
 {
-    public enum eDateTimePickerFormat { Long, Short }
+    public enum eDateTimePickerFormat { Long, Short, Custom }
 }
 
 namespace DevComponents.Editors.DateTimeAdv
