@@ -30,7 +30,7 @@ namespace Common
         [DllImport("kernel32.dll")]
         private static extern bool CloseHandle(int hObject);
         [DllImport("kernel32.dll")]
-        public static extern IntPtr _lopen(string lpPathName, int iReadWrite);
+        public static extern int _lopen(string lpPathName, int iReadWrite);
         [DllImport("kernel32.dll")]
         public static extern bool CloseHandle(IntPtr hObject);
         [DllImport("kernel32.dll", CharSet = CharSet.Auto)]
@@ -83,15 +83,17 @@ namespace Common
         public bool Close()
         {
 
-            return CloseHandle(iHandle);
+            bool rs = CloseHandle(iHandle);
+            iHandle = -1;
+            return rs;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool isUsed(string vFileName)
         {
             if (File.Exists(vFileName))
             {
-                IntPtr vHandle = _lopen(vFileName, OF_READWRITE | OF_SHARE_DENY_NONE);
-                if (vHandle == HFILE_ERROR)
+                int vHandle = _lopen(vFileName, OF_READWRITE | OF_SHARE_DENY_NONE);
+                if (vHandle == HFILE_ERROR.ToInt32())
                 {
                     return true;
                 }

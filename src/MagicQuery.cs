@@ -108,7 +108,8 @@ namespace Common
             {
                 _is显示查询按钮 = value;
                 btn_查询.Visible = _is显示查询按钮;
-                this.panel_Right.Width = (_is显示查询按钮 ? 170 : 63);
+                if (_is横向)
+                    this.panel_Right.Width = (_is显示查询按钮 ? 170 : 63);
             }
         }
 
@@ -132,6 +133,11 @@ namespace Common
         #region 添加 新条件  相关代码
 
         private Frm_添加条件 _Frm_新条件;
+
+        /// <summary>
+        /// 添加条件时控件撑大的宽或高; 删除条件时至多缩回这么多
+        /// </summary>
+        private int _i撑大;
 
         /// <summary>
         /// 显示鼠标右键菜单
@@ -355,6 +361,7 @@ namespace Common
                 return;
 
             btn_查询.SubItems.Clear();
+            menu_增加条件.Items.Clear();
 
             ToolStripMenuItem menu;
             for (int i = 0; i < _dgv_Using.ColumnCount; i++)
@@ -512,6 +519,7 @@ namespace Common
             {
                 if ((newCond.Left + newCond.Width) > Panel_Conds.Width)
                 {
+                    _i撑大 += newCond.Left + newCond.Width + panel_Right.Width + 4 - this.Width;
                     this.Width = newCond.Left + newCond.Width + panel_Right.Width + 4;
                 }
             }
@@ -519,6 +527,7 @@ namespace Common
             {
                 if ((newCond.Top + newCond.Height) > Panel_Conds.Height)
                 {
+                    _i撑大 += newCond.Top + newCond.Height + panel_Bottom.Height + 4 - this.Height;
                     this.Height = newCond.Top + newCond.Height + panel_Bottom.Height + 4;
                 }
             }
@@ -545,6 +554,7 @@ namespace Common
             {
                 if ((newCond.Left + newCond.Width) > Panel_Conds.Width)
                 {
+                    _i撑大 += newCond.Left + newCond.Width + panel_Right.Width + 4 - this.Width;
                     this.Width = newCond.Left + newCond.Width + panel_Right.Width + 4;
                 }
             }
@@ -552,6 +562,7 @@ namespace Common
             {
                 if ((newCond.Top + newCond.Height) > Panel_Conds.Height)
                 {
+                    _i撑大 += newCond.Top + newCond.Height + panel_Bottom.Height + 4 - this.Height;
                     this.Height = newCond.Top + newCond.Height + panel_Bottom.Height + 4;
                 }
             }
@@ -566,13 +577,15 @@ namespace Common
         /// <param name="e"></param>
         private void Panel_Conds_ControlRemoved(object sender, ControlEventArgs e)
         {
+            int i缩回 = Math.Min(_is横向 ? e.Control.Width : e.Control.Height, _i撑大);
+            _i撑大 -= i缩回;
             if (_is横向)
             {
-                this.Width = this.Width - e.Control.Width;
+                this.Width = this.Width - i缩回;
             }
             else
             {
-                this.Height = this.Height - e.Control.Height;
+                this.Height = this.Height - i缩回;
             }
 
             NewCondQuery_Active();
@@ -715,7 +728,7 @@ namespace Common
                     string txt_formatType = "g";
 
                     if (_Frm_新条件.format != "" && _Frm_新条件.format != "g")
-                        txt_formatType = "yyyy年MM月dd日 hh时mm分ss秒";
+                        txt_formatType = (_Frm_新条件.format.Contains(":") ? "yyyy-MM-dd HH:mm:ss" : "yyyy-MM-dd");
                     
                     _Frm_新条件.txt_条件值.Text = ((DateTime)_dgv_Using.Rows[row].Cells[col].Value).ToString(txt_formatType);
                 }

@@ -243,9 +243,10 @@ namespace Common
                 return;
             _lst_Items.Remove(_lb_Cur);
             panel_Main.Controls.Remove(_lb_Cur);
+            Label lb_移除 = _lb_Cur;
             panel_Main.ColumnStyles.RemoveAt(index);
             panel_Main.ColumnCount = panel_Main.ColumnCount - 1;
-            panel_Main.ColumnStyles[panel_Main.ColumnCount - 1].Width = 1 - GetSumWidth();
+            panel_Main.ColumnStyles[panel_Main.ColumnCount - 1].Width = Math.Max(0, 1 - GetSumWidth());
             count = index;
             while (count < _lst_Items.Count)
             {
@@ -264,6 +265,10 @@ namespace Common
                     _lb_Cur = lb_Remain;
                     SelectedItemChangedImp(_lb_Cur);
                 }
+                else if (_lst_Items.Count > 0)
+                    ItemsClick(_lst_Items[0], EventArgs.Empty);
+                else
+                    _lb_Cur = null;
             }
             else
             {
@@ -275,6 +280,7 @@ namespace Common
                 SelectedItemChangedImp(_lb_Cur);
             }
             SetBtnsEnable();
+            lb_移除.Dispose();
         }
 
         /// <summary>
@@ -283,6 +289,8 @@ namespace Common
         public void RemoveAllItem()
         {
             panel_Main.Controls.Clear();
+            foreach (Label lb in _lst_Items)
+                lb.Dispose();
             _lst_Items.Clear();
             _lb_Cur = null;
             panel_Main.ColumnStyles.Clear();
@@ -296,8 +304,8 @@ namespace Common
                 lb_Remain.BorderStyle = BorderStyle.FixedSingle;
                 lb_Remain.ForeColor = Color.Red;
                 lb_Remain.Font = new Font("微软雅黑", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(134)));
-                SetBtnsEnable();
             }
+            SetBtnsEnable();
             panel_Main.RowCount = 1;
             panel_Main.RowStyles.Add(new RowStyle(SizeType.Percent, 100f));
         }
@@ -335,7 +343,7 @@ namespace Common
 
                 if (_lb_Cur != lb_Remain)
                 {
-                    if (index == _lst_Items.Count - 1 && GetSumWidth() == 1)
+                    if (index == _lst_Items.Count - 1 && 1 - GetSumWidth() < 0.00001f)   //浮点和只近似等于1
                         btn_Right.Enabled = false;
                     else
                         btn_Right.Enabled = true;

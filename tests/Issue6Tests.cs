@@ -179,6 +179,7 @@ namespace Common.Tests
         public void Issue6_MagicQuery_菜单右键或者和删除() => Ui(() =>
         {
             var (form, dgv, mq) = 查询窗();
+            int 高 = mq.Height;
             int 事件 = 0;
             mq.MagicQuery查询事件 += () => 事件++;
             ContextMenuStrip menu = Get<ContextMenuStrip>(mq, "menu_增加条件");
@@ -197,6 +198,7 @@ namespace Common.Tests
             Call(门店条件.lb_列名, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
             Assert.Equal("(1=1 and 仓库名称 = '主仓')", mq.getWhere());
             Assert.Equal(1L, 行数(mq.getWhere()));
+            Assert.Equal(高, mq.Height); // 删条件不缩到原来的高度以下
             Assert.Equal(3, 事件);
             form.Close();
         });
@@ -223,6 +225,15 @@ namespace Common.Tests
             cond.BringToFront();
             Assert.Equal("(1=1 and 仓库名称 like '副%' and 门店ID < 1000 and date('2024-05-02') > '2024-05-01')", mq.getWhere());
             Assert.Equal(1L, 行数(mq.getWhere()));
+
+            // 右键查询按年月日显示的日期列: 条件值取数字日期
+            DataTable dt = (DataTable)dgv.DataSource;
+            dt.Columns.Add("入库", typeof(DateTime));
+            foreach (DataRow r in dt.Rows) r["入库"] = new DateTime(2024, 5, 2, 14, 30, 0);
+            dgv.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "入库", DataPropertyName = "入库", ValueType = typeof(DateTime), ToolTipText = "date('2024-05-02')" });
+            dgv.Columns[2].DefaultCellStyle.Format = "yyyy年MM月dd日";
+            执行(() => 右键(dgv, 0, 2, mq, "本列查询大于等于"), 填条件(null, null), f => f.DialogResult = DialogResult.Cancel);
+            Assert.EndsWith(" and date('2024-05-02') >= '2024-05-02')", mq.getWhere());
             form.Close();
         });
         #endregion
