@@ -929,23 +929,21 @@ namespace Common
         /// </summary>
         private void OpenReport()
         {
-            using (OpenFileDialog openFileDialog = new OpenFileDialog())
-            {
-               openFileDialog.Filter = "取色器件文件(*.grf)|*.grf";
-               openFileDialog.FilterIndex = 0;
-               openFileDialog.RestoreDirectory = true;
-               if (openFileDialog.ShowDialog() == DialogResult.OK)
+            using OpenFileDialog openFileDialog = new OpenFileDialog();
+           openFileDialog.Filter = "取色器件文件(*.grf)|*.grf";
+           openFileDialog.FilterIndex = 0;
+           openFileDialog.RestoreDirectory = true;
+           if (openFileDialog.ShowDialog() == DialogResult.OK)
+           {
+               currentReportFullPath = openFileDialog.FileName;
+               _currentReport.LoadFromFile(currentReportFullPath);
+               if (this._currentReport.DetailGrid != null)
                {
-                   currentReportFullPath = openFileDialog.FileName;
-                   _currentReport.LoadFromFile(currentReportFullPath);
-                   if (this._currentReport.DetailGrid != null)
-                   {
-                       _currentReport.DetailGrid.Recordset.ConnectionString = "";
-                   }
-                   this.axGRDesigner.Reload();
-                   this.Text = currentReportFullPath;
+                   _currentReport.DetailGrid.Recordset.ConnectionString = "";
                }
-            }
+               this.axGRDesigner.Reload();
+               this.Text = currentReportFullPath;
+           }
         }
 
         /// <summary>
@@ -980,19 +978,17 @@ namespace Common
         /// </summary>
         private void AsSaveReport()
         {
-            using (SaveFileDialog saveFileDialog = new SaveFileDialog())
+            using SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.Filter = "ReportDesign Files(*.grf)|*.grf";
+            saveFileDialog.CheckFileExists = false;
+            saveFileDialog.DefaultExt = "*.grf";
+
+            if (saveFileDialog.ShowDialog() != DialogResult.OK)
             {
-                saveFileDialog.Filter = "ReportDesign Files(*.grf)|*.grf";
-                saveFileDialog.CheckFileExists = false;
-                saveFileDialog.DefaultExt = "*.grf";
-
-                if (saveFileDialog.ShowDialog() != DialogResult.OK)
-                {
-                    return;
-                }
-
-                currentReportFullPath = saveFileDialog.FileName;
+                return;
             }
+
+            currentReportFullPath = saveFileDialog.FileName;
             if (currentReportFullPath != string.Empty && System.IO.File.Exists(currentReportFullPath))
                 System.IO.File.Delete(currentReportFullPath);
 
@@ -1305,15 +1301,12 @@ namespace Common
         /// <param name="e"></param>
         private void 打印机设置ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string printerName;
-            using (System.Windows.Forms.PrintDialog _printDialog = new PrintDialog())
+            using System.Windows.Forms.PrintDialog _printDialog = new PrintDialog();
+            if (_printDialog.ShowDialog() == DialogResult.Cancel)
             {
-                if (_printDialog.ShowDialog() == DialogResult.Cancel)
-                {
-                    return;
-                }
-                printerName = _printDialog.PrinterSettings.PrinterName.ToString();
+                return;
             }
+            string printerName = _printDialog.PrinterSettings.PrinterName.ToString();
             try
             {
                 GridppReport report = _currentReport;

@@ -96,12 +96,10 @@ namespace Common
             {
                 string strCaptionName = getSmall_CalssName(_showSmall_Class);
                 string strOption = (string)_myComboBox_Using.Text;
-                using (Common.Frm_小资料 nFrm_小资料 = new Common.Frm_小资料())
-                {
-                    nFrm_小资料._strSmallClass = strCaptionName;
-                    nFrm_小资料._strCaptionName = strCaptionName;
-                    nFrm_小资料.ShowDialog();
-                }
+                using Common.Frm_小资料 nFrm_小资料 = new Common.Frm_小资料();
+                nFrm_小资料._strSmallClass = strCaptionName;
+                nFrm_小资料._strCaptionName = strCaptionName;
+                nFrm_小资料.ShowDialog();
 
                 _myComboBox_Using.option = strCaptionName;
                 _myComboBox_Using.Text = strOption;
