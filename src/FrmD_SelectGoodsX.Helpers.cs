@@ -22,15 +22,15 @@ namespace Common
     public partial class FrmD_SelectGoodsX : FrmBaseDialog
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetCellStyleForeColor(object style, Color color)
+        internal static void SetCellStyleForeColor(DataGridViewCellStyle style, Color color)
         {
-            ((DataGridViewCellStyle)style).ForeColor = color;
+            style.ForeColor = color;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetCellStyleSelectionBackColor(object style, Color color)
+        internal static void SetCellStyleSelectionBackColor(DataGridViewCellStyle style, Color color)
         {
-            ((DataGridViewCellStyle)style).SelectionBackColor = color;
+            style.SelectionBackColor = color;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -40,39 +40,39 @@ namespace Common
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetCellStyleSelectionForeColor(object style, Color color)
+        internal static void SetCellStyleSelectionForeColor(DataGridViewCellStyle style, Color color)
         {
-            ((DataGridViewCellStyle)style).SelectionForeColor = color;
+            style.SelectionForeColor = color;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetCellStyleWrapMode(object style, DataGridViewTriState mode)
+        internal static void SetCellStyleWrapMode(DataGridViewCellStyle style, DataGridViewTriState mode)
         {
-            ((DataGridViewCellStyle)style).WrapMode = mode;
+            style.WrapMode = mode;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetColumnHeadersDefaultCellStyle(object grid, object style)
+        internal static void SetColumnHeadersDefaultCellStyle(DataGridView grid, DataGridViewCellStyle style)
         {
-            ((DataGridView)grid).ColumnHeadersDefaultCellStyle = (DataGridViewCellStyle)style;
+            grid.ColumnHeadersDefaultCellStyle = style;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetColumnHeadersHeightSizeMode(object grid, DataGridViewColumnHeadersHeightSizeMode mode)
+        internal static void SetColumnHeadersHeightSizeMode(DataGridView grid, DataGridViewColumnHeadersHeightSizeMode mode)
         {
-            ((DataGridView)grid).ColumnHeadersHeightSizeMode = mode;
+            grid.ColumnHeadersHeightSizeMode = mode;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddColumnRange(object columns, object range)
+        internal static void AddColumnRange(DataGridViewColumnCollection columns, DataGridViewColumn[] range)
         {
-            ((DataGridViewColumnCollection)columns).AddRange((DataGridViewColumn[])range);
+            columns.AddRange(range);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetContextMenuStrip(object control, object menu)
+        internal static void SetContextMenuStrip(Control control, ContextMenuStrip menu)
         {
-            ((Control)control).ContextMenuStrip = (ContextMenuStrip)menu;
+            control.ContextMenuStrip = menu;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -94,123 +94,123 @@ namespace Common
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetGridDefaultCellStyle(object grid, object style)
+        internal static void SetGridDefaultCellStyle(DataGridView grid, DataGridViewCellStyle style)
         {
-            ((DataGridView)grid).DefaultCellStyle = (DataGridViewCellStyle)style;
+            grid.DefaultCellStyle = style;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetGridColor(object grid, Color color)
+        internal static void SetGridColor(DataGridView grid, Color color)
         {
-            ((DataGridView)grid).GridColor = color;
+            grid.GridColor = color;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetHighlightSelectedColumnHeaders(object grid, bool value)
+        internal static void SetHighlightSelectedColumnHeaders(DataGridViewX grid, bool value)
         {
-            ((DataGridViewX)grid).HighlightSelectedColumnHeaders = value;
+            grid.HighlightSelectedColumnHeaders = value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetMultiSelect(object grid, bool value)
+        internal static void SetMultiSelect(DataGridView grid, bool value)
         {
-            ((DataGridView)grid).MultiSelect = value;
+            grid.MultiSelect = value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetRowHeadersDefaultCellStyle(object grid, object style)
+        internal static void SetRowHeadersDefaultCellStyle(DataGridView grid, DataGridViewCellStyle style)
         {
-            ((DataGridView)grid).RowHeadersDefaultCellStyle = (DataGridViewCellStyle)style;
+            grid.RowHeadersDefaultCellStyle = style;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetRowHeadersWidth(object grid, int width)
+        internal static void SetRowHeadersWidth(DataGridView grid, int width)
         {
-            ((DataGridView)grid).RowHeadersWidth = width;
+            grid.RowHeadersWidth = width;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetRowsDefaultCellStyle(object grid, object style)
+        internal static void SetRowsDefaultCellStyle(DataGridView grid, DataGridViewCellStyle style)
         {
-            ((DataGridView)grid).RowsDefaultCellStyle = (DataGridViewCellStyle)style;
+            grid.RowsDefaultCellStyle = style;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetRowTemplate(object grid)
+        internal static DataGridViewRow GetRowTemplate(DataGridView grid)
         {
-            return ((DataGridView)grid).RowTemplate;
+            return grid.RowTemplate;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetRowHeight(object row, int height)
+        internal static void SetRowHeight(DataGridViewRow row, int height)
         {
-            ((DataGridViewRow)row).Height = height;
+            row.Height = height;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetSelectionMode(object grid, DataGridViewSelectionMode mode)
+        internal static void SetSelectionMode(DataGridView grid, DataGridViewSelectionMode mode)
         {
-            ((DataGridView)grid).SelectionMode = mode;
+            grid.SelectionMode = mode;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddCellDoubleClick(object grid, object handler)
+        internal static void AddCellDoubleClick(DataGridView grid, DataGridViewCellEventHandler handler)
         {
-            ((DataGridView)grid).CellDoubleClick += (DataGridViewCellEventHandler)handler;
+            grid.CellDoubleClick += handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddCellMouseDown(object grid, object handler)
+        internal static void AddCellMouseDown(DataGridView grid, DataGridViewCellMouseEventHandler handler)
         {
-            ((DataGridView)grid).CellMouseDown += (DataGridViewCellMouseEventHandler)handler;
+            grid.CellMouseDown += handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddCurrentCellChanged(object grid, object handler)
+        internal static void AddCurrentCellChanged(DataGridView grid, EventHandler handler)
         {
-            ((DataGridView)grid).CurrentCellChanged += (EventHandler)handler;
+            grid.CurrentCellChanged += handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddSelectionChanged(object grid, object handler)
+        internal static void AddSelectionChanged(DataGridView grid, EventHandler handler)
         {
-            ((DataGridView)grid).SelectionChanged += (EventHandler)handler;
+            grid.SelectionChanged += handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddEnter(object control, object handler)
+        internal static void AddEnter(Control control, EventHandler handler)
         {
-            ((Control)control).Enter += (EventHandler)handler;
+            control.Enter += handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetColumnDataPropertyName(object column, object name)
+        internal static void SetColumnDataPropertyName(DataGridViewColumn column, string name)
         {
-            ((DataGridViewColumn)column).DataPropertyName = (string)name;
+            column.DataPropertyName = name;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetColumnName(object column, object name)
+        internal static void SetColumnName(DataGridViewColumn column, string name)
         {
-            ((DataGridViewColumn)column).Name = (string)name;
+            column.Name = name;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetBandReadOnly(object band, bool value)
+        internal static void SetBandReadOnly(DataGridViewBand band, bool value)
         {
-            ((DataGridViewBand)band).ReadOnly = value;
+            band.ReadOnly = value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetTextBoxColumnSortMode(object column, DataGridViewColumnSortMode mode)
+        internal static void SetTextBoxColumnSortMode(DataGridViewTextBoxColumn column, DataGridViewColumnSortMode mode)
         {
-            ((DataGridViewTextBoxColumn)column).SortMode = mode;
+            column.SortMode = mode;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetColumnWidth(object column, int width)
+        internal static void SetColumnWidth(DataGridViewColumn column, int width)
         {
-            ((DataGridViewColumn)column).Width = width;
+            column.Width = width;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -220,63 +220,63 @@ namespace Common
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetCellStyleFormat(object style, object format)
+        internal static void SetCellStyleFormat(DataGridViewCellStyle style, string format)
         {
-            ((DataGridViewCellStyle)style).Format = (string)format;
+            style.Format = format;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetBandDefaultCellStyle(object band, object style)
+        internal static void SetBandDefaultCellStyle(DataGridViewBand band, DataGridViewCellStyle style)
         {
-            ((DataGridViewBand)band).DefaultCellStyle = (DataGridViewCellStyle)style;
+            band.DefaultCellStyle = style;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetToolStripItems(object strip)
+        internal static ToolStripItemCollection GetToolStripItems(ToolStrip strip)
         {
-            return ((ToolStrip)strip).Items;
+            return strip.Items;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddToolStripItemRange(object items, object range)
+        internal static void AddToolStripItemRange(ToolStripItemCollection items, ToolStripItem[] range)
         {
-            ((ToolStripItemCollection)items).AddRange((ToolStripItem[])range);
+            items.AddRange(range);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetToolStripItemName(object item, object name)
+        internal static void SetToolStripItemName(ToolStripItem item, string name)
         {
-            ((ToolStripItem)item).Name = (string)name;
+            item.Name = name;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetToolStripItemSize(object item, Size size)
+        internal static void SetToolStripItemSize(ToolStripItem item, Size size)
         {
-            ((ToolStripItem)item).Size = size;
+            item.Size = size;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetToolStripItemText(object item, object text)
+        internal static void SetToolStripItemText(ToolStripItem item, string text)
         {
-            ((ToolStripItem)item).Text = (string)text;
+            item.Text = text;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddToolStripItemClick(object item, object handler)
+        internal static void AddToolStripItemClick(ToolStripItem item, EventHandler handler)
         {
-            ((ToolStripItem)item).Click += (EventHandler)handler;
+            item.Click += handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetButtonColor(object button, Color color)
+        internal static void SetButtonColor(MyButton button, Color color)
         {
-            ((MyButton)button).ButtonColor = color;
+            button.ButtonColor = color;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetButtonText(object button, object text)
+        internal static void SetButtonText(MyButton button, string text)
         {
-            ((MyButton)button).ButtonText = (string)text;
+            button.ButtonText = text;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -286,141 +286,141 @@ namespace Common
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetButtonGlowColor(object button, Color color)
+        internal static void SetButtonGlowColor(MyButton button, Color color)
         {
-            ((MyButton)button).GlowColor = color;
+            button.GlowColor = color;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetButtonImageAlign(object button, ContentAlignment alignment)
+        internal static void SetButtonImageAlign(MyButton button, ContentAlignment alignment)
         {
-            ((MyButton)button).ImageAlign = alignment;
+            button.ImageAlign = alignment;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetButtonIsClickRoule(object button, bool value)
+        internal static void SetButtonIsClickRoule(MyButton button, bool value)
         {
-            ((MyButton)button).isClickRoule = value;
+            button.isClickRoule = value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetButtonIsRoule(object button, bool value)
+        internal static void SetButtonIsRoule(MyButton button, bool value)
         {
-            ((MyButton)button).isRoule = value;
+            button.isRoule = value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetButtonLabelClickHandler(object button, object handler)
+        internal static void SetButtonLabelClickHandler(MyButton button, EventHandler handler)
         {
-            ((MyButton)button).labelClickHanderl = (EventHandler)handler;
+            button.labelClickHanderl = handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetControlTag(object control, object tag)
+        internal static void SetControlTag(Control control, object tag)
         {
-            ((Control)control).Tag = tag;
+            control.Tag = tag;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetButtonTextAlign(object button, ContentAlignment alignment)
+        internal static void SetButtonTextAlign(MyButton button, ContentAlignment alignment)
         {
-            ((MyButton)button).TextAlign = alignment;
+            button.TextAlign = alignment;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetBalloonCaption(object balloonTip, object control, object caption)
+        internal static void SetBalloonCaption(BalloonTip balloonTip, Control control, string caption)
         {
-            ((BalloonTip)balloonTip).SetBalloonCaption((Control)control, (string)caption);
+            balloonTip.SetBalloonCaption(control, caption);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetBalloonText(object balloonTip, object control, object text)
+        internal static void SetBalloonText(BalloonTip balloonTip, Control control, string text)
         {
-            ((BalloonTip)balloonTip).SetBalloonText((Control)control, (string)text);
+            balloonTip.SetBalloonText(control, text);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetUseVisualStyleBackColor(object button, bool value)
+        internal static void SetUseVisualStyleBackColor(ButtonBase button, bool value)
         {
-            ((ButtonBase)button).UseVisualStyleBackColor = value;
+            button.UseVisualStyleBackColor = value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddRadioButtonCheckedChanged(object radioButton, object handler)
+        internal static void AddRadioButtonCheckedChanged(RadioButton radioButton, EventHandler handler)
         {
-            ((RadioButton)radioButton).CheckedChanged += (EventHandler)handler;
+            radioButton.CheckedChanged += handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetTextBoxBorder(object textBox)
+        internal static ElementStyle GetTextBoxBorder(TextBoxX textBox)
         {
-            return ((TextBoxX)textBox).Border;
+            return textBox.Border;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetElementStyleClass(object style, object styleClass)
+        internal static void SetElementStyleClass(ElementStyle style, string styleClass)
         {
-            ((ElementStyle)style).Class = (string)styleClass;
+            style.Class = styleClass;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetFocusHighlightEnabled(object textBox, bool value)
+        internal static void SetFocusHighlightEnabled(TextBoxX textBox, bool value)
         {
-            ((TextBoxX)textBox).FocusHighlightEnabled = value;
+            textBox.FocusHighlightEnabled = value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetImeMode(object control, ImeMode mode)
+        internal static void SetImeMode(Control control, ImeMode mode)
         {
-            ((Control)control).ImeMode = mode;
+            control.ImeMode = mode;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetMaxLength(object textBox, int length)
+        internal static void SetMaxLength(TextBoxBase textBox, int length)
         {
-            ((TextBoxBase)textBox).MaxLength = length;
+            textBox.MaxLength = length;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddTextChanged(object control, object handler)
+        internal static void AddTextChanged(Control control, EventHandler handler)
         {
-            ((Control)control).TextChanged += (EventHandler)handler;
+            control.TextChanged += handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetLabelTextAlign(object label, ContentAlignment alignment)
+        internal static void SetLabelTextAlign(Label label, ContentAlignment alignment)
         {
-            ((Label)label).TextAlign = alignment;
+            label.TextAlign = alignment;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetBackgroundStyle(object control)
+        internal static ElementStyle GetBackgroundStyle(BaseItemControl control)
         {
-            return ((BaseItemControl)control).BackgroundStyle;
+            return control.BackgroundStyle;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetBorderBottom(object style, eStyleBorderType borderType)
+        internal static void SetBorderBottom(ElementStyle style, eStyleBorderType borderType)
         {
-            ((ElementStyle)style).BorderBottom = borderType;
+            style.BorderBottom = borderType;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetBorderBottomColor(object style, Color color)
+        internal static void SetBorderBottomColor(ElementStyle style, Color color)
         {
-            ((ElementStyle)style).BorderBottomColor = color;
+            style.BorderBottomColor = color;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetBorderBottomWidth(object style, int width)
+        internal static void SetBorderBottomWidth(ElementStyle style, int width)
         {
-            ((ElementStyle)style).BorderBottomWidth = width;
+            style.BorderBottomWidth = width;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetLineColor(object lableLine, Color color)
+        internal static void SetLineColor(LableLine lableLine, Color color)
         {
-            ((LableLine)lableLine).LineColor = color;
+            lableLine.LineColor = color;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -430,21 +430,21 @@ namespace Common
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetEnableHeadersVisualStyles(object grid, bool value)
+        internal static void SetEnableHeadersVisualStyles(DataGridView grid, bool value)
         {
-            ((DataGridView)grid).EnableHeadersVisualStyles = value;
+            grid.EnableHeadersVisualStyles = value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetCanvasColor(object panel, Color color)
+        internal static void SetCanvasColor(PanelEx panel, Color color)
         {
-            ((PanelEx)panel).CanvasColor = color;
+            panel.CanvasColor = color;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetColorSchemeStyle(object panel, eDotNetBarStyle style)
+        internal static void SetColorSchemeStyle(PanelEx panel, eDotNetBarStyle style)
         {
-            ((PanelEx)panel).ColorSchemeStyle = style;
+            panel.ColorSchemeStyle = style;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -454,135 +454,135 @@ namespace Common
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetItemStyleBorderWidth(object style, int width)
+        internal static void SetItemStyleBorderWidth(ItemStyle style, int width)
         {
-            ((ItemStyle)style).BorderWidth = width;
+            style.BorderWidth = width;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetCanEditTree(object tree, bool value)
+        internal static void SetCanEditTree(GoodsTree tree, bool value)
         {
-            ((GoodsTree)tree).canEditTree = value;
+            tree.canEditTree = value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetHideSelection(object treeView, bool value)
+        internal static void SetHideSelection(TreeView treeView, bool value)
         {
-            ((TreeView)treeView).HideSelection = value;
+            treeView.HideSelection = value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetTreeItemHeight(object treeView, int height)
+        internal static void SetTreeItemHeight(TreeView treeView, int height)
         {
-            ((TreeView)treeView).ItemHeight = height;
+            treeView.ItemHeight = height;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddAfterSelect(object treeView, object handler)
+        internal static void AddAfterSelect(TreeView treeView, TreeViewEventHandler handler)
         {
-            ((TreeView)treeView).AfterSelect += (TreeViewEventHandler)handler;
+            treeView.AfterSelect += handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddKeyDown(object control, object handler)
+        internal static void AddKeyDown(Control control, KeyEventHandler handler)
         {
-            ((Control)control).KeyDown += (KeyEventHandler)handler;
+            control.KeyDown += handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddCheckBoxCheckedChanged(object checkBox, object handler)
+        internal static void AddCheckBoxCheckedChanged(CheckBox checkBox, EventHandler handler)
         {
-            ((CheckBox)checkBox).CheckedChanged += (EventHandler)handler;
+            checkBox.CheckedChanged += handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetSplitterTabStop(object splitter, bool value)
+        internal static void SetSplitterTabStop(Splitter splitter, bool value)
         {
-            ((Splitter)splitter).TabStop = value;
+            splitter.TabStop = value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetAcceptButton(object form, object button)
+        internal static void SetAcceptButton(Form form, IButtonControl button)
         {
-            ((Form)form).AcceptButton = (IButtonControl)button;
+            form.AcceptButton = button;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetCancelButton(object form, object button)
+        internal static void SetCancelButton(Form form, IButtonControl button)
         {
-            ((Form)form).CancelButton = (IButtonControl)button;
+            form.CancelButton = button;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetClientSize(object form, Size size)
+        internal static void SetClientSize(Form form, Size size)
         {
-            ((Form)form).ClientSize = size;
+            form.ClientSize = size;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetFormBorderStyle(object form, FormBorderStyle style)
+        internal static void SetFormBorderStyle(Form form, FormBorderStyle style)
         {
-            ((Form)form).FormBorderStyle = style;
+            form.FormBorderStyle = style;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetMaximizeBox(object form, bool value)
+        internal static void SetMaximizeBox(Form form, bool value)
         {
-            ((Form)form).MaximizeBox = value;
+            form.MaximizeBox = value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetControlName(object control, object name)
+        internal static void SetControlName(Control control, string name)
         {
-            ((Control)control).Name = (string)name;
+            control.Name = name;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddFormClosing(object form, object handler)
+        internal static void AddFormClosing(Form form, FormClosingEventHandler handler)
         {
-            ((Form)form).FormClosing += (FormClosingEventHandler)handler;
+            form.FormClosing += handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddLoad(object form, object handler)
+        internal static void AddLoad(Form form, EventHandler handler)
         {
-            ((Form)form).Load += (EventHandler)handler;
+            form.Load += handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddShown(object form, object handler)
+        internal static void AddShown(Form form, EventHandler handler)
         {
-            ((Form)form).Shown += (EventHandler)handler;
+            form.Shown += handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetControls(object control)
+        internal static Control.ControlCollection GetControls(Control control)
         {
-            return ((Control)control).Controls;
+            return control.Controls;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ResumeControlLayout(object control, bool performLayout)
+        internal static void ResumeControlLayout(Control control, bool performLayout)
         {
-            ((Control)control).ResumeLayout(performLayout);
+            control.ResumeLayout(performLayout);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void PerformControlLayout(object control)
+        internal static void PerformControlLayout(Control control)
         {
-            ((Control)control).PerformLayout();
+            control.PerformLayout();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void EndInit(object component)
+        internal static void EndInit(System.ComponentModel.ISupportInitialize component)
         {
-            ((System.ComponentModel.ISupportInitialize)component).EndInit();
+            component.EndInit();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ResumeFormLayout(object control, bool performLayout)
+        internal static void ResumeFormLayout(Control control, bool performLayout)
         {
-            ((Control)control).ResumeLayout(performLayout);
+            control.ResumeLayout(performLayout);
         }
     }
 }
