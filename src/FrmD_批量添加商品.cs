@@ -57,12 +57,12 @@ namespace Common
             if (_strType == en_操作类型.采购入库 || _strType == en_操作类型.采购退货 || _strType == en_操作类型.报溢
                 || _strType == en_操作类型.报损 || _strType == en_操作类型.其他出入库_出库 || _strType == en_操作类型.其他出入库_入库)
             {
-                this.txt_批号_入库.Text = ((object)_oNowLib != null) ? _oNowLib.批号 : "";
+                this.txt_批号_入库.Text = (_oNowLib != null) ? _oNowLib.批号 : "";
 
                 if (_strType == en_操作类型.采购退货 || _strType == en_操作类型.报溢 || _strType == en_操作类型.报损
                     || _strType == en_操作类型.其他出入库_出库 || _strType == en_操作类型.其他出入库_入库)
                 {
-                    if ((object)_oNowLib != null)
+                    if (_oNowLib != null)
                     {
                         this.txt_进价_入库.Text = CommFun.Get单位进价(_oGoods.ID, _oNowLib.进价, _oGoodsUnit.ID).ToString("f" + CommVar.ShowFloatNum);
                     }
@@ -90,7 +90,7 @@ namespace Common
             #region 销售出库、销售退货
             if (_strType == en_操作类型.销售出库 || _strType == en_操作类型.销售退货)
             {
-                string sGoodsID = ((object)_oGoods != null) ? _oGoods.ID.ToString() : "";
+                string sGoodsID = (_oGoods != null) ? _oGoods.ID.ToString() : "";
                 decimal deci_单价 = 0;
 
                 if (!CommVar.Check权限(Enum_权限.赠品销售))
@@ -101,7 +101,7 @@ namespace Common
                 if (_strType == en_操作类型.销售出库)
                 {
                     o_GoodsUnit oUnit = (o_GoodsUnit)CommFun.Get_商品基础单位(sGoodsID);
-                    if ((object)oUnit == null)
+                    if (oUnit == null)
                     {
                         MessageBox.Show("未找到该商品的单位信息！");
                         return;
@@ -127,7 +127,7 @@ namespace Common
                         o_Customer o = (o_Customer)DB组织结构.Get_客户信息(_sCustomerID);
                         deci_单价 = CommFun.Get_客户商品单价(o, sGoodsID, _oGoodsUnit.ID);
                     }
-                    else if ((object)_oGoods != null && (object)_oGoodsUnit != null)
+                    else if (_oGoods != null && _oGoodsUnit != null)
                     {
                         deci_单价 = _oGoodsUnit.售价;
                     }
@@ -164,7 +164,7 @@ namespace Common
 
                 if (_strType == en_操作类型.销售订单)
                 {
-                    string sGoodsID = ((object)_oGoods != null) ? _oGoods.ID.ToString() : "";
+                    string sGoodsID = (_oGoods != null) ? _oGoods.ID.ToString() : "";
                     decimal deci_价格 = 0;
 
                     if (_sCustomerID != "" && sGoodsID != "")
@@ -172,7 +172,7 @@ namespace Common
                         o_Customer o = (o_Customer)DB组织结构.Get_客户信息(_sCustomerID);
                         deci_价格 = CommFun.Get_客户商品单价(o, sGoodsID, _oGoodsUnit.ID);
                     }
-                    else if ((object)_oGoods != null && (object)_oGoodsUnit != null)
+                    else if (_oGoods != null && _oGoodsUnit != null)
                     {
                         deci_价格 = _oGoodsUnit.售价;
                     }
