@@ -87,9 +87,9 @@ namespace Common
 
         private void time_close_Tick(object sender, EventArgs e)
         {
-            int num;
+            int i;
             double opacity;
-            for (num = 0; num < 100; num++)
+            for (i = 0; i < 100; i++)
             {
                 opacity = this.Opacity - 0.05;
                 if (opacity < 0.0)

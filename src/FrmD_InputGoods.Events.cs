@@ -62,8 +62,8 @@ namespace Common
         /// </summary>
         private void lb_关于售价_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            string lalal = GlobalMethod.GetMessage(14230);
-            GlobalMethod.DialogResultBox(lalal);
+            string strMsg = GlobalMethod.GetMessage(14230);
+            GlobalMethod.DialogResultBox(strMsg);
         }
 
         /// <summary>
@@ -71,8 +71,8 @@ namespace Common
         /// </summary>
         private void lb_关于单位说明_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            string lalal = GlobalMethod.GetMessage(15988);
-            GlobalMethod.DialogResultBox(lalal);
+            string strMsg = GlobalMethod.GetMessage(15988);
+            GlobalMethod.DialogResultBox(strMsg);
         }
 
         /// <summary>

@@ -63,33 +63,33 @@ namespace Common
         private string set_条码()
         {
             string strWhere = "";
-            int num = 0;
+            int i = 0;
             DataSet ds_多单位ID;
-            int num2 = 0;
+            int num_序列号 = 0;
             string strTempLine = "";
             strWhere = Frame.Goods条码规则.getTodaySqlWhere(Frame.Goods条码规则.商品规则);
-            for (num = 0; num < dgv_GoodsUnit.Rows.Count; num++)
+            for (i = 0; i < dgv_GoodsUnit.Rows.Count; i++)
             {
-                if (dgv_GoodsUnit.Rows[num].Cells["条码"].Value == null ||
-                    dgv_GoodsUnit.Rows[num].Cells["条码"].Value.ToString() == "")
+                if (dgv_GoodsUnit.Rows[i].Cells["条码"].Value == null ||
+                    dgv_GoodsUnit.Rows[i].Cells["条码"].Value.ToString() == "")
                 {
                     ds_多单位ID = new db_GoodsUnit().Select(strWhere);
-                    int num_已发 = num2;
-                    num2 = 1;
+                    int num_已发 = num_序列号;
+                    num_序列号 = 1;
                     if (ds_多单位ID != null)
                     {
-                        num2 = Convert.ToInt32(Frame.Goods条码规则.get_数字(ds_多单位ID.Tables[0].Rows[0]["条码"].ToString(), Frame.Goods条码规则.商品规则));
-                        num2++;
+                        num_序列号 = Convert.ToInt32(Frame.Goods条码规则.get_数字(ds_多单位ID.Tables[0].Rows[0]["条码"].ToString(), Frame.Goods条码规则.商品规则));
+                        num_序列号++;
                     }
-                    num2 = Math.Max(num2, num_已发 + 1);
-                    if (!Frame.Goods条码规则.is验证数字位数(num2, Frame.Goods条码规则.商品规则))
+                    num_序列号 = Math.Max(num_序列号, num_已发 + 1);
+                    if (!Frame.Goods条码规则.is验证数字位数(num_序列号, Frame.Goods条码规则.商品规则))
                     {
                         return "条码序列号最大长度为10位,请确认条码规则中的序列长度！";
                     }
-                    strTempLine = Frame.Goods条码规则.get_条码(Frame.Goods条码规则.商品规则, num2);
+                    strTempLine = Frame.Goods条码规则.get_条码(Frame.Goods条码规则.商品规则, num_序列号);
                     if (strTempLine != "")
                     {
-                        dgv_GoodsUnit.Rows[num].Cells["条码"].Value = strTempLine;
+                        dgv_GoodsUnit.Rows[i].Cells["条码"].Value = strTempLine;
                     }
                 }
             }

@@ -47,8 +47,8 @@ namespace Common
             #region 刷新表格数据
             if (_str_序列号s.Trim(',') != "")
             {
-                string[] array = _str_序列号s.Trim(',').Split(',');
-                foreach (string value in array)
+                string[] arr_序列号 = _str_序列号s.Trim(',').Split(',');
+                foreach (string value in arr_序列号)
                 {
                     if (value != "")
                     {

@@ -208,14 +208,14 @@ namespace Common
 
             var cur_goodsid = dgv_Goods.SelectedRows[0].Cells[CELL_NAME.商品ID].Value.ToString();
             _商品ID = int.Parse(cur_goodsid);
-            var obj = (o_Goods)db_Goods.get_o_Goods(cur_goodsid);
-            if (null == obj)
+            var oGoods = (o_Goods)db_Goods.get_o_Goods(cur_goodsid);
+            if (null == oGoods)
             {
                 MessageBoxEx.Show("该商品不存在！");
                 return;
             }
             using FrmD_InputGoods frmD_Input_Goods = new FrmD_InputGoods();
-            frmD_Input_Goods._oGoods = obj;
+            frmD_Input_Goods._oGoods = oGoods;
             frmD_Input_Goods._strOperatorType = Def_Tables_DG.IZ_EDIT;
             if (DialogResult.Cancel == frmD_Input_Goods.ShowDialog())
             {

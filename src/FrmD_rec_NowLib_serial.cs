@@ -30,10 +30,10 @@ namespace Common
             }
             #endregion
 
-            Parameters.o_NowLib_Serial obj = new Parameters.o_NowLib_Serial();
-            obj.序列号 = this.txt_序列号.Text;
-            obj.备注 = this.txt_备注.Text;
-            if (Parameters.biz_NowLib_Serial.Modify(obj, "序列号"))
+            Parameters.o_NowLib_Serial oNowLib_Serial = new Parameters.o_NowLib_Serial();
+            oNowLib_Serial.序列号 = this.txt_序列号.Text;
+            oNowLib_Serial.备注 = this.txt_备注.Text;
+            if (Parameters.biz_NowLib_Serial.Modify(oNowLib_Serial, "序列号"))
             {
                 this.DialogResult = DialogResult.OK;
                 this.Close();

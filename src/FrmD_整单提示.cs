@@ -30,10 +30,10 @@ namespace Common
             this.btn_Cancel.Visible = this._is_询问;
             this.dgv_Main.DataSource = this._dt;
             this.lb_提示.Text = this._str_提示;
-            for (int num = 0; num < this.dgv_Main.Columns.Count; num++)
+            for (int i = 0; i < this.dgv_Main.Columns.Count; i++)
             {
                 DataGridViewCellStyle style = new DataGridViewCellStyle();
-                Type valueType = this.dgv_Main.Columns[num].ValueType;
+                Type valueType = this.dgv_Main.Columns[i].ValueType;
                 if (valueType == typeof(decimal) || valueType == typeof(double))
                 {
                     style.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -43,7 +43,7 @@ namespace Common
                 {
                     style.Alignment = DataGridViewContentAlignment.MiddleLeft;
                 }
-                this.dgv_Main.Columns[num].DefaultCellStyle = style;
+                this.dgv_Main.Columns[i].DefaultCellStyle = style;
             }
         }
 
