@@ -142,7 +142,7 @@ namespace Common
             this.KeyPreview = true;
             this.Name = "FrmI_GoodType";
             this.Text = "物品分类";
-            this.Load += new System.EventHandler(this.FrmI_GoodType_Load);
+            this.Load += new System.EventHandler(this.FrmD_GoodType_Load);
             this.Shown += new System.EventHandler(this.FrmD_GoodType_Shown);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmD_GoodType_KeyDown);
             this.panel_Bottom.ResumeLayout(false);
@@ -162,7 +162,7 @@ namespace Common
             InitializeComponent();
         }
 
-        private void FrmI_GoodType_Load(object sender, EventArgs e)
+        private void FrmD_GoodType_Load(object sender, EventArgs e)
         {
             if (_isNew)
             {

@@ -12,7 +12,7 @@ namespace Common
         /// <summary>
         /// 查看、修改时期初应收额是否可用
         /// </summary>
-        private bool reFlag = false;
+        private bool is期初应收额可用 = false;
 
         #region 事件
         private void btn_Ok_Click(object sender, EventArgs e)

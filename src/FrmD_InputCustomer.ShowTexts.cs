@@ -88,7 +88,7 @@ namespace Common
             if (this._strOperatorType == "查看" || this._strOperatorType == "修改")
             {
                 this.txt_期初应收额.ReadOnly = true;
-                this.txt_期初应收额.Enabled = reFlag;
+                this.txt_期初应收额.Enabled = is期初应收额可用;
                 this.txt_期初应收额.TabStop = false;
             }
 
