@@ -16,7 +16,7 @@ namespace Common
         private void FrmD_EditTiaoMa_Load(object sender, System.EventArgs e)
         {
             this.lst_Main.Items.Clear();
-            if (((string)this.txt_Hide.Text).Trim() == "")
+            if (this.txt_Hide.Text.Trim() == "")
             {
                 return;
             }
@@ -30,11 +30,11 @@ namespace Common
             }
             int i = 0;
 
-            string[] arrayH = ((string)this.txt_Hide.Text).Split(',');
-            for (i = 0; i < arrayH.Length; i++)
+            string[] arr_Hide = this.txt_Hide.Text.Split(',');
+            for (i = 0; i < arr_Hide.Length; i++)
             {
-                if (((string)arrayH[i]).Trim().Length > 0)
-                    this.lst_Main.Items.Add(arrayH[i]);
+                if (arr_Hide[i].Trim().Length > 0)
+                    this.lst_Main.Items.Add(arr_Hide[i]);
             }
             txt_条码.Select();
         }
@@ -43,8 +43,8 @@ namespace Common
         {
             string s_ID="";
             string s_H="";
-            s_ID =((string)this.txt_条码.Text).Trim();
-            s_H = ((string)this.txt_Hide.Text).Trim();
+            s_ID =this.txt_条码.Text.Trim();
+            s_H = this.txt_Hide.Text.Trim();
             if (s_ID.Length < 1)
             {
                 return;
@@ -83,8 +83,8 @@ namespace Common
                 return;
             }
             s_H = "," + lst_Main.SelectedItem.ToString() + ",";
-            s_ID = ((string)this.txt_Hide.Text).Trim();
-            if (s_ID.Length > 0 && ((string)s_ID).Substring(0, 1) != ",")
+            s_ID = this.txt_Hide.Text.Trim();
+            if (s_ID.Length > 0 && s_ID.Substring(0, 1) != ",")
             {
                 s_ID = "," + s_ID;
             }
