@@ -112,7 +112,7 @@ namespace Common
                 strField = "类型名称";
                 _oCustomerType.类型名称 = this.txt_类型名称.Text;
                 strField = "折扣";
-                _oCustomerType.折扣 = (decimal)(Frame.DataType.strToDecimal(this.txt_折扣.Text.Trim())) / 100;
+                _oCustomerType.折扣 = Frame.DataType.strToDecimal(this.txt_折扣.Text.Trim()) / 100;
                 strField = "备注";
                 _oCustomerType.备注 = this.txt_备注.Text;
             }

@@ -136,7 +136,7 @@ namespace Common
                     return;
                 }
                 _oCustomerTree = (o_CustomerTree)tree_Menu.SelectedNode.Tag;
-                _CustomerTreeName = (string)this.tree_Menu.getFullPathName(tree_Menu.SelectedNode);
+                _CustomerTreeName = this.tree_Menu.getFullPathName(tree_Menu.SelectedNode);
             }
 
 
