@@ -199,21 +199,21 @@ namespace Common
             if (dgv_Main.CurrentRow.Cells["序列号"].Value == null)
                 return;
 
-            string ztt = dgv_Main.CurrentRow.Cells["序列号"].Value.ToString();
+            string str_删除序列号 = dgv_Main.CurrentRow.Cells["序列号"].Value.ToString();
             if (dgv_Main.Columns[e.ColumnIndex].Name != "btn_删除")
                 return;
 
             string[] str_序列号 = _str_序列号s.Split(',');
-            string zt = "";
+            string str_剩余序列号s = "";
             foreach (string str in str_序列号)
             {
-                if (str == ztt && ztt != "")
+                if (str == str_删除序列号 && str_删除序列号 != "")
                 {
                     continue;
                 }
-                zt = zt + "," + str;
+                str_剩余序列号s = str_剩余序列号s + "," + str;
             }
-            this._str_序列号s = zt.Trim(',');
+            this._str_序列号s = str_剩余序列号s.Trim(',');
             RefreshDgvData();
         }
         #endregion
