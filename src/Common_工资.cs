@@ -117,14 +117,14 @@ namespace Common
                }
                else
                {
-                   List<string> tempcalean = Parameters.biz_Salary_Detail.get_计算公式中式工资项(item.计算公式);
-                   if (tempcalean.Count == 0)
+                   List<string> list_计算项 = Parameters.biz_Salary_Detail.get_计算公式中式工资项(item.计算公式);
+                   if (list_计算项.Count == 0)
                    {
                        已核算的的集合.Add(item);
                        continue;
                    }
                    string str_缺失项 = item.工资项目 + "中引用的某计算项过多或有缺失:";
-                   foreach (string str_field in tempcalean)
+                   foreach (string str_field in list_计算项)
                    {
                        if (!check_添加过(str_field, 属性栏,已核算的的集合))
                        {
