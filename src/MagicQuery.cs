@@ -207,7 +207,7 @@ namespace Common
         private string getWhereOrHaving(bool isHaving)
         {
             string rs = "1=1";
-            string n = "";
+            string str_引号 = "";
             string colName = "";
 
             for(int i = this.Panel_Conds.Controls.Count-1; i>=0;i--)
@@ -235,19 +235,19 @@ namespace Common
                 if (cond.cb_符号.Text != "包含" && cond.cb_符号.Text != "开头" && !IsComparisonOperator(cond.cb_符号.Text))
                     continue;
 
-                n = "";
+                str_引号 = "";
 
                 if (curCol.data_Type == typeof(string))
-                    n = "'";
+                    str_引号 = "'";
 
                 if (curCol.data_Type == typeof(DateTime))
                 {
-                    n = "'";
+                    str_引号 = "'";
 
                     if (curCol.format == "yyyy年MM月dd日"
                         || curCol.format == "yyyy年MM月dd日 hh时mm分ss秒"
                         || curCol.format == "yyyy年MM月dd日 HH时mm分ss秒")
-                        n = "'";
+                        str_引号 = "'";
                 }
 
                 colName = curCol.other_name;
@@ -262,9 +262,9 @@ namespace Common
                 string text = fun_检查值转换表(colName, cond.txt_条件值.Text).Replace("'", "''");
 
                 decimal tmp_num;
-                if (n == "" && !decimal.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture, out tmp_num))
-                    n = "'";
-                else if (n == "")
+                if (str_引号 == "" && !decimal.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture, out tmp_num))
+                    str_引号 = "'";
+                else if (str_引号 == "")
                     text = decimal.Parse(text, NumberStyles.Number, CultureInfo.CurrentCulture).ToString(CultureInfo.InvariantCulture);
 
                 if (cond.cb_符号.Text == "包含")
@@ -272,7 +272,7 @@ namespace Common
                 else if (cond.cb_符号.Text == "开头")
                     rs += colName + " like '" + text + "%'";
                 else
-                    rs += colName + " " + cond.cb_符号.Text + " " + n + text + n;
+                    rs += colName + " " + cond.cb_符号.Text + " " + str_引号 + text + str_引号;
             }
 
             if (rs.EndsWith(" or "))
@@ -677,7 +677,7 @@ namespace Common
         
         private void 本列查询等于_Click(object sender, EventArgs e)
         {
-            string format;
+            string str_菜单;
             int col;
             int row;
             string txt_cond_val;
@@ -688,7 +688,7 @@ namespace Common
             if (_dgv_Using.CurrentCell == null)
                 return;
 
-            format = ((ToolStripMenuItem)sender).Text;
+            str_菜单 = ((ToolStripMenuItem)sender).Text;
             row = _Frm_新条件._iDgv当前行;
             col = _Frm_新条件._iDgv当前列;
 
@@ -704,7 +704,7 @@ namespace Common
                 return;
 
             _Frm_新条件.DataType = dgvCol.ValueType;
-            _Frm_新条件.cb_符号.Text = get_右键符号(format.Substring("本列查询".Length));
+            _Frm_新条件.cb_符号.Text = get_右键符号(str_菜单.Substring("本列查询".Length));
             _Frm_新条件.lb_列名.Text = dgvCol.HeaderText;
             _Frm_新条件.txt_dgv列名.Text = dgvCol.Name;
             _Frm_新条件.format = dgvCol.DefaultCellStyle.Format;
