@@ -126,7 +126,7 @@ namespace Common
             this.list_报表显示名称.Name = "list_报表显示名称";
             this.list_报表显示名称.Size = new System.Drawing.Size(627, 382);
             this.list_报表显示名称.TabIndex = 4;
-            this.list_报表显示名称.DoubleClick += new System.EventHandler(this.listBox1_DoubleClick);
+            this.list_报表显示名称.DoubleClick += new System.EventHandler(this.list_报表显示名称_DoubleClick);
             // 
             // btn_上传报表
             // 
@@ -302,7 +302,7 @@ namespace Common
             return ErrMsg;
         }
 
-        private void listBox1_DoubleClick(object sender, EventArgs e)
+        private void list_报表显示名称_DoubleClick(object sender, EventArgs e)
         {
             btn_编辑报表.PerformClick();
         }
@@ -375,7 +375,7 @@ namespace Common
             string filepath = Path.Combine(Frame.global_Set.ReportPath, summary);
             if (!File.Exists(filepath))
             {
-                var r = MessageBox.Show(@"文件不存在:" + filepath);
+                MessageBox.Show(@"文件不存在:" + filepath);
                 return;
             }
 
