@@ -1306,11 +1306,10 @@ namespace Common
             {
                 return;
             }
-            string printerName = _printDialog.PrinterSettings.PrinterName.ToString();
+            string printerName = _printDialog.PrinterSettings.PrinterName;
             try
             {
-                GridppReport report = _currentReport;
-                report.ControlByName(GRConstant.s_StaticBoxName).AsStaticBox.Text = printerName;
+                _currentReport.ControlByName(GRConstant.s_StaticBoxName).AsStaticBox.Text = printerName;
             }
             catch
             {
