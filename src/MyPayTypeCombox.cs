@@ -74,7 +74,7 @@ namespace Common
         public new object SelectedValue
         {
             get { return base.SelectedValue; }
-            set { base.SelectedValue = value == null || value == DBNull.Value ? value : (object)Convert.ToInt32(value); }
+            set { base.SelectedValue = value == null || value == DBNull.Value ? value : Convert.ToInt32(value); }
         }
     }
 

@@ -95,7 +95,7 @@ namespace Common
             if (_myComboBox_Using != null)
             {
                 string strCaptionName = getSmall_CalssName(_showSmall_Class);
-                string strOption = (string)_myComboBox_Using.Text;
+                string strOption = _myComboBox_Using.Text;
                 using Common.Frm_小资料 nFrm_小资料 = new Common.Frm_小资料();
                 nFrm_小资料._strSmallClass = strCaptionName;
                 nFrm_小资料._strCaptionName = strCaptionName;
