@@ -188,9 +188,9 @@ namespace Common
 			return this.myCombox.Text;
 		}
 
-		public void setSelectValue(object obj)
+		public void setSelectValue(object value)
 		{
-			this.myCombox.SelectedValue = obj;
+			this.myCombox.SelectedValue = value;
 			this.setTextFromComBox();
 		}
 

@@ -86,9 +86,9 @@ namespace Common
         /// <summary>
         /// 设为供应商或顾客的付款方式并读出选项
         /// </summary>
-        public static void DrawComboBox(MyPayTypeCombox cb, EnmuPayTypeObject obj)
+        public static void DrawComboBox(MyPayTypeCombox cb, EnmuPayTypeObject 供应商顾客)
         {
-            cb.供应商顾客 = obj;
+            cb.供应商顾客 = 供应商顾客;
             cb.bind_系统付款方式();
         }
     }
