@@ -27,7 +27,7 @@ namespace Common
                 return;
             }
 
-            frm_print = new Frame.Frm_PrintBase(Class_jalradex.global_PrintPath.print_凭证, "", printType);
+            frm_print = new Frame.Frm_PrintBase(print_设置.global_PrintPath.print_凭证, "", printType);
             frm_print.Set_Parameter("公司名称", Login.s_公司名称);
             frm_print.Set_Parameter("仓库名称", dtobj.s_仓库名);
            
@@ -85,7 +85,7 @@ namespace Common
             inStr = inStr.TrimEnd(new char[] { ',' });
 
             sql = sql.Replace("father_id_str", inStr);
-            Frm_PrintBase oFromPrint = new Frm_PrintBase(Class_jalradex.global_PrintPath.print_销售, "", printType.prType_预览_打印);
+            Frm_PrintBase oFromPrint = new Frm_PrintBase(print_设置.global_PrintPath.print_销售, "", printType.prType_预览_打印);
             oFromPrint.fill_From_SQL(sql);
             using (oFromPrint)
                 oFromPrint.ShowDialog();

@@ -3,7 +3,7 @@ namespace Common.Print
     /// <summary>
     /// 打印设置
     /// </summary>
-    public static class Class_jalradex
+    public static class print_设置
     {
         /// <summary>
         /// 各单据的打印模板名
