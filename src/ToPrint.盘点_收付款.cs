@@ -125,7 +125,7 @@ namespace Common
                 if (CompId == -1)
                 {
                     oC = new db_Customer().db_Customer_select(oRec.往来单位编号.ToString());
-                    YingSF = oC as o_YingSF;
+                    YingSF = oC;
                     type = "客户";
                     unit_code = oC?.CustomerID;
                     unit_name = oC?.CustomerName;
@@ -134,7 +134,7 @@ namespace Common
                 else
                 {
                     oC = new db_LegalCustomer().db_Customer_select(oRec.往来单位编号.ToString());
-                    YingSF = oC as o_YingSF;
+                    YingSF = oC;
                     type = "客户(坐支)";
                     tableName = "V_客户往来表_坐支";
                     unit_code = oC?.CustomerID;
@@ -147,7 +147,7 @@ namespace Common
                 if (CompId == -1)
                 {
                     oS = new db_Supplier().db_Supplier_select(oRec.往来单位编号.ToString());
-                    YingSF = oS as o_YingSF;
+                    YingSF = oS;
                     type = "供应商";
                     unit_code = oS?.ID_Supplier.ToString();
                     unit_name = oS?.st_Name;
@@ -156,7 +156,7 @@ namespace Common
                 else
                 {
                     oS = new db_LegalSupplier().db_Supplier_select(oRec.往来单位编号.ToString());
-                    YingSF = oS as o_YingSF;
+                    YingSF = oS;
                     type = "供应商(公司)";
                     tableName = "V_供应商往来表_公司";
                     unit_code = oS?.ID_Supplier.ToString();

@@ -92,7 +92,7 @@ namespace Common
             {
                 reportPath = "";
             }
-            outPrintType = new Common.Class.printType();
+            outPrintType = Common.Class.printType.预览;
             printForm = new Frm_PrintBase(reportPath, "modFormPrint", prType_预览_打印);
             printForm.IsPOSPrint = IsPOSPrint;
             dataXML = "<?xml version=" + '"' + "1.0" + '"' + " encoding=" + '"' + "gb2312" + '"' + "?><NewDataSet>";
@@ -132,11 +132,11 @@ namespace Common
             print_销售打印_取半成品付款数据(piaoOut, ref dataXML);
             if (Convert.ToInt32(piaoOut.Rec_object("SongHuoMan")) > 0)
             {
-                dataXML = dataXML + "<半成品数据><开票员>" + Frame.Class.BaseUtil.ConvertXMLYinYong(((o_Employee) LocalStore.GetInstance().GetEmployeeInfo(Convert.ToInt32(piaoOut.Rec_object("SongHuoMan")).ToString()))?.Rec_string("ChrName")) + "</开票员></半成品数据>";
+                dataXML = dataXML + "<半成品数据><开票员>" + Frame.Class.BaseUtil.ConvertXMLYinYong(LocalStore.GetInstance().GetEmployeeInfo(Convert.ToInt32(piaoOut.Rec_object("SongHuoMan")).ToString())?.Rec_string("ChrName")) + "</开票员></半成品数据>";
             }
             if (Convert.ToInt32(piaoOut.Rec_object("CaiGouID")) > 0)
             {
-                dataXML = dataXML + "<半成品数据><采购人>" + Frame.Class.BaseUtil.ConvertXMLYinYong(((o_Employee) LocalStore.GetInstance().GetEmployeeInfo(Convert.ToInt32(piaoOut.Rec_object("CaiGouID")).ToString()))?.Rec_string("ChrName")) + "</采购人></半成品数据>";
+                dataXML = dataXML + "<半成品数据><采购人>" + Frame.Class.BaseUtil.ConvertXMLYinYong(LocalStore.GetInstance().GetEmployeeInfo(Convert.ToInt32(piaoOut.Rec_object("CaiGouID")).ToString())?.Rec_string("ChrName")) + "</采购人></半成品数据>";
             }
             dataXML = dataXML + "<半成品数据><单据号码>" + printForm.MyBillNo + "</单据号码></半成品数据>";
             dataXML = dataXML + "<半成品数据><单据日期>" + Convert.ToDateTime(piaoOut.Rec_object("BillDate")).ToString("yyyy.MM.dd") + "</单据日期></半成品数据>";
@@ -197,11 +197,11 @@ namespace Common
             printForm.MySetparameterValue("XiaoPiaoStatus", piaoOut.Rec_string("XiaoPiaoStatus"));
             if (Convert.ToInt32(piaoOut.Rec_object("SongHuoMan")) > 0)
             {
-                printForm.MySetparameterValue("开票员名称", ((o_Employee) LocalStore.GetInstance().GetEmployeeInfo(Convert.ToInt32(piaoOut.Rec_object("SongHuoMan")).ToString()))?.Rec_object("ChrName"));
+                printForm.MySetparameterValue("开票员名称", LocalStore.GetInstance().GetEmployeeInfo(Convert.ToInt32(piaoOut.Rec_object("SongHuoMan")).ToString())?.Rec_object("ChrName"));
             }
             if (Convert.ToInt32(piaoOut.Rec_object("CaiGouID")) > 0)
             {
-                printForm.MySetparameterValue("采购员名称", ((o_Employee) LocalStore.GetInstance().GetEmployeeInfo(Convert.ToInt32(piaoOut.Rec_object("CaiGouID")).ToString()))?.Rec_object("ChrName"));
+                printForm.MySetparameterValue("采购员名称", LocalStore.GetInstance().GetEmployeeInfo(Convert.ToInt32(piaoOut.Rec_object("CaiGouID")).ToString())?.Rec_object("ChrName"));
             }
             printForm.MySetparameterValue("单位名称", customer.Rec_object("ChrName"));
             printForm.MySetparameterValue("单位业务联系人", customer.Rec_object("LianxR").ToString());
