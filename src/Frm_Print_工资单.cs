@@ -195,9 +195,9 @@ namespace Common
 
         private void refresh_样式()
         {
-            string a = Frame.CommonX.LoadReg("PrintPick", "pickflag", "FPWidth", "");
-            this.txt_宽度.Text = a;
-            if (a == "")
+            string str_宽度 = Frame.CommonX.LoadReg("PrintPick", "pickflag", "FPWidth", "");
+            this.txt_宽度.Text = str_宽度;
+            if (str_宽度 == "")
             {
                 return;
             }

@@ -138,8 +138,7 @@ namespace Common
 
                 if (dgv_Main.Columns.Contains("f_RetailPrice"))
                 {
-                    string str = dr.Cells["f_RetailPrice"].Value == null ? "" : dr.Cells["f_RetailPrice"].Value.ToString();
-                    temp.f_Designation = str;
+                    temp.f_Designation = dr.Cells["f_RetailPrice"].Value == null ? "" : dr.Cells["f_RetailPrice"].Value.ToString();
                 }
                 else
                     temp.f_Designation = "";
