@@ -86,7 +86,7 @@ namespace Common
                     {
                         if (_oNowLib != null)
                         {
-                            if (Welvovia_Function.FromDou(txt_单价_出库.Text) < Get_单位价格(_oNowLib.商品ID, _oNowLib.进价, _oGoodsUnit.小单位换算率))
+                            if (Number_Function.FromDou(txt_单价_出库.Text) < Get_单位价格(_oNowLib.商品ID, _oNowLib.进价, _oGoodsUnit.小单位换算率))
                             {
                                 strMes += "出库单价低于库存价格！";
                                 txt_单价_出库.Focus();
@@ -100,9 +100,9 @@ namespace Common
                         && _oGoods.不计算库存 < 1)
                     {
                         decimal decKuCun = _oNowLib == null ? 0 : Get_单位数量(_oNowLib.商品ID, (decimal)_oNowLib.数量, _oGoodsUnit.小单位换算率);
-                        if (decKuCun < Welvovia_Function.FromDou(txt_数量_出库.Text))
+                        if (decKuCun < Number_Function.FromDou(txt_数量_出库.Text))
                         {
-                            strMes = strMes + "出库数量(" + Welvovia_Function.FromDou(txt_数量_出库.Text).ToString("0.##") + ")超过库存数量(" + decKuCun.ToString("0.##") + ")！";
+                            strMes = strMes + "出库数量(" + Number_Function.FromDou(txt_数量_出库.Text).ToString("0.##") + ")超过库存数量(" + decKuCun.ToString("0.##") + ")！";
                             txt_数量_出库.Focus();
                         }
                     }
@@ -151,26 +151,26 @@ namespace Common
                     case en_操作类型.报溢:
                     case en_操作类型.其他出入库_入库:
 
-                        decJinJia = Welvovia_Function.FromDou(txt_进价_入库.Text);
-                        decNum = Welvovia_Function.FromDou(txt_数量_入库.Text);
+                        decJinJia = Number_Function.FromDou(txt_进价_入库.Text);
+                        decNum = Number_Function.FromDou(txt_数量_入库.Text);
                         strPiHao = txt_批号_入库.Text;
 
                         break;
                     case en_操作类型.销售出库:
                     case en_操作类型.销售退货:
 
-                        decChuJia = Welvovia_Function.FromDou(txt_单价_出库.Text);
-                        decChuNum = Welvovia_Function.FromDou(txt_数量_出库.Text);
+                        decChuJia = Number_Function.FromDou(txt_单价_出库.Text);
+                        decChuNum = Number_Function.FromDou(txt_数量_出库.Text);
                         break;
                     case en_操作类型.调库:
-                        decDiaoNum = Welvovia_Function.FromDou(txt_数量_调库.Text);
+                        decDiaoNum = Number_Function.FromDou(txt_数量_调库.Text);
                         break;
                     case en_操作类型.采购退货:
                     case en_操作类型.报损:
                     case en_操作类型.其他出入库_出库:
 
-                        decJinJia = Welvovia_Function.FromDou(txt_进价_入库.Text);
-                        decNum = Welvovia_Function.FromDou(txt_数量_入库.Text);
+                        decJinJia = Number_Function.FromDou(txt_进价_入库.Text);
+                        decNum = Number_Function.FromDou(txt_数量_入库.Text);
 
                         if (_is_领料出库_退货模式)
                         {
@@ -184,12 +184,12 @@ namespace Common
                         break;
 
                     case en_操作类型.采购订单:
-                        decOrderPrice = Welvovia_Function.FromDou(txt_价格_订单.Text);
-                        decOrderNum = Welvovia_Function.FromDou(txt_数量_订单.Text);
+                        decOrderPrice = Number_Function.FromDou(txt_价格_订单.Text);
+                        decOrderNum = Number_Function.FromDou(txt_数量_订单.Text);
                         break;
                     case en_操作类型.销售订单:
-                        decOrderPrice = Welvovia_Function.FromDou(txt_价格_订单.Text);
-                        decOrderNum = Welvovia_Function.FromDou(txt_数量_订单.Text);
+                        decOrderPrice = Number_Function.FromDou(txt_价格_订单.Text);
+                        decOrderNum = Number_Function.FromDou(txt_数量_订单.Text);
                         break;
                     default:
                         break;

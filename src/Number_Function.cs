@@ -5,7 +5,7 @@ namespace Common
     /// <summary>
     /// 数字转换
     /// </summary>
-    public static class Welvovia_Function
+    public static class Number_Function
     {
         /// <summary>
         /// 文本转数字, 不是数字时为 0
