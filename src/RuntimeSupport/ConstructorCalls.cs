@@ -1,4 +1,4 @@
-// 混淆器留下的构造函数调用, 原方法已不在; 这里是什么都不做的空方法, 只为能编译。
+// RuntimeInitializer 和 MetadataTokenResolver 的构造函数所调用的方法: 什么都不做。
 namespace RuntimeSupport
 {
     internal partial class RuntimeInitializer
