@@ -12,7 +12,7 @@ create table 职员 (职员ID integer primary key, 姓名 text);
 create table 顾客类型 (顾客类型ID integer primary key, 类型名称 text, 折扣 numeric default 1, 备注 text);
 create table 门店 (门店ID integer primary key, 门店名称 text);
 
--- issue 8: 打印(合同、调库单、盘点、往来、采购/销售清单、工资单、价签)
+-- 打印(合同、调库单、盘点、往来、采购/销售清单、工资单、价签)
 create table Piao_In_Order (PiaoInOrderID integer primary key, PiaoInOrderDate text, ContractSigningMenu text, pinMingGuiGe text, Num double, Price double, quality_requirements text, SupplierID integer);
 create table Piao_Out_Order (PiaoOutOrderId integer primary key, CustomerID integer, CustomerCompany text, CustomerLinkPhone text, CustomerChuanZhen text, CustomerBankName text, CustomerBankCard text, CustomerLinkMan text, CustomerAddress text, PiaoOutOrderDate text, pinMingGuiGe text, Num double, Price double);
 create table Piao_To (PiaoToID integer primary key, PiaoPinMingGuiGe text, PiaoToDate text, Num double, Price double, TotalMoney double);
@@ -32,12 +32,12 @@ create table V_销售清单 (f_SaleID integer, f_GoodsID integer, f_GoodsName te
 create table SalaryGroup (f_wageGroupID text primary key, f_Name text);
 create table v_sum_wage (f_wageGroupID text, f_year text, f_month text, f_EmployeeName text, 基本工资 double, 奖金 double, 合计 double);
 
--- issue 5: 顾客、顾客分类、供应商
+-- 顾客、顾客分类、供应商
 create table 顾客 (ID integer primary key, CustomerID text, CardNo text, CustomerName text, PYShorthand text, Barcode text, IDNumber text, CustomerType integer, Birthday datetime, OpeningDate datetime, PhoneNum text, Phone2 text, CustomerAddress text, ContactName text, Fax text, Email text, QQ text, InitialReceivable numeric default 0, CreditLimit numeric default 0, IsAllowDebt integer default 0, IsDefault integer default 0, IsScore integer default 0, IsStop integer default 0, Note text, ParentCode text, PricingMode text, DefaultSaler text, DefaultPayType integer, _IPoints numeric default 0, _DTotalPoints numeric default 0, _DTotalConsume numeric default 0, _DReceivable numeric default 0, _DPrepayment numeric default 0);
 create table 顾客分类 (分类ID integer primary key, 分类编号 text, 名称 text, 上级ID integer default 0, 序号 integer default 0);
 create table 供应商 (ID_Supplier integer primary key, Py_Code text, st_Name text, ID_SupplierType text, st_Address text, st_Contact text, st_Mobile text, ID_Mobile text, st_Fax text, st_TaxNO text, st_BankNO text, ID_PayType integer, fl_PriorAmount numeric default 0, fl_Amount numeric default 0, fl_PreAmount numeric default 0, Be_Active integer default 1, Be_Default integer default 0, st_Remark text);
 
--- issue 6: 仓库、支付方式、库存序列号、工资
+-- 仓库、支付方式、库存序列号、工资
 create table 仓库 (仓库ID integer primary key, 仓库名称 text, 图片编号 text, 备注 text, 门店ID integer, 已停用 integer default 0);
 create table NowLib (ID integer primary key, 仓库ID integer, 商品ID integer, 数量 double, 金额 double, 批号 text, 进价 numeric, 供应商 text, 生产日期 text, 保质期 integer, 有效期止 text);
 create table NowLib_Serial (序列号 text primary key, 商品ID integer, 备注 text);
@@ -46,7 +46,7 @@ create table SalaryGroup_Items (ID integer primary key, 工资帐套ID text, 工
 create table 员工 (员工ID integer primary key, 姓名 text, 工资帐套ID integer, 出生日期 text, 入职日期 text, 年龄 integer default 0, 工龄 integer default 0, 基本工资 double default 0);
 create table 工资明细 (工资帐套ID integer, 工资年 integer, 工资月 integer, 员工ID integer, 工资项目 text, 金额 double);
 
--- issue 9: 打印(采购入库单、凭证、销售单)
+-- 打印(采购入库单、凭证、销售单)
 create table Piao_In (ID integer primary key, BillType text, PiaoNumber text, YuDingDanID integer, yunshuid integer, Lei text, Xing text, Mtype integer, ShangPinID integer, BatchNumber text, SupplierID integer, 金额 double, 欠款 double);
 create view vPiao_In as select * from Piao_In;
 create view vPiao_In_All as select * from Piao_In;
@@ -89,9 +89,9 @@ create table 物价设置 (ID integer primary key, Is有批次编号 integer, �
 create table 进销暗扣率 (dwbm text, PiaoJu integer);
 insert into 物价设置 (ID, Is有批次编号, 广东等保版, 动销查询设置) values (1, 0, 0, '');
 
--- issue 10: 文件(上传到帐套的报表)
+-- 文件(上传到帐套的报表)
 create table 文件 (ID integer primary key, 关联类型 text, 文件格式 text, 文件名称 text, 数据 blob);
--- issue 4: goods
+-- 商品、商品单位、商品分类、图片; 用到商品单位的单据明细
 create table 商品 (ID integer primary key, 拼音码 text, 品名 text, 规格 text, 商家编码 text, 预警下限 integer, 品牌 text, 已停用 integer default 0, 商品备注 text, 不计算库存 integer default 0, 积分金额 numeric, 商品分类编码 text, 启用序列号 integer default 0, 自定义1 text, 自定义2 text, 自定义3 text, 自定义4 text, 删除标记 integer default 0, 产地 text, 税务分类编号 integer default 0, 来郝 integer default 0, 串码 text, 标签追加 text);
 create table 商品单位 (ID integer primary key, 商品ID integer, 单位 text, 小单位换算率 numeric, 是否基本单位 integer, 条码 text, 售价 numeric, 进价 numeric, 进价含运费 numeric, 批发价 numeric, 指导价 numeric, VIP价 numeric, 合作价 numeric, 最低零售价 numeric, 敏感价格 numeric, 是否称重 integer default 0);
 create table 商品分类 (分类ID integer primary key, 分类编号 text, 名称 text, 上级ID integer, 序号 integer);
@@ -105,11 +105,11 @@ create table Zhang_In_Order (GP_GoodsID integer, 单位 text, PiaoID integer);
 create table Zhang_Out_Order (GP_GoodsID integer, 单位 text, PiaoID integer);
 create table Zhang_Change (GP_GoodsID integer, 单位 text, PiaoID integer);
 
--- issue 7: 选商品、批量添加(历史价、特价策略)
+-- 选商品、批量添加(历史价、特价策略)
 create table 历史价 (ID integer primary key, 商品ID integer, 往来单位ID integer, 日期 text, n与本次历史价比较 numeric, n数量 numeric, sDescribe单价 text);
 create table 特价策略 (ID integer primary key, 顾客ID integer, 商品ID integer, 单位 text, 特价 numeric, 开始日期 text, 结束日期 text);
 
--- issue 6: 数据检查(单品进销统计、收付款记录、库存变动单、调库单明细)
+-- 数据检查(单品进销统计、收付款记录、库存变动单、调库单明细)
 create table 单品进销 (商品ID integer, 数量 double, 金额 double);
 create table YingSF_Rec (往来单位类型Id integer, 往来单位编号 integer, 发生额 double, 预收预付额 double);
 create table Piao_Change (ID integer primary key);
