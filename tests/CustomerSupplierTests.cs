@@ -12,7 +12,7 @@ namespace Common.Tests
     /// <summary>
     /// 顾客、顾客类型、供应商、顾客分类、业务员、默认付款方式的对话框
     /// </summary>
-    public class Issue5Tests : DbTest
+    public class CustomerSupplierTests : DbTest
     {
         static void Text(object frm, string name, string text) { Get<Control>(frm, name).Text = text; }
 
@@ -27,7 +27,7 @@ namespace Common.Tests
         }
 
         [Fact]
-        public void Issue5_InputCustomer_AddEditView() => Ui(() =>
+        public void InputCustomer_AddEditView() => Ui(() =>
         {
             Sql("insert into 顾客类型 (类型名称, 折扣) values ('会员', 0.9)");
             Sql("insert into 职员 (姓名) values ('张三')");
@@ -64,7 +64,7 @@ namespace Common.Tests
         });
 
         [Fact]
-        public void Issue5_InputCustomer_RefusesEmptyNameAndDuplicateBarcode() => Ui(() =>
+        public void InputCustomer_RefusesEmptyNameAndDuplicateBarcode() => Ui(() =>
         {
             Sql("insert into 顾客 (CustomerName, Barcode) values ('李四', '888')");
             var frm = Show(new FrmD_InputCustomer { _strOperatorType = "新增" });
@@ -82,7 +82,7 @@ namespace Common.Tests
         });
 
         [Fact]
-        public void Issue5_InputCustomerType_AddAndEdit() => Ui(() =>
+        public void InputCustomerType_AddAndEdit() => Ui(() =>
         {
             var frm = Show(new FrmD_InputCustomerType { _strOperatorType = "增加" });
             Text(frm, "txt_类型名称", "批发");
@@ -100,7 +100,7 @@ namespace Common.Tests
         });
 
         [Fact]
-        public void Issue5_InputCustomerType_RefusesDuplicateNameAndNoOperation() => Ui(() =>
+        public void InputCustomerType_RefusesDuplicateNameAndNoOperation() => Ui(() =>
         {
             Sql("insert into 顾客类型 (类型名称, 折扣) values ('零售', 1)");
             var frm = Show(new FrmD_InputCustomerType { _strOperatorType = "增加" });
@@ -113,7 +113,7 @@ namespace Common.Tests
         });
 
         [Fact]
-        public void Issue5_InputSupplier_AddEditView() => Ui(() =>
+        public void InputSupplier_AddEditView() => Ui(() =>
         {
             var frm = Show(new FrmD_InputSupplier { _oSupplier = null, _strOperatorType = "新增" });
             Text(frm, "txt_名称", "华联批发");
@@ -136,7 +136,7 @@ namespace Common.Tests
         });
 
         [Fact]
-        public void Issue5_CustomerTree_NewAndRename() => Ui(() =>
+        public void CustomerTree_NewAndRename() => Ui(() =>
         {
             var frm = Show(new FrmD_CustomerTree());
             Text(frm, "txt_名称", "批发");
@@ -157,7 +157,7 @@ namespace Common.Tests
         });
 
         [Fact]
-        public void Issue5_CustomerTree_RefusesEmptyAndDuplicateName() => Ui(() =>
+        public void CustomerTree_RefusesEmptyAndDuplicateName() => Ui(() =>
         {
             Sql("insert into 顾客分类 (分类编号, 名称, 上级ID, 序号) values ('01', '零售', 0, 1)");
             var frm = Show(new FrmD_CustomerTree());
@@ -168,7 +168,7 @@ namespace Common.Tests
         });
 
         [Fact]
-        public void Issue5_SelectCustomerTree_PickOneOrTickSeveral() => Ui(() =>
+        public void SelectCustomerTree_PickOneOrTickSeveral() => Ui(() =>
         {
             Sql("insert into 顾客分类 (分类ID, 分类编号, 名称, 上级ID, 序号) values (1, '01', '批发', 0, 1), (2, '0101', '华东', 1, 2), (3, '02', '零售', 0, 3)");
             var frm = Show(new FrmD_SelectCustomerTree());
@@ -187,7 +187,7 @@ namespace Common.Tests
         });
 
         [Fact]
-        public void Issue5_ChooseSupplier_FilterPickAndSize() => Ui(() =>
+        public void ChooseSupplier_FilterPickAndSize() => Ui(() =>
         {
             Sql("insert into 供应商 (ID_Supplier, Py_Code, st_Name) values (1, 'HLPF', '华联批发'), (2, 'ZSSM', '中商商贸')");
             Sql("insert into 操作员权限 (操作员ID, 模块, 权限) values ('1', '采购进货单', '录入')");
@@ -205,7 +205,7 @@ namespace Common.Tests
         });
 
         [Fact]
-        public void Issue5_Choose业务员_PicksEmployee() => Ui(() =>
+        public void Choose业务员_PicksEmployee() => Ui(() =>
         {
             Sql("insert into 职员 (姓名) values ('张三'), ('李四')");
             var frm = Show(new FrmD_Choose业务员());
@@ -215,7 +215,7 @@ namespace Common.Tests
         });
 
         [Fact]
-        public void Issue5_Choose默认付款方式_PicksPayType() => Ui(() =>
+        public void Choose默认付款方式_PicksPayType() => Ui(() =>
         {
             Sql("insert into doc_small_items (Class, Name) values ('付款方式', '现金')");
             var frm = Show(new FrmD_Choose默认付款方式());

@@ -11,9 +11,9 @@ using static Common.Tests.UiTestUtil;
 namespace Common.Tests
 {
     /// <summary>
-    /// issue 8: 打印(Frm_PrintBase 和 Grid++Report 替身)的各打印作业
+    /// 打印(Frm_PrintBase 和 Grid++Report 替身)的各打印作业
     /// </summary>
-    public class Issue8PrintTests : PrintTest
+    public class PrintJobTests : PrintTest
     {
         [Fact]
         public void 采购合同()

@@ -12,9 +12,9 @@ using static Common.Tests.UiTestUtil;
 namespace Common.Tests
 {
     /// <summary>
-    /// issue 9: 采购入库单、凭证、销售单和 POS 小票的打印
+    /// 采购入库单、凭证、销售单和 POS 小票的打印
     /// </summary>
-    public class Issue9PrintTests : PrintTest
+    public class BillPrintTests : PrintTest
     {
         #region 帮助
         public override void Dispose()

@@ -7,14 +7,14 @@ using Xunit;
 namespace Common.Tests
 {
     /// <summary>
-    /// issue 6 job 5: 数据检查(CheckData), 像数据检查窗口那样逐行调用, 一项通过一项不通过
+    /// 数据检查(CheckData), 像数据检查窗口那样逐行调用, 一项通过一项不通过
     /// </summary>
-    public class Issue6CheckDataTests : DbTest
+    public class CheckDataTests : DbTest
     {
         static decimal D(DataRow r, string col) { return DataType.decimal_from_obj(r[col]); }
 
         [Fact]
-        public void Issue6_CheckData_库存与统计库存()
+        public void CheckData_库存与统计库存()
         {
             Sql("insert into 商品 (ID, 品名) values (1,'螺丝'),(2,'螺母'),(3,'垫片')");
             Sql("insert into 商品 (ID, 品名, 不计算库存) values (4,'服务费',1)");
@@ -44,7 +44,7 @@ namespace Common.Tests
         }
 
         [Fact]
-        public void Issue6_CheckData_序列号数()
+        public void CheckData_序列号数()
         {
             Sql("insert into 商品 (ID, 品名, 启用序列号) values (1,'手机',1),(2,'平板',1),(3,'耳机',0),(4,'手表',1)");
             Sql("insert into NowLib (仓库ID,商品ID,数量) values (1,1,2),(1,2,3),(1,3,5),(1,4,0)");
@@ -58,7 +58,7 @@ namespace Common.Tests
         }
 
         [Fact]
-        public void Issue6_CheckData_应付与预付()
+        public void CheckData_应付与预付()
         {
             Sql("insert into 供应商 (ID_Supplier, st_Name, fl_PriorAmount, fl_Amount, fl_PreAmount) values (1,'甲',100,150,20),(2,'乙',0,10,5)");
             Sql("insert into YingSF_Rec values (2,1,80,0),(2,1,-30,20),(1,2,10,5)");
@@ -74,7 +74,7 @@ namespace Common.Tests
         }
 
         [Fact]
-        public void Issue6_CheckData_应收与预收()
+        public void CheckData_应收与预收()
         {
             Sql("insert into 顾客 (ID, CustomerName, InitialReceivable, _DReceivable, _DPrepayment) values (1,'张三',50,80,10),(2,'李四',0,0,0)");
             Sql("insert into YingSF_Rec values (1,1,40,10),(1,1,-10,0),(1,2,0,-3)");
@@ -89,7 +89,7 @@ namespace Common.Tests
         }
 
         [Fact]
-        public void Issue6_CheckData_票据()
+        public void CheckData_票据()
         {
             // 每种单据: 一张有明细(通过), 一张空票
             Sql("insert into Piao_In (ID, 金额) values (1,100),(2,0),(3,50),(4,0)");

@@ -11,9 +11,9 @@ using static Common.Tests.UiTestUtil;
 namespace Common.Tests
 {
     /// <summary>
-    /// issue 6: 仓库、支付方式、库存序列号、MagicQuery、工资核算、授权检查
+    /// 仓库、支付方式、库存序列号、MagicQuery、工资核算、授权检查
     /// </summary>
-    public class Issue6Tests : DbTest
+    public class StorePaySalaryTests : DbTest
     {
         #region 界面辅助
         /// <summary>执行动作, 返回其间自动关掉的提示; 其间弹出的模态对话框依次交给 对话框处理</summary>
@@ -42,7 +42,7 @@ namespace Common.Tests
         }
 
         [Fact]
-        public void Issue6_仓库_添加和修改() => Ui(() =>
+        public void 仓库_添加和修改() => Ui(() =>
         {
             Sql("insert into 门店 values (1,'总店'),(2,'分店')");
             Sql("insert into 操作员权限 values ('1','仓库管理','跨店管理')");
@@ -66,7 +66,7 @@ namespace Common.Tests
         });
 
         [Fact]
-        public void Issue6_仓库_拒绝空名重名和停用有库存的仓库() => Ui(() =>
+        public void 仓库_拒绝空名重名和停用有库存的仓库() => Ui(() =>
         {
             Sql("insert into 门店 values (1,'总店')");
             Sql("insert into 仓库 (仓库ID,仓库名称,图片编号,备注,门店ID,已停用) values (1,'主仓','样式1','',1,0),(2,'副仓','样式1','',1,0)");
@@ -88,7 +88,7 @@ namespace Common.Tests
 
         #region 2 支付方式
         [Fact]
-        public void Issue6_支付方式_新增和修改() => Ui(() =>
+        public void 支付方式_新增和修改() => Ui(() =>
         {
             FrmD_InputZiChan frm = new FrmD_InputZiChan { _strOperatorType = "新增", _strZiChanType = "银行卡" };
             frm.Show();
@@ -119,7 +119,7 @@ namespace Common.Tests
 
         #region 3 库存序列号
         [Fact]
-        public void Issue6_序列号_修改备注() => Ui(() =>
+        public void 序列号_修改备注() => Ui(() =>
         {
             Sql("insert into NowLib_Serial values ('SN001',1,'')");
             FrmD_rec_NowLib_serial frm = new FrmD_rec_NowLib_serial { str_序列号 = "SN001", str_备注 = "" };
@@ -176,7 +176,7 @@ namespace Common.Tests
         static long 行数(string where) { return (long)Scalar("select count(*) from 仓库 where " + where); }
 
         [Fact]
-        public void Issue6_MagicQuery_菜单右键或者和删除() => Ui(() =>
+        public void MagicQuery_菜单右键或者和删除() => Ui(() =>
         {
             var (form, dgv, mq) = 查询窗();
             int 高 = mq.Height;
@@ -204,7 +204,7 @@ namespace Common.Tests
         });
 
         [Fact]
-        public void Issue6_MagicQuery_先或者_开头_千分位和日期() => Ui(() =>
+        public void MagicQuery_先或者_开头_千分位和日期() => Ui(() =>
         {
             var (form, dgv, mq) = 查询窗();
             ContextMenuStrip menu = Get<ContextMenuStrip>(mq, "menu_增加条件");
@@ -240,7 +240,7 @@ namespace Common.Tests
 
         #region 6 工资
         [Fact]
-        public void Issue6_工资_核算保存和公式检查() => Ui(() =>
+        public void 工资_核算保存和公式检查() => Ui(() =>
         {
             string 入职 = DateTime.Today.AddYears(-10).ToString("yyyy-MM-dd"), 生日 = DateTime.Today.AddYears(-30).AddDays(1).ToString("yyyy-MM-dd");
             Sql("insert into 员工 (员工ID,姓名,工资帐套ID,出生日期,入职日期,基本工资) values (1,'张三',1,'" + 生日 + "','" + 入职 + "',3000),(2,'李四',1,'','',2000),(3,'王五',2,'','',9)");
@@ -260,7 +260,7 @@ namespace Common.Tests
         });
 
         [Fact]
-        public void Issue6_工资_无效项和除数为零() => Ui(() =>
+        public void 工资_无效项和除数为零() => Ui(() =>
         {
             Sql("insert into 员工 (员工ID,姓名,工资帐套ID,基本工资) values (1,'张三',1,3000)");
             Sql("insert into SalaryGroup_Items (工资帐套ID,工资项目,项目类型,计算公式) values (1,'日薪','计算','[基本工资]/[工龄]')");
@@ -275,7 +275,7 @@ namespace Common.Tests
 
         #region 7 授权
         [Fact]
-        public void Issue6_授权检查拒绝_真实时间不早于现在() => Ui(() =>
+        public void 授权检查拒绝_真实时间不早于现在() => Ui(() =>
         {
             Assert.False(testSomething.dai_ma_right());
             testSomething.uuu = "MTIzNDU2Nzg5MDEyMzQ1Ng==";

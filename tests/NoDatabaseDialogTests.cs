@@ -8,8 +8,8 @@ using static Common.Tests.UiTestUtil;
 
 namespace Common.Tests
 {
-    /// <summary>issue 2: 不用数据库的对话框和控件</summary>
-    public class Issue2Tests
+    /// <summary>不用数据库的对话框和控件</summary>
+    public class NoDatabaseDialogTests
     {
         [Fact]
         public void EditTiaoMa_adds_rejects_and_deletes_codes() => Ui(() =>

@@ -12,17 +12,17 @@ using static Common.Tests.UiTestUtil;
 namespace Common.Tests
 {
     /// <summary>
-    /// issue 10: 报表设计器 FrmI_EditReport 和报表文件管理 Frm_EditReport
+    /// 报表设计器 FrmI_EditReport 和报表文件管理 Frm_EditReport
     /// </summary>
-    public class Issue10Tests : DbTest
+    public class EditReportTests : DbTest
     {
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "issue10-" + Guid.NewGuid().ToString("N"));
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "editreport-" + Guid.NewGuid().ToString("N"));
         private readonly string oldReportPath = global_Set.ReportPath;
 
-        public Issue10Tests() { Directory.CreateDirectory(dir); }
+        public EditReportTests() { Directory.CreateDirectory(dir); }
 
         /// <summary>Mono 的文件对话框记着上次的文件夹(~/.mono/mwf_config); 那个文件夹已删时对话框打不开, 所以先清掉这份记录</summary>
-        static Issue10Tests()
+        static EditReportTests()
         {
             File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".mono", "mwf_config"));
         }

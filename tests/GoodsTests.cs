@@ -10,9 +10,9 @@ using static Common.Tests.UiTestUtil;
 namespace Common.Tests
 {
     /// <summary>
-    /// issue 4: 商品资料、商品分类、选择商品分类、商品图片
+    /// 商品资料、商品分类、选择商品分类、商品图片
     /// </summary>
-    public class Issue4Tests : DbTest
+    public class GoodsTests : DbTest
     {
         #region 帮助
         static FrmD_InputGoods OpenGoods(string type, o_Goods o)

@@ -11,8 +11,8 @@ using static Common.Tests.UiTestUtil;
 
 namespace Common.Tests
 {
-    /// <summary>issue 3: 帐套、当前操作员和权限、小资料与下拉框</summary>
-    public class Issue3Tests : DbTest
+    /// <summary>帐套、当前操作员和权限、小资料与下拉框</summary>
+    public class AccountRightsSmallDocTests : DbTest
     {
         /// <summary>在数据文件夹中再建一个帐套并写一个服务器设置, 然后连回测试帐套</summary>
         private void new_帐套(string name, string title)

@@ -8,13 +8,13 @@ using static Common.Tests.UiTestUtil;
 namespace Common.Tests
 {
     /// <summary>
-    /// issue 7: 选商品(FrmD_SelectGoodsX)、批量添加商品(FrmD_批量添加商品)
+    /// 选商品(FrmD_SelectGoodsX)、批量添加商品(FrmD_批量添加商品)
     /// </summary>
-    public class Issue7Tests : DbTest
+    public class SelectGoodsTests : DbTest
     {
         #region 帮助
         /// <summary>两个仓库里有货的 可乐(K1, 瓶/箱), 无货的 雪碧(K2), 停用的 K3; 顾客5 买过可乐</summary>
-        public Issue7Tests()
+        public SelectGoodsTests()
         {
             Sql("insert into 仓库 (仓库ID, 仓库名称) values (1, '主仓'), (2, '分仓')");
             Sql("insert into 商品分类 (分类ID, 分类编号, 名称, 上级ID, 序号) values (1, '01', '饮料', 0, 1)");
