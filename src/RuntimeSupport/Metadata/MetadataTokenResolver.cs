@@ -29,7 +29,7 @@ namespace RuntimeSupport.Metadata
         [MethodImpl(MethodImplOptions.NoInlining)]
         static MetadataTokenResolver()
         {
-            moduleHandle = GetModuleHandle(((object[])GetModules(GetTypeFromHandle(typeof(MetadataTokenResolver).TypeHandle).Assembly))[0]);
+            moduleHandle = GetModuleHandle(GetModules(GetTypeFromHandle(typeof(MetadataTokenResolver).TypeHandle).Assembly)[0]);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,15 +51,15 @@ namespace RuntimeSupport.Metadata
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetModules(object assembly)
+        internal static Module[] GetModules(Assembly assembly)
         {
-            return ((Assembly)assembly).GetModules();
+            return assembly.GetModules();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static ModuleHandle GetModuleHandle(object module)
+        internal static ModuleHandle GetModuleHandle(Module module)
         {
-            return ((Module)module).ModuleHandle;
+            return module.ModuleHandle;
         }
     }
 }
