@@ -1,6 +1,5 @@
 using Parameters;
 using Frame;
-using IBLL;
 using BLLFactory;
 using DevComponents.DotNetBar;
 using grproLib;

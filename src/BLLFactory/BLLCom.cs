@@ -2,11 +2,6 @@ using System;
 using System.Data;
 using Parameters;
 
-// ToPrint 用 using 引入的命名空间; 本库没有用到其中的类型
-namespace IBLL
-{
-}
-
 namespace BLLFactory
 {
     /// <summary>
