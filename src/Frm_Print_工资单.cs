@@ -207,33 +207,15 @@ namespace Common
                 this._GridppReport.DetailGrid.Columns["合计"].Width = 2;
             }
             this._GridppReport.DetailGrid.PrintAdaptMethod = grproLib.GRColumnPrintAdaptMethod.adaptByWidth;
-            System.Collections.IEnumerator eneras = this._GridppReport.DetailGrid.Columns.GetEnumerator();
-
-            if (eneras != null)
+            foreach (grproLib.IGRColumn _Column in this._GridppReport.DetailGrid.Columns)
             {
-                try
+                if (_Column.Name == "合计")
                 {
-                    while (eneras.MoveNext())
-                    {
-                        grproLib.IGRColumn _Column = (grproLib.IGRColumn)eneras.Current;
-
-                        if (_Column.Name == "合计")
-                        {
-                            _Column.Width = 2;
-                            continue;
-                        }
-                        _Column.Width = Frame.DataType.strToDouble(this.txt_宽度.Text);
-
-                    }
+                    _Column.Width = 2;
+                    continue;
                 }
-                finally
-                {
-                    IDisposable disposable = eneras as IDisposable;
-                    if (disposable != null)
-                    {
-                        disposable.Dispose();
-                    }
-                }
+                _Column.Width = Frame.DataType.strToDouble(this.txt_宽度.Text);
+
             }
 
             this.grid_view.Refresh();
@@ -265,30 +247,14 @@ namespace Common
                 {
                     this._GridppReport.DetailGrid.Columns["合计"].Width = 2;
                 }
-                System.Collections.IEnumerator eneras = this._GridppReport.DetailGrid.Columns.GetEnumerator();
-                if (eneras != null)
+                foreach (grproLib.IGRColumn _Column in this._GridppReport.DetailGrid.Columns)
                 {
-                    try
+                    if (_Column.Name == "合计")
                     {
-                        while (eneras.MoveNext())
-                        {
-                            grproLib.IGRColumn _Column = (grproLib.IGRColumn)eneras.Current;
-                            if (_Column.Name == "合计")
-                            {
-                                continue;
-                            }
-                            _Column.Width = Frame.DataType.strToDouble(this.txt_宽度.Text);
+                        continue;
+                    }
+                    _Column.Width = Frame.DataType.strToDouble(this.txt_宽度.Text);
 
-                        }
-                    }
-                    finally
-                    {
-                        IDisposable disposable = eneras as IDisposable;
-                        if (disposable != null)
-                        {
-                            disposable.Dispose();
-                        }
-                    }
                 }
 
                 this.grid_view.Refresh();
