@@ -76,15 +76,7 @@ namespace Common
 
             if (str_Filter.Trim() != "")
             {
-                string[] strArrCap = new string[6];
-                strArrCap[0] = Caption;
-                strArrCap[1] = "(拼音码 like '%";
-                strArrCap[2] = str_Filter;
-                strArrCap[3] = "%' or 名称 like '%";
-                strArrCap[4] = str_Filter;
-                strArrCap[5] = "%')";
-
-                Caption = string.Concat(strArrCap);
+                Caption = Caption + "(拼音码 like '%" + str_Filter + "%' or 名称 like '%" + str_Filter + "%')";
             }
 
             Parameters.db_Supplier db_s = new Parameters.db_Supplier();
