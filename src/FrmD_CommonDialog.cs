@@ -27,35 +27,35 @@ namespace Common
             this.time_close = new Timer(this.components);
             this.lb_Msg = new Label();
             this.SuspendLayout();
-            this.time_close.Interval = 0xbb8;
+            this.time_close.Interval = 3000;
             this.time_close.Tick += new EventHandler(this.time_close_Tick);
             this.lb_Msg.BackColor = Color.Transparent;
             this.lb_Msg.Font = new Font("楷体_GB2312", 10.5f, FontStyle.Regular, GraphicsUnit.Point, 134);
             this.lb_Msg.ForeColor = Color.FromArgb(0, 0, 192);
-            this.lb_Msg.Location = new Point(12, 0x1b);
+            this.lb_Msg.Location = new Point(12, 27);
             this.lb_Msg.Name = "lb_Msg";
-            this.lb_Msg.Size = new Size(0x182, 0x3b);
+            this.lb_Msg.Size = new Size(386, 59);
             this.lb_Msg.TabIndex = 0;
             this.lb_Msg.Text = "lb_Msg";
             this.lb_Msg.TextAlign = ContentAlignment.MiddleCenter;
             this.lb_Msg.Click += new EventHandler(this.FrmD_CommonDialog_Click);
-            base.AutoScaleDimensions = new SizeF(6f, 12f);
-            base.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScaleDimensions = new SizeF(6f, 12f);
+            this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = SystemColors.Control;
             this.BackgroundImage = (Image) manager.GetObject("$this.BackgroundImage");
-            base.ClientSize = new Size(0x19a, 110);
-            base.Controls.Add(this.lb_Msg);
-            base.FormBorderStyle = FormBorderStyle.None;
+            this.ClientSize = new Size(410, 110);
+            this.Controls.Add(this.lb_Msg);
+            this.FormBorderStyle = FormBorderStyle.None;
             this.Name = "FrmD_CommonDialog";
             this.Opacity = 0.8;
             this.ShowInTaskbar = false;
-            base.StartPosition = FormStartPosition.CenterScreen;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Message";
-            base.TopMost = true;
-            base.TransparencyKey = SystemColors.Control;
-            base.Load += new EventHandler(this.FrmD_CommonDialog_Load);
-            base.Paint += new PaintEventHandler(this.FrmD_CommonDialog_Paint);
-            base.Click += new EventHandler(this.FrmD_CommonDialog_Click);
+            this.TopMost = true;
+            this.TransparencyKey = SystemColors.Control;
+            this.Load += new EventHandler(this.FrmD_CommonDialog_Load);
+            this.Paint += new PaintEventHandler(this.FrmD_CommonDialog_Paint);
+            this.Click += new EventHandler(this.FrmD_CommonDialog_Click);
             this.ResumeLayout(false);
         }
 
@@ -120,7 +120,7 @@ namespace Common
 
         private void FrmD_CommonDialog_Paint(object sender, PaintEventArgs e)
         {
-            e.Graphics.DrawRectangle(Pens.Silver, 0, 0, base.Width - 1, base.Height - 1);
+            e.Graphics.DrawRectangle(Pens.Silver, 0, 0, this.Width - 1, this.Height - 1);
         }
 
     }
