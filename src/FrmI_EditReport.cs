@@ -356,7 +356,7 @@ namespace Common
 			this.axGRDesigner = new AxgrdesLib.AxGRDesigner();
 			this.menuStrip1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.axGRDesigner)).BeginInit();
-			base.SuspendLayout();
+			this.SuspendLayout();
 			this.menuStrip1.Items.AddRange(new ToolStripItem[] {
             this.fileMenu,
             this.editMenu,
@@ -855,23 +855,23 @@ namespace Common
 			this.axGRDesigner.TabIndex = 1;
 			this.axGRDesigner.SaveReport += new System.EventHandler(this.axGRDesigner_SaveReport);
 			this.axGRDesigner.OpenReport += new System.EventHandler(this.axGRDesigner_OpenReport);
-			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
-			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			base.ClientSize = new System.Drawing.Size(556, 418);
-			base.Controls.Add(this.axGRDesigner);
-            base.Controls.Add(this.menuStrip1);
-			base.MainMenuStrip = this.menuStrip1;
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.ClientSize = new System.Drawing.Size(556, 418);
+			this.Controls.Add(this.axGRDesigner);
+            this.Controls.Add(this.menuStrip1);
+			this.MainMenuStrip = this.menuStrip1;
             this.MinimizeBox = false;
-			base.Name = "FrmI_EditReport";
+			this.Name = "FrmI_EditReport";
 			this.Text = "报表设计器";
 			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-			base.Load += new System.EventHandler(this.FrmI_EditReport_Load);
-			base.FormClosing += new FormClosingEventHandler(this.FrmI_EditReport_FormClosing);
+			this.Load += new System.EventHandler(this.FrmI_EditReport_Load);
+			this.FormClosing += new FormClosingEventHandler(this.FrmI_EditReport_FormClosing);
 			this.menuStrip1.ResumeLayout(false);
 			this.menuStrip1.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.axGRDesigner)).EndInit();
-			base.ResumeLayout(false);
-			base.PerformLayout();
+			this.ResumeLayout(false);
+			this.PerformLayout();
         }
 
         #endregion
