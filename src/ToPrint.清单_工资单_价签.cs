@@ -30,10 +30,10 @@ namespace Common
                     fm = new Frm_PrintBase("销售清单打印", "", printType.prType_设计);
                     fm.Is_显示工具条 = true;
                 }
-                fm.S("f_SaleNO", (string.IsNullOrEmpty(str_多票ID) ? "" : str_多票ID));
-                fm.S("f_StockNames", (string.IsNullOrEmpty(str_多票ID) ? "" : str_多票ID));
+                fm.Set_Parameter("f_SaleNO", (string.IsNullOrEmpty(str_多票ID) ? "" : str_多票ID));
+                fm.Set_Parameter("f_StockNames", (string.IsNullOrEmpty(str_多票ID) ? "" : str_多票ID));
                 //是否确实打印底数
-                fm.S("isPrintNull", "1");    
+                fm.Set_Parameter("isPrintNull", "1");    
                 ds = g_pub.GetOraDataSet(strSQL);
                 string goodsID = "";
                 if (ds != null)
@@ -58,10 +58,10 @@ namespace Common
                 {
                     return;
                 }
-                fm.C("f_Money", totalRetailAmount.ToString("c0"));
+                fm.Set_Parameter("f_Money", totalRetailAmount.ToString("c0"));
                 fm.Curr_Table = ds.Tables[0];
                 if(string.IsNullOrEmpty(str_多票ID))
-                    fm.D();
+                    fm.ShowDialog();
                 else
                     fm.PrintPrintSettings();
                 Close_bill_list();
@@ -98,7 +98,7 @@ namespace Common
                 Frm_Print_工资单 fm = new Frm_Print_工资单(frm_print, "工资帐套打印", printType.prType_预览_打印);
                 fm.Curr_Table = ds.Tables[0];
                 fm.D_冻结列(ds.Tables[0].Columns[0].ColumnName, true);
-                fm.D();
+                fm.ShowDialog();
             }
             else
             {
@@ -205,7 +205,7 @@ namespace Common
             }
             Frm_PrintBase fm = new Frm_PrintBase("价签", "", is_预览 ? printType.prType_预览_打印 : printType.prType_直接打印);
             fm.Curr_Table = dt;
-            fm.D();
+            fm.ShowDialog();
         }
 
         /// <summary>

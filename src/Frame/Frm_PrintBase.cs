@@ -154,8 +154,6 @@ namespace Frame
 
         public void SetTextValue(string name, object value) { Set_Parameter(name, value); }
         public void addField(string name, string value) { Set_Parameter(name, value); }
-        public void S(string name, string value) { Set_Parameter(name, value); }
-        public void C(string name, string value) { Set_Parameter(name, value); }
         public void MySetparameterValue(string name, object value) { Set_Parameter(name, value); }
 
         /// <summary>
@@ -204,14 +202,9 @@ namespace Frame
         /// <summary>
         /// 按打印方式显示: 预览、直接打印或设计
         /// </summary>
-        public void D()
-        {
-            ShowDialog();
-        }
-
         public void PrintPrintSettings()
         {
-            D();
+            ShowDialog();
         }
 
         /// <summary>
