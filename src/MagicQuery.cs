@@ -259,20 +259,20 @@ namespace Common
                 if (!rs.EndsWith(" or "))
                     rs += " and ";
 
-                string text = fun_检查值转换表(colName, cond.txt_条件值.Text).Replace("'", "''");
+                string str_条件值 = fun_检查值转换表(colName, cond.txt_条件值.Text).Replace("'", "''");
 
                 decimal tmp_num;
-                if (str_引号 == "" && !decimal.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture, out tmp_num))
+                if (str_引号 == "" && !decimal.TryParse(str_条件值, NumberStyles.Number, CultureInfo.CurrentCulture, out tmp_num))
                     str_引号 = "'";
                 else if (str_引号 == "")
-                    text = decimal.Parse(text, NumberStyles.Number, CultureInfo.CurrentCulture).ToString(CultureInfo.InvariantCulture);
+                    str_条件值 = decimal.Parse(str_条件值, NumberStyles.Number, CultureInfo.CurrentCulture).ToString(CultureInfo.InvariantCulture);
 
                 if (cond.cb_符号.Text == "包含")
-                    rs += colName + " like '%" + text + "%'";
+                    rs += colName + " like '%" + str_条件值 + "%'";
                 else if (cond.cb_符号.Text == "开头")
-                    rs += colName + " like '" + text + "%'";
+                    rs += colName + " like '" + str_条件值 + "%'";
                 else
-                    rs += colName + " " + cond.cb_符号.Text + " " + str_引号 + text + str_引号;
+                    rs += colName + " " + cond.cb_符号.Text + " " + str_引号 + str_条件值 + str_引号;
             }
 
             if (rs.EndsWith(" or "))
