@@ -360,7 +360,7 @@ namespace Common
             var name = GetCurrentItemText();
             if (name == "")
                 return;
-            string summary;
+            string str_文件名称;
             if (!_reportList.ContainsKey(name) || name == "")
             {
                 MessageBox.Show(@"未找到报表:" + name);
@@ -368,11 +368,11 @@ namespace Common
             }
             else
             {
-                summary = _reportList[name];
+                str_文件名称 = _reportList[name];
             }
 
             //设置上传报表的文件路径
-            string filepath = Path.Combine(Frame.global_Set.ReportPath, summary);
+            string filepath = Path.Combine(Frame.global_Set.ReportPath, str_文件名称);
             if (!File.Exists(filepath))
             {
                 MessageBox.Show(@"文件不存在:" + filepath);
@@ -386,7 +386,7 @@ namespace Common
             {
                 return;
             }
-            if (!new Parameters.db_Files().DeleteByCond("报表", summary))
+            if (!new Parameters.db_Files().DeleteByCond("报表", str_文件名称))
             {
                 MessageBox.Show(@"删除报表失败:");
                 return;
@@ -399,7 +399,7 @@ namespace Common
                 record = new Parameters.o_Files();
                 record.关联类型 = "报表";
                 record.文件格式 = ".rdlc";
-                record.文件名称 = summary;
+                record.文件名称 = str_文件名称;
                 record.数据 = report;
                 bool success = Parameters.biz_Files.Add(record);
                 if (!success)
@@ -430,7 +430,7 @@ namespace Common
             if (name == "")
                 return;
 
-            string summary;
+            string str_文件名称;
             if (!_reportList.ContainsKey(name) || name == "")
             {
                 MessageBox.Show(@"未找到报表:" + name);
@@ -438,16 +438,16 @@ namespace Common
             }
             else
             {
-                summary = _reportList[name];
+                str_文件名称 = _reportList[name];
             }
-            var filePath = Path.Combine(Frame.global_Set.ReportPath, summary);
+            var filePath = Path.Combine(Frame.global_Set.ReportPath, str_文件名称);
             if (!File.Exists(filePath))
             {
                 MessageBox.Show(@"文件不存在:" + filePath);
                 return;
             }
 
-            var record = Parameters.biz_Files.Query_oByCond("关联类型 = '报表' and 文件名称 = '" + summary + "'");
+            var record = Parameters.biz_Files.Query_oByCond("关联类型 = '报表' and 文件名称 = '" + str_文件名称 + "'");
             if (record == null)
             {
                 MessageBox.Show(name + @"报表在服务器数据库中不存在！");
