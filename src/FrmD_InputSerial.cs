@@ -173,8 +173,8 @@ namespace Common
         #region 重复检测
         private bool Is_存在重复序列号(string str_序列号s, string 序列号)
         {
-            string[] str_序列号 = str_序列号s.Trim(',').Split(',');
-            foreach (string str_序列号_in in str_序列号)
+            string[] arr_序列号 = str_序列号s.Trim(',').Split(',');
+            foreach (string str_序列号_in in arr_序列号)
             {
                 if (str_序列号_in != "")
                 {
@@ -203,9 +203,9 @@ namespace Common
             if (dgv_Main.Columns[e.ColumnIndex].Name != "btn_删除")
                 return;
 
-            string[] str_序列号 = _str_序列号s.Split(',');
+            string[] arr_序列号 = _str_序列号s.Split(',');
             string str_剩余序列号s = "";
-            foreach (string str in str_序列号)
+            foreach (string str in arr_序列号)
             {
                 if (str == str_删除序列号 && str_删除序列号 != "")
                 {
