@@ -23,9 +23,9 @@ namespace Common
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void print_入库单(int PiaoInID, string PiaoType, printType  prType_预览_打印)
+        public static void print_入库单(int PiaoInID, string PiaoType, printType  prType)
         {
-            print_采购打印(PiaoInID, Frame.global_Set.sReportFootnote1, prType_预览_打印);
+            print_采购打印(PiaoInID, Frame.global_Set.sReportFootnote1, prType);
         }
 
 
@@ -234,7 +234,7 @@ namespace Common
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void print_采购打印(int PiaoInID, string sReportFootnote1, printType prType_预览_打印)
+        public static void print_采购打印(int PiaoInID, string sReportFootnote1, printType prType)
         {
             string sqlstr = "", sql_票信息 = "";
             Parameters.o_Piao_In PiaoEdit = null;
@@ -406,7 +406,7 @@ namespace Common
             : Common.Variables.Report_Print.采购入库报表_2
             ,
             PiaoEdit.PiaoNumber,
-            prType_预览_打印);
+            prType);
             //传递参数 
             f.fill_From_SQL(sqlstr);
 

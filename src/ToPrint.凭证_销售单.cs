@@ -97,9 +97,9 @@ namespace Common
             return;
         }
 
-        public static void print_销售单(int PiaoOutID, string PiaoType, bool is_票已审核,printType prType_预览_打印)
+        public static void print_销售单(int PiaoOutID, string PiaoType, bool is_票已审核,printType prType)
         {
-            print_销售打印(PiaoOutID, false, Frame.global_Set.sReportTitle1, Frame.global_Set.sReportTitle2, Frame.global_Set.sReportFootnote1, Frame.global_Set.sReportFootnote2, false, false, is_票已审核, prType_预览_打印);
+            print_销售打印(PiaoOutID, false, Frame.global_Set.sReportTitle1, Frame.global_Set.sReportTitle2, Frame.global_Set.sReportFootnote1, Frame.global_Set.sReportFootnote2, false, false, is_票已审核, prType);
             return;
         }
 

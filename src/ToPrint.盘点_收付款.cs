@@ -103,7 +103,7 @@ namespace Common
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void print_收付款(o_YingSF_Rec oRec, printType prType_预览_打印)
+        public static void print_收付款(o_YingSF_Rec oRec, printType prType)
         {
             if (oRec == null)
             {
@@ -182,7 +182,7 @@ namespace Common
             }
             str += " and  status < 2";
 
-            Frm_PrintBase formA = new Frm_PrintBase("(收付款)", tableName, prType_预览_打印);
+            Frm_PrintBase formA = new Frm_PrintBase("(收付款)", tableName, prType);
             formA.addField("单据类型", type);
             formA.addField("编码", unit_code);
             formA.addField("名称", unit_name);

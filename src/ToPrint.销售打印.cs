@@ -15,7 +15,7 @@ namespace Common
     public static partial class ToPrint
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void print_销售打印(int PiaoOutID, bool IsPOSPrint, string sReportTitle1, string sReportTitle2, string sReportFootnote1, string sReportFootnote2, bool IsPrintAmountInWords, bool IsDirectPrint, bool Is_票已审核, printType prType_预览_打印)
+        public static void print_销售打印(int PiaoOutID, bool IsPOSPrint, string sReportTitle1, string sReportTitle2, string sReportFootnote1, string sReportFootnote2, bool IsPrintAmountInWords, bool IsDirectPrint, bool Is_票已审核, printType prType)
         {
             o_Piao_Out piaoOut;
             o_Customer customer;
@@ -93,7 +93,7 @@ namespace Common
                 reportPath = "";
             }
             outPrintType = Common.Class.printType.预览;
-            printForm = new Frm_PrintBase(reportPath, "modFormPrint", prType_预览_打印);
+            printForm = new Frm_PrintBase(reportPath, "modFormPrint", prType);
             printForm.IsPOSPrint = IsPOSPrint;
             dataXML = "<?xml version=" + '"' + "1.0" + '"' + " encoding=" + '"' + "gb2312" + '"' + "?><NewDataSet>";
             if (!Is_票已审核 || (LocalStore.GetInstance().Get物价设置Info(1).Rec_int("Is有批次编号") != 1))
@@ -265,11 +265,11 @@ namespace Common
                 List<ReportPage> list = null;
                 if (Convert.ToInt32(piaoOut.Rec_object("PiaoJu")) == 1)
                 {
-                    list = printForm.ucGridReport1.LoadDataFromMIS_Page("销售查询", (int) prType_预览_打印, new int[] { PiaoOutID }, true, out outPrintType);
+                    list = printForm.ucGridReport1.LoadDataFromMIS_Page("销售查询", (int) prType, new int[] { PiaoOutID }, true, out outPrintType);
                 }
                 else if (Convert.ToInt32(piaoOut.Rec_object("PiaoJu")) == 0)
                 {
-                    list = printForm.ucGridReport1.LoadDataFromMIS_Page("销售查询", (int) prType_预览_打印, new int[] { PiaoOutID }, true, out outPrintType);
+                    list = printForm.ucGridReport1.LoadDataFromMIS_Page("销售查询", (int) prType, new int[] { PiaoOutID }, true, out outPrintType);
                 }
                 if ((((CustomPublicParameter) printForm.Parameter.GetParameterByName("页数").ControlParameter).GetValueInterface(CustomPublicParameter.ParameterType.ValueOnly) == null) || (((CustomPublicParameter) printForm.Parameter.GetParameterByName("页数").ControlParameter).GetValueInterface(CustomPublicParameter.ParameterType.ValueOnly).ToString() == ""))
                 {
@@ -289,14 +289,14 @@ namespace Common
             if (!printForm.ucGridReport1.loading_error)
             {
                 print_销售.PrintPrompt_Logic = PrintPrompt_Logic.PrintPrompt_one;
-                frm_PrintReport frm = new frm_PrintReport(printForm, prType_预览_打印, PiaoOutID.ToString());
-                if (prType_预览_打印 == printType.prType_直接打印)
+                frm_PrintReport frm = new frm_PrintReport(printForm, prType, PiaoOutID.ToString());
+                if (prType == printType.prType_直接打印)
                 {
                     frm.ShowInTaskbar = false;
                     frm.Location = new Point((Screen.PrimaryScreen.Bounds.Width - frm.Width) - 1000, (Screen.PrimaryScreen.Bounds.Height - frm.Height) / 3);
                     frm.Show();
                 }
-                else if (prType_预览_打印 == printType.prType_预览_打印)
+                else if (prType == printType.prType_预览_打印)
                 {
                     frm.ShowInTaskbar = true;
                     frm.WindowState = FormWindowState.Maximized;
