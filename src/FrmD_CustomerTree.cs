@@ -207,8 +207,7 @@ namespace Common
             else
             {
                 Parameters.o_CustomerTree o_CustomerTree
-                    = (Parameters.o_CustomerTree
-                      )Parameters.biz_CustomerTree.Query_oByID(this._EditTypeID.ToString());
+                    = Parameters.biz_CustomerTree.Query_oByID(this._EditTypeID.ToString());
                 this.lb_Caption.Text = "编辑往来单位分类-目录";
 
 
@@ -241,7 +240,7 @@ namespace Common
                 }
                 else
                 {
-                    this._oCustomerTree = (Parameters.o_CustomerTree)Parameters.biz_CustomerTree.Query_oByID(this._EditTypeID.ToString());                 
+                    this._oCustomerTree = Parameters.biz_CustomerTree.Query_oByID(this._EditTypeID.ToString());                 
                     if (this._oCustomerTree == null)
                     {
                         MessageBox.Show("顾客分类不存在！");
@@ -260,10 +259,10 @@ namespace Common
                         txt_名称.Focus();
                         return;
                     }                  
-                    Parameters.o_CustomerTree o = (Parameters.o_CustomerTree)Parameters.biz_CustomerTree.Query_oByCond("");
-                    if (o != null)
+                    Parameters.o_CustomerTree LastType = Parameters.biz_CustomerTree.Query_oByCond("");
+                    if (LastType != null)
                     {
-                        this._oCustomerTree.序号 = o.序号 + 1;
+                        this._oCustomerTree.序号 = LastType.序号 + 1;
                     }
                     else
                     {
