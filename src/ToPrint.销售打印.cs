@@ -151,7 +151,6 @@ namespace Common
                 dataXML = dataXML + "<半成品数据><单位业务联系人>" + Frame.Class.BaseUtil.ConvertXMLYinYong(customer.Rec_string("LianxR")) + "</单位业务联系人></半成品数据>";
                 dataXML = dataXML + "<半成品数据><单位地址>" + Frame.Class.BaseUtil.ConvertXMLYinYong(customer.Rec_string("ChrAddress")) + "</单位地址></半成品数据>";
                 dataXML = dataXML + "<半成品数据><单位编码>" + Frame.Class.BaseUtil.ConvertXMLYinYong(customer.Rec_string("ChrCode")) + "</单位编码></半成品数据>";
-                customer.Rec_object("mobileTelephone");
                 dataXML = dataXML + "<半成品数据><单位电话>" + Frame.Class.BaseUtil.ConvertXMLYinYong(customer.Rec_string("OfficePhone")) + "</单位电话></半成品数据>";
             }
             if (employee != null)
@@ -207,7 +206,6 @@ namespace Common
             printForm.MySetparameterValue("单位业务联系人", customer.Rec_object("LianxR").ToString());
             printForm.MySetparameterValue("单位地址", customer.Rec_object("ChrAddress"));
             printForm.MySetparameterValue("单位编码", customer.Rec_object("ChrCode"));
-            customer.Rec_object("mobileTelephone");
             printForm.MySetparameterValue("单位电话", customer.Rec_object("OfficePhone"));
             printForm.MySetparameterValue("单位传真", customer.Rec_object("HomePhone"));
             printForm.MySetparameterValue("单位开户银行", customer.Rec_object("BankName"));
