@@ -62,26 +62,26 @@ namespace Common
         #region 显示数据
         private void RefreshData()
         {
-            string Caption = "";
+            string str_条件 = "";
             if (str_供应商部门 == "顾客统计业绩单位")
             {
-                Caption += "";
+                str_条件 += "";
             }
             else
             {
-                Caption += "";
+                str_条件 += "";
             }
 
             string str_Filter = CommonBiz.To_过滤特殊字符(txt_拼音码.Text).Replace("'", "''");
 
             if (str_Filter.Trim() != "")
             {
-                Caption = Caption + "(拼音码 like '%" + str_Filter + "%' or 名称 like '%" + str_Filter + "%')";
+                str_条件 = str_条件 + "(拼音码 like '%" + str_Filter + "%' or 名称 like '%" + str_Filter + "%')";
             }
 
             Parameters.db_Supplier db_s = new Parameters.db_Supplier();
 
-            DataSet ds = db_s.Select_供应商(Caption);
+            DataSet ds = db_s.Select_供应商(str_条件);
 
             if (ds != null)
             {

@@ -172,11 +172,11 @@ namespace Common
             else
             {
                 lb_Caption.Text = "编辑物品分类";
-                o_GoodsType _oGoodsType = biz_GoodsType.Query_oByID(_EditTypeID.ToString());
-                if (_oGoodsType != null)
+                o_GoodsType oGoodsType = biz_GoodsType.Query_oByID(_EditTypeID.ToString());
+                if (oGoodsType != null)
                 {
-                    txt_名称.Text = _oGoodsType.名称;
-                    txt_编号.Text = _oGoodsType.分类编号;
+                    txt_名称.Text = oGoodsType.名称;
+                    txt_编号.Text = oGoodsType.分类编号;
                 }
             }
             txt_名称.Focus();

@@ -20,8 +20,8 @@ namespace Common
             DataTable dt;
             Frame.Frm_PrintBase frm_print;
             dt = ToPrint.get_Print_凭证(str_凭证Id);
-            Parameters.o_PingZheng dtobj=App_HeJi_Bsl.BSL_PingZheng.Get_o_PingZhengObj(str_凭证Id);
-            if (dtobj==null)
+            Parameters.o_PingZheng oPingZheng=App_HeJi_Bsl.BSL_PingZheng.Get_o_PingZhengObj(str_凭证Id);
+            if (oPingZheng==null)
             {
                 frm_msgBox.ShowException("预览报表失败，查无此凭证！");
                 return;
@@ -29,26 +29,26 @@ namespace Common
 
             frm_print = new Frame.Frm_PrintBase(print_设置.global_PrintPath.print_凭证, "", printType);
             frm_print.Set_Parameter("公司名称", Login.s_公司名称);
-            frm_print.Set_Parameter("仓库名称", dtobj.s_仓库名);
+            frm_print.Set_Parameter("仓库名称", oPingZheng.s_仓库名);
            
             frm_print.Set_Parameter("查询范围", "");
-            frm_print.Set_Parameter("凭证号", dtobj.s_凭证编码.ToString());
-            if (dtobj.o_往来科目名!=null)
+            frm_print.Set_Parameter("凭证号", oPingZheng.s_凭证编码.ToString());
+            if (oPingZheng.o_往来科目名!=null)
             {
-                frm_print.Set_Parameter("往来单位", dtobj.o_往来科目名 + ",");
+                frm_print.Set_Parameter("往来单位", oPingZheng.o_往来科目名 + ",");
             }
             else
             {
                 frm_print.Set_Parameter("往来单位", "");
             }
-            frm_print.Set_Parameter("往来科目代码", dtobj.o_往来科目代码);
-            frm_print.Set_Parameter("往来科目名", dtobj.o_往来科目名);
-            frm_print.Set_Parameter("科目代码", dtobj.s_科目代码);
-            frm_print.Set_Parameter("科目名", dtobj.s_科目名);
-            frm_print.Set_Parameter("金额", dtobj.d_金额.ToString());
-            frm_print.Set_Parameter("汇总编码", dtobj.s_凭证编码.Substring(dtobj.s_凭证编码.Length - 4, 4) + "#");
-            frm_print.Set_Parameter("业务种类", dtobj.s_业务种类);
-            frm_print.Set_Parameter("经手人", dtobj.s_经手人);
+            frm_print.Set_Parameter("往来科目代码", oPingZheng.o_往来科目代码);
+            frm_print.Set_Parameter("往来科目名", oPingZheng.o_往来科目名);
+            frm_print.Set_Parameter("科目代码", oPingZheng.s_科目代码);
+            frm_print.Set_Parameter("科目名", oPingZheng.s_科目名);
+            frm_print.Set_Parameter("金额", oPingZheng.d_金额.ToString());
+            frm_print.Set_Parameter("汇总编码", oPingZheng.s_凭证编码.Substring(oPingZheng.s_凭证编码.Length - 4, 4) + "#");
+            frm_print.Set_Parameter("业务种类", oPingZheng.s_业务种类);
+            frm_print.Set_Parameter("经手人", oPingZheng.s_经手人);
             if (LzdwOcx.is单位名称行可见)
             {
                 frm_print.Set_Parameter("单位名称行可见", "1");
@@ -58,10 +58,10 @@ namespace Common
                 frm_print.Set_Parameter("单位名称行可见", "0");
             }
 
-            frm_print.Set_Parameter("制单人", dtobj.s_制单人);
-            frm_print.Set_Parameter("制单日期", dtobj.t_制单日期.ToString("yyyy年MM月dd日"));
-            frm_print.Set_Parameter("审核人", dtobj.s_审核人);
-            frm_print.Set_Parameter("用途", dtobj.s_用途);
+            frm_print.Set_Parameter("制单人", oPingZheng.s_制单人);
+            frm_print.Set_Parameter("制单日期", oPingZheng.t_制单日期.ToString("yyyy年MM月dd日"));
+            frm_print.Set_Parameter("审核人", oPingZheng.s_审核人);
+            frm_print.Set_Parameter("用途", oPingZheng.s_用途);
             frm_print.Check_AddNullRows("", 12);
 
             frm_print.fill_From_DataTable(dt);

@@ -81,7 +81,7 @@ namespace Common
             if (sgi == null) { g_pub.Msg("没有找到记录!"); return; }
             if ((sgi.objs.Length > 0))
             {
-                string frm_print = "prn_Print_工资单car";
+                string str_报表名 = "prn_Print_工资单car";
                 string strSQL = "select * from v_sum_wage where f_wageGroupID='" + SqlText(工资帐套ID) + "' " +
                     "and f_year='" + SqlText(工资年) + "' and f_month='" + SqlText(工资月) + "'";
                 DataSet ds = g_pub.GetOraDataSet(strSQL);
@@ -95,7 +95,7 @@ namespace Common
                 dr = dtGroup.NewRow();
                 dr["f_month"] = 工资月;
                 dtGroup.Rows.Add(dr);
-                Frm_Print_工资单 fm = new Frm_Print_工资单(frm_print, "工资帐套打印", printType.prType_预览_打印);
+                Frm_Print_工资单 fm = new Frm_Print_工资单(str_报表名, "工资帐套打印", printType.prType_预览_打印);
                 fm.Curr_Table = ds.Tables[0];
                 fm.D_冻结列(ds.Tables[0].Columns[0].ColumnName, true);
                 fm.ShowDialog();
