@@ -14,7 +14,7 @@ namespace Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void print_盘点单(int PanDianPiID, int LibID, string PanDianType, string SQLcond)
         {
-            string className = "(盘点清单)"; string tableName = ""; Frm_PrintBase formA = null;
+            string str_报表名 = "(盘点清单)"; string tableName = ""; Frm_PrintBase formA = null;
             string status = "";
             o_PanDianPi oPan = null;
             DateTime CreateTime = DateTime.MinValue;
@@ -48,7 +48,7 @@ namespace Common
                 }
             }
 
-            formA = new Frm_PrintBase(className, tableName, printType.prType_预览_打印);
+            formA = new Frm_PrintBase(str_报表名, tableName, printType.prType_预览_打印);
             switch (PanDianType)
             {
                 case "":
@@ -117,7 +117,7 @@ namespace Common
             string tableName;
             tableName = oRec.往来单位类型Id == o_unit.ID_Customer? "V_客户往来表" : "V_供应商往来表";
         
-            string str = " compid =" + CompId +" And "+"UnitId =" + oRec.往来单位编号;
+            string str_条件 = " compid =" + CompId +" And "+"UnitId =" + oRec.往来单位编号;
             o_YingSF YingSF = null;
             string unit_code = "";
             string unit_name ="";
@@ -129,7 +129,7 @@ namespace Common
                     type = "客户";
                     unit_code = oC?.CustomerID;
                     unit_name = oC?.CustomerName;
-                    str += " and status <= 1";
+                    str_条件 += " and status <= 1";
                 }
                 else
                 {
@@ -139,7 +139,7 @@ namespace Common
                     tableName = "V_客户往来表_坐支";
                     unit_code = oC?.CustomerID;
                     unit_name = oC?.CustomerName;
-                    str += " and in_1_out_2=2" + " and status <= 1";
+                    str_条件 += " and in_1_out_2=2" + " and status <= 1";
                 }
             }
             else
@@ -151,7 +151,7 @@ namespace Common
                     type = "供应商";
                     unit_code = oS?.ID_Supplier.ToString();
                     unit_name = oS?.st_Name;
-                    str += " and status <= 1";
+                    str_条件 += " and status <= 1";
                 }
                 else
                 {
@@ -161,7 +161,7 @@ namespace Common
                     tableName = "V_供应商往来表_公司";
                     unit_code = oS?.ID_Supplier.ToString();
                     unit_name = oS?.st_Name;
-                    str += " and in_1_out_2=2" + " and status <= 1";
+                    str_条件 += " and in_1_out_2=2" + " and status <= 1";
                 }
             }
             if (YingSF == null)
@@ -173,14 +173,14 @@ namespace Common
             {
                 if (oRec.调整余额 > 0)
                 {
-                    str += " and 余额调整数量 > 0";
+                    str_条件 += " and 余额调整数量 > 0";
                 }
                 else
                 {
-                    str += " and 余额调整数量 <0";
+                    str_条件 += " and 余额调整数量 <0";
                 }
             }
-            str += " and  status < 2";
+            str_条件 += " and  status < 2";
 
             Frm_PrintBase formA = new Frm_PrintBase("(收付款)", tableName, prType);
             formA.addField("单据类型", type);
@@ -198,7 +198,7 @@ namespace Common
             {
                 formA.addField("工程项目", "");
             }
-            formA.setBillCondition(str);
+            formA.setBillCondition(str_条件);
             formA.Is_显示工具条 = true;
             formA.ShowDialog();
         }
@@ -243,9 +243,9 @@ namespace Common
         public static void print_采购清单打印(string str_多票ID)
         {
             Frm_PrintBase formA = new Frm_PrintBase("(采购清单)", "", printType.prType_预览_打印);          
-            decimal str_总额 = new db_Piao_In().db_Piao_In_SearchcurmcSum(new o_Piao_In(), str_多票ID);
+            decimal deci_总额 = new db_Piao_In().db_Piao_In_SearchcurmcSum(new o_Piao_In(), str_多票ID);
 
-            formA.addField("合同总额", str_总额.ToString("n"));
+            formA.addField("合同总额", deci_总额.ToString("n"));
 
             if (str_多票ID != "")
             {
