@@ -391,8 +391,8 @@ namespace Common
         {
             if (_oLib != null)
             {
-                os_NowLib b = (Parameters.os_NowLib)Parameters.biz_NowLib.Query_osByCond("仓库ID = " + _oLib.仓库ID.ToString());
-                if (b != null)
+                os_NowLib nowLib = (Parameters.os_NowLib)Parameters.biz_NowLib.Query_osByCond("仓库ID = " + _oLib.仓库ID.ToString());
+                if (nowLib != null)
                 {
                     cb_门店.Enabled = false;
                 }
@@ -493,13 +493,13 @@ namespace Common
                 return false;
             }
 
-            string b = "仓库名称='" + txt_仓库名称.Text.Trim().Replace("'", "''") + "'";
+            string str_条件 = "仓库名称='" + txt_仓库名称.Text.Trim().Replace("'", "''") + "'";
             if (_strOperatorType == "修改")
             {
-                b = b + " and 仓库ID <> " + (str_仓库ID == "" ? int.MinValue.ToString() : str_仓库ID);
+                str_条件 = str_条件 + " and 仓库ID <> " + (str_仓库ID == "" ? int.MinValue.ToString() : str_仓库ID);
             }
 
-            os_Lib compareResult = (Parameters.os_Lib)biz_Lib.Query_osByCond(b);
+            os_Lib compareResult = (Parameters.os_Lib)biz_Lib.Query_osByCond(str_条件);
             if (compareResult != null && compareResult.objs != null && compareResult.objs.Length > 0)
             {
                 MessageBox.Show("仓库名称已存在", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -533,11 +533,11 @@ namespace Common
                 return false;
             }
 
-            bool o = false;
+            bool isOK = false;
 
             if (_strOperatorType == "添加")
             {
-                o = biz_Lib.Add(_oLib);
+                isOK = biz_Lib.Add(_oLib);
             }
             if (_strOperatorType == "修改")
             {
@@ -550,14 +550,14 @@ namespace Common
                         return false;
                     }
                 }
-                o = biz_Lib.Modify(_oLib);
+                isOK = biz_Lib.Modify(_oLib);
             }
-            if (!o)
+            if (!isOK)
             {
                 MessageBox.Show(_strOperatorType + "仓库!");
                 return false;
             }
-            return o;
+            return isOK;
         }
 
         #endregion
