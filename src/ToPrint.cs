@@ -55,15 +55,15 @@ namespace Common
 
                             where  t1.ID in (XXXXX)";
 
-            string ids2 = "";
+            string idList = "";
             foreach (int id in ids)
             {
-                ids2 += id.ToString() + ",";
+                idList += id.ToString() + ",";
             }
                         
-            ids2 = ids2.TrimEnd(',');
+            idList = idList.TrimEnd(',');
 
-            sqlstr103 = sqlstr103.Replace("XXXXX", ids2);
+            sqlstr103 = sqlstr103.Replace("XXXXX", idList);
 
 
 
