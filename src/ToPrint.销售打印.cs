@@ -95,7 +95,7 @@ namespace Common
             outPrintType = Common.Class.printType.预览;
             printForm = new Frm_PrintBase(reportPath, "modFormPrint", prType);
             printForm.IsPOSPrint = IsPOSPrint;
-            dataXML = "<?xml version=" + '"' + "1.0" + '"' + " encoding=" + '"' + "gb2312" + '"' + "?><NewDataSet>";
+            dataXML = "<?xml version=\"1.0\" encoding=\"gb2312\"?><NewDataSet>";
             if (!Is_票已审核 || (LocalStore.GetInstance().Get物价设置Info(1).Rec_int("Is有批次编号") != 1))
             {
                 printForm.MySetparameterValue("动销查询设置", get_动销查询设置());
