@@ -18,7 +18,7 @@ namespace Common
         public FrmD_ChooseSupplier()
         {
             InitializeComponent();
-            int sizeWidth = CommonX.LoadReg(CommonX.strKeyFrmRoot, this.Name, "SizeWidth", 0); ; int sizeHeight = CommonX.LoadReg(CommonX.strKeyFrmRoot, this.Name, "SizeHeight", 0); ;
+            int sizeWidth = CommonX.LoadReg(CommonX.strKeyFrmRoot, this.Name, "SizeWidth", 0); int sizeHeight = CommonX.LoadReg(CommonX.strKeyFrmRoot, this.Name, "SizeHeight", 0);
             if ((sizeWidth != 0) && (sizeHeight != 0))
             {
                 this.Size = new Size(sizeWidth, sizeHeight);
