@@ -44,7 +44,7 @@ namespace Common
         }
 
         #region 窗体加载事件 选中事件 双击选择事件 退出窗口
-        private void FrmD_选择商品分类_Load(object sender, EventArgs e)
+        private void FrmD_SelectGoodsType_Load(object sender, EventArgs e)
         {
             tree_Menu.CheckBoxes = this._CheckBoxes;
             tree_Menu.canEditTree = this._CanEditTree;
@@ -61,7 +61,7 @@ namespace Common
         {
             o_GoodsType ogt = null;
             string id = "";
-            Boolean b = false;
+            Boolean isChecked = false;
             if (tn.Tag == null)
             {
                 return false;
@@ -75,11 +75,11 @@ namespace Common
                     id = oIds[i];
                     if (id == ogt.分类编号)
                     {
-                        b = true; break;
+                        isChecked = true; break;
                     }
                 }
             }
-            return b;
+            return isChecked;
         }
 
         private void SetNodeState(TreeNode tn,string GoodTypeNums)
@@ -273,7 +273,7 @@ namespace Common
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "";
             this.Shown += new System.EventHandler(this.FrmD_SelectGoodsType_Shown);
-            this.Load += new System.EventHandler(this.FrmD_选择商品分类_Load);
+            this.Load += new System.EventHandler(this.FrmD_SelectGoodsType_Load);
             this.panel_Bottom.ResumeLayout(false);
             this.panel_BottomBtn.ResumeLayout(false);
             this.panel_Close.ResumeLayout(false);
