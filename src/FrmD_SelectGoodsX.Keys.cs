@@ -21,17 +21,17 @@ namespace Common
         {
             if (Is_焦点在批量添加输入框())
                 return false;
-            if (_sNowControl == "Dgv_选中商品")
+            if (_sNowControl == DgvNowControl.dgv_NowLib)
             {
-                set_窗体焦点控件("dgv_Goods");
+                set_窗体焦点控件(DgvNowControl.dgv_Goods);
                 return true;
             }
-            if (rb_按分类树.Checked && _sNowControl == "dgv_Goods")
+            if (rb_按分类树.Checked && _sNowControl == DgvNowControl.dgv_Goods)
             {
-                set_窗体焦点控件("Tree_Goods");
+                set_窗体焦点控件(DgvNowControl.Tree_Goods);
                 return true;
             }
-            if (rb_按分类树.Checked && _sNowControl == "Tree_Goods")
+            if (rb_按分类树.Checked && _sNowControl == DgvNowControl.Tree_Goods)
                 return true;
             return false;
         }
@@ -42,14 +42,14 @@ namespace Common
         {
             if (Is_焦点在批量添加输入框())
                 return false;
-            if (_sNowControl == "dgv_Goods")
+            if (_sNowControl == DgvNowControl.dgv_Goods)
             {
-                set_窗体焦点控件("Dgv_选中商品");
+                set_窗体焦点控件(DgvNowControl.dgv_NowLib);
                 return true;
             }
-            if (rb_按分类树.Checked && _sNowControl == "Tree_Goods")
+            if (rb_按分类树.Checked && _sNowControl == DgvNowControl.Tree_Goods)
             {
-                set_窗体焦点控件("dgv_Goods");
+                set_窗体焦点控件(DgvNowControl.dgv_Goods);
                 return true;
             }
             return false;
@@ -64,7 +64,7 @@ namespace Common
                 return false;
             if (Tree_Goods.Focused)
                 return false;
-            if (_sNowControl == "dgv_Goods")
+            if (_sNowControl == DgvNowControl.dgv_Goods)
             {
                 _Dgv_当前选中 = dgv_Goods;
                 if (_Dgv_当前选中.Rows.Count > 0 && _Dgv_当前选中.SelectedRows[0].Index > 0)
@@ -73,7 +73,7 @@ namespace Common
                     return true;
                 }
             }
-            if (_sNowControl != "Dgv_选中商品")
+            if (_sNowControl != DgvNowControl.dgv_NowLib)
                 return false;
             _Dgv_当前选中 = dgv_NowLib;
             if (_Dgv_当前选中.Rows.Count <= 0)
@@ -92,7 +92,7 @@ namespace Common
                 return false;
             if (Tree_Goods.Focused)
                 return false;
-            if (_sNowControl == "dgv_Goods")
+            if (_sNowControl == DgvNowControl.dgv_Goods)
             {
                 _Dgv_当前选中 = dgv_Goods;
                 if (_Dgv_当前选中.Rows.Count > 0 && _Dgv_当前选中.SelectedRows[0].Index < (_Dgv_当前选中.Rows.Count - 1))
@@ -101,7 +101,7 @@ namespace Common
                     return true;
                 }
             }
-            if (_sNowControl != "Dgv_选中商品")
+            if (_sNowControl != DgvNowControl.dgv_NowLib)
                 return false;
             _Dgv_当前选中 = dgv_NowLib;
             if (_Dgv_当前选中.Rows.Count <= 0)
@@ -198,11 +198,11 @@ namespace Common
                 txt_编码.Focus();
                 return;
             }
-            if (_sNowControl == "dgv_Goods")
+            if (_sNowControl == DgvNowControl.dgv_Goods)
                 dgv_Goods.Focus();
-            else if (_sNowControl == "Dgv_选中商品")
+            else if (_sNowControl == DgvNowControl.dgv_NowLib)
                 dgv_NowLib.Focus();
-            else if (_sNowControl == "Tree_Goods")
+            else if (_sNowControl == DgvNowControl.Tree_Goods)
                 Tree_Goods.Focus();
         }
         /// <summary>
@@ -248,7 +248,7 @@ namespace Common
                     {
                         panel_Tree.Visible = false;
                         rb_按编码.Checked = true;
-                        set_窗体焦点控件("dgv_Goods");
+                        set_窗体焦点控件(DgvNowControl.dgv_Goods);
                         txt_编码.Enabled = true;
                         txt_编码.BackColor = Color.White;
                         txt_编码.SelectAll();
@@ -260,7 +260,7 @@ namespace Common
                         MenuItem_刷新商品分类树.Visible = true;
                         panel_Tree.Visible = true;
                         rb_按分类树.Checked = true;
-                        set_窗体焦点控件("Tree_Goods");
+                        set_窗体焦点控件(DgvNowControl.Tree_Goods);
                         txt_编码.Enabled = false;
                         txt_编码.BackColor = SystemColors.Control;
                         Tree_Goods.Focus();
