@@ -90,16 +90,16 @@ namespace Common
 
             if (this.dgv_Goods.CurrentRow != null)
             {
-                int nCost = Convert.ToInt32(this.dgv_Goods.CurrentRow.Cells[GetString(12018)].Value);
+                int n商品ID = Convert.ToInt32(this.dgv_Goods.CurrentRow.Cells[GetString(12018)].Value);
 
-                string P = "( a.CostCode=" + nCost.ToString() + GetString(34118) + Frame.global_Set.ID_当前帐套.ToString();
+                string str_库存条件 = "( a.CostCode=" + n商品ID.ToString() + GetString(34118) + Frame.global_Set.ID_当前帐套.ToString();
                 if (this._oLib != null)
                 {
-                    P = P + " and d.lib=" + this._oLib.仓库ID.ToString();
+                    str_库存条件 = str_库存条件 + " and d.lib=" + this._oLib.仓库ID.ToString();
                 }
 
-                string P2 = _rule.get_商品资料条件();
-                DataSet dsNL = new db_NowLib().Ps_Query_NL(P, P2, this._rule.is_期初盘点有效, Frame.global_Set.type_显示虚拟库存方式);
+                string str_商品资料条件 = _rule.get_商品资料条件();
+                DataSet dsNL = new db_NowLib().Ps_Query_NL(str_库存条件, str_商品资料条件, this._rule.is_期初盘点有效, Frame.global_Set.type_显示虚拟库存方式);
 
                 this.dgv_NowLib.DataSource = null;
 
@@ -171,8 +171,7 @@ namespace Common
                 return false;
             }
             //商品基本单位
-            int nUnitCode = this._oGoods.ID;
-            Parameters.o_GoodsUnit oGoodsUnit = (Parameters.o_GoodsUnit)Parameters.db_GoodsUnit.get_o_GoodsUnit(nUnitCode.ToString());
+            Parameters.o_GoodsUnit oGoodsUnit = (Parameters.o_GoodsUnit)Parameters.db_GoodsUnit.get_o_GoodsUnit(this._oGoods.ID.ToString());
             //判断单位对象是否为空
             if (oGoodsUnit == null)
             {
@@ -239,36 +238,28 @@ namespace Common
                 return;
             }
 
-            int nCost = Convert.ToInt32(this.dgv_Goods.CurrentRow.Cells[GetString(12018)].Value);
-            if (nCost < 1) { return; }
+            int n商品ID = Convert.ToInt32(this.dgv_Goods.CurrentRow.Cells[GetString(12018)].Value);
+            if (n商品ID < 1) { return; }
 
             if (check_检查当前商品资料_商品基本单位_销售价格填写() == false) { return; }
 
             if (this.rb_按编码.Checked && this.rb_按编码.Text == GetString(34344))
             {
-                object[] values = new object[5];
+                string strWhere;
                 if (Frame.global_Set.is_启用多单位)
                 {
-                    values[0] = GetString(16518);
-                    values[1] = nCost;
-                    values[2] = GetString(34358);
-                    values[3] = this.txt_编码.Text.Replace("'", "''");
-                    values[4] = GetString(33032);
+                    strWhere = GetString(16518) + n商品ID + GetString(34358) + this.txt_编码.Text.Replace("'", "''") + GetString(33032);
                 }
                 else
                 {
-                    values[0] = GetString(16518);
-                    values[1] = nCost;
-                    values[2] = GetString(34392);
-                    values[3] = this.txt_编码.Text.Replace("'", "''");
-                    values[4] = GetString(554);
+                    strWhere = GetString(16518) + n商品ID + GetString(34392) + this.txt_编码.Text.Replace("'", "''") + GetString(554);
                 }
                 //单位对象
-                this._oGoodsUnit = (Parameters.o_GoodsUnit)Parameters.db_GoodsUnit.get_o_GoodsUnit_Where(string.Concat(values));
+                this._oGoodsUnit = (Parameters.o_GoodsUnit)Parameters.db_GoodsUnit.get_o_GoodsUnit_Where(strWhere);
             }
 
             //商品资料
-            this._oGoods = (o_Goods)Parameters.db_Goods.get_o_Goods(nCost.ToString());
+            this._oGoods = (o_Goods)Parameters.db_Goods.get_o_Goods(n商品ID.ToString());
 
             if (this.dgv_NowLib.CurrentRow != null)
             {
