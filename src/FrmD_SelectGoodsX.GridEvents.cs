@@ -60,13 +60,13 @@ namespace Common
                 return;
             }
 
-            int i_行数 = Convert.ToInt32(dgv_Goods.CurrentRow.Cells["colNO1"].Value);
-            if (i_行数 < 1)
+            int i_商品ID = Convert.ToInt32(dgv_Goods.CurrentRow.Cells["colNO1"].Value);
+            if (i_商品ID < 1)
             {
                 return;
             }
 
-            Parameters.o_Goods goods = (Parameters.o_Goods)db_Goods.get_o_Goods(i_行数.ToString());
+            Parameters.o_Goods goods = (Parameters.o_Goods)db_Goods.get_o_Goods(i_商品ID.ToString());
             if (goods == null)
             {
                 return;
@@ -76,11 +76,11 @@ namespace Common
             string sWhere = "";
             if (Sys.is_多单位条码)
             {
-                sWhere = "商品ID=" + i_行数 + " and 条码='" + txt_编码.Text.Replace("'", "''") + "'";
+                sWhere = "商品ID=" + i_商品ID + " and 条码='" + txt_编码.Text.Replace("'", "''") + "'";
             }
             else
             {
-                sWhere = "商品ID=" + i_行数 + " and 是否基本单位=1 and 条码='" + txt_编码.Text.Replace("'", "''") + "'";
+                sWhere = "商品ID=" + i_商品ID + " and 是否基本单位=1 and 条码='" + txt_编码.Text.Replace("'", "''") + "'";
             }
 
             if (rb_按编码.Checked && rb_按编码.Text == "条码")
@@ -90,7 +90,7 @@ namespace Common
 
             if (unit == null)
             {
-                unit = (Parameters.o_GoodsUnit)db_GoodsUnit.get_o_GoodsUnit(i_行数.ToString());
+                unit = (Parameters.o_GoodsUnit)db_GoodsUnit.get_o_GoodsUnit(i_商品ID.ToString());
             }
 
             if (unit == null)
@@ -102,10 +102,10 @@ namespace Common
             Parameters.o_NowLib nowlib = null;
             if (dgv_NowLib.CurrentRow != null && dgv_NowLib.CurrentRow.Cells["colNL_NowLib"].Value != null)
             {
-                int i_库存 = Convert.ToInt32(dgv_NowLib.CurrentRow.Cells["colNL_NowLib"].Value);
-                if (i_库存 > 0)
+                int i_库存ID = Convert.ToInt32(dgv_NowLib.CurrentRow.Cells["colNL_NowLib"].Value);
+                if (i_库存ID > 0)
                 {
-                    nowlib = (Parameters.o_NowLib)db_NowLib.get_o_NowLib(i_库存.ToString());
+                    nowlib = (Parameters.o_NowLib)db_NowLib.get_o_NowLib(i_库存ID.ToString());
                 }
             }
 
@@ -271,10 +271,10 @@ namespace Common
         }
         private void dgv_NowLib_SelectionChanged(object sender, EventArgs e)
         {
-            decimal dec = DataType.decimal_from_obj(setCurrentValue_Lib(GetString(24154)));
-            if (dec != 0)
+            decimal deci_进价 = DataType.decimal_from_obj(setCurrentValue_Lib(GetString(24154)));
+            if (deci_进价 != 0)
             {
-                lb_进价.Text = "进价：" + dec.ToString("0.00");
+                lb_进价.Text = "进价：" + deci_进价.ToString("0.00");
                 return;
             }
 
