@@ -81,7 +81,7 @@ namespace Common
         #endregion
 
         #region 当前商品cell值
-        private string setCurrentValue_Good(string CellName)
+        private string getCurrentValue_Good(string CellName)
         {
             var cellValue = "";
             if (dgv_Goods.Rows.Count >= 1 && dgv_Goods.SelectedRows.Count >= 1)
@@ -105,7 +105,7 @@ namespace Common
         #endregion
 
         #region 当前备选库cell值
-        private string setCurrentValue_Lib(string CellName)
+        private string getCurrentValue_Lib(string CellName)
         {
             var cellValue = "";
             if (dgv_Goods.Rows.Count >= 1 && dgv_Goods.SelectedRows.Count >= 1)

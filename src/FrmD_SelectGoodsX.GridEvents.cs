@@ -271,7 +271,7 @@ namespace Common
         }
         private void dgv_NowLib_SelectionChanged(object sender, EventArgs e)
         {
-            decimal deci_进价 = DataType.decimal_from_obj(setCurrentValue_Lib(GetString(24154)));
+            decimal deci_进价 = DataType.decimal_from_obj(getCurrentValue_Lib(GetString(24154)));
             if (deci_进价 != 0)
             {
                 lb_进价.Text = "进价：" + deci_进价.ToString("0.00");

@@ -161,7 +161,7 @@ namespace Common
                             break;
                         //鼠标键盘输入切换
                         panel_显示区域.Visible = !panel_显示区域.Visible;
-                        decimal deci_零售价 = DataType.decimal_from_obj(setCurrentValue_Good("零售价"));
+                        decimal deci_零售价 = DataType.decimal_from_obj(getCurrentValue_Good("零售价"));
                         lb_进价.Text = "";
                         if (deci_零售价 != 0)
                             lb_进价.Text = " 零售价：" + deci_零售价.ToString("F2");

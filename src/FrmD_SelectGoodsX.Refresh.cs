@@ -76,7 +76,7 @@ namespace Common
                 _商品ID = 0;
             }
 
-            setCurrentValue_Lib(GetString(614));
+            getCurrentValue_Lib(GetString(614));
         }
         /// <summary>
         /// 刷新当前库存列表及显示商品图片
@@ -182,7 +182,7 @@ namespace Common
             //销售价格
             decimal Price_销售价 = oGoodsUnit.售价;
             //进价
-            decimal Price_进价 = DataType.decimal_from_obj(setCurrentValue_Lib(GetString(24154)));
+            decimal Price_进价 = DataType.decimal_from_obj(getCurrentValue_Lib(GetString(24154)));
             if (check_修改销售价权(Price_进价, Price_销售价) == false)
             {
                 return false;
