@@ -178,26 +178,26 @@ namespace Common
         #region 查询过滤条件
         private string get_商品属性条件()
         {
-            string txt_商品属性条件 = "1=0";
+            string str_商品属性条件 = "1=0";
             string strText = this.txt_编码.Text.Replace("'", "''");
 
             if (rb_按编码.Checked)
             {
                 if (rb_按编码.Text == "商品编码")
                 {
-                    txt_商品属性条件 = txt_商品属性条件 + " or 商品编码 LIKE '" + strText + "%'";
-                    txt_商品属性条件 = txt_商品属性条件 + " or 商品名称 LIKE '%" + strText + "%'";
-                    txt_商品属性条件 = txt_商品属性条件 + " or 商品编码 = '" + strText + "'";
+                    str_商品属性条件 = str_商品属性条件 + " or 商品编码 LIKE '" + strText + "%'";
+                    str_商品属性条件 = str_商品属性条件 + " or 商品名称 LIKE '%" + strText + "%'";
+                    str_商品属性条件 = str_商品属性条件 + " or 商品编码 = '" + strText + "'";
                 }
                 else if (rb_按编码.Text != "商品名称")
                 {
-                    txt_商品属性条件 = txt_商品属性条件 + " or 助记码 LIKE '" + strText + "%'";
-                    txt_商品属性条件 = txt_商品属性条件 + " or 商品名称 LIKE '%" + strText + "%'";
-                    txt_商品属性条件 = txt_商品属性条件 + " or 助记码 = '" + strText + "'";
+                    str_商品属性条件 = str_商品属性条件 + " or 助记码 LIKE '" + strText + "%'";
+                    str_商品属性条件 = str_商品属性条件 + " or 商品名称 LIKE '%" + strText + "%'";
+                    str_商品属性条件 = str_商品属性条件 + " or 助记码 = '" + strText + "'";
                 }
                 else
                 {
-                    txt_商品属性条件 = txt_商品属性条件 + " or 商品名称 LIKE '%" + strText + "%'";
+                    str_商品属性条件 = str_商品属性条件 + " or 商品名称 LIKE '%" + strText + "%'";
                 }
             }
 
@@ -207,17 +207,17 @@ namespace Common
                 && Tree_Goods.SelectedNode.Tag != null)
             {
                 o_GoodsType goodsType = (o_GoodsType)Tree_Goods.SelectedNode.Tag;
-                txt_商品属性条件 = txt_商品属性条件 + " or 分类编码 LIKE '" + goodsType.分类编号 + "%'";
+                str_商品属性条件 = str_商品属性条件 + " or 分类编码 LIKE '" + goodsType.分类编号 + "%'";
             }
 
-            txt_商品属性条件 = "(" + txt_商品属性条件 + ") and 是否停用 = 0";
+            str_商品属性条件 = "(" + str_商品属性条件 + ") and 是否停用 = 0";
 
             if (_is_选择成品_生产计划)
             {
-                txt_商品属性条件 = txt_商品属性条件 + " and 是否套成品 = 1";
+                str_商品属性条件 = str_商品属性条件 + " and 是否套成品 = 1";
             }
 
-            return txt_商品属性条件;
+            return str_商品属性条件;
         }
         #endregion
     }
