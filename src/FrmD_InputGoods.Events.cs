@@ -272,8 +272,8 @@ namespace Common
             }
 
             //如果选择的是基本单位行就提示并退出这个动作.
-            int i_行数 = General.Get_数值类型(this.dgv_GoodsUnit.CurrentRow.Cells[GlobalMethod.GetMessage(12030)].Value);
-            if (i_行数 == 1)
+            int i_是否基本单位 = General.Get_数值类型(this.dgv_GoodsUnit.CurrentRow.Cells[GlobalMethod.GetMessage(12030)].Value);
+            if (i_是否基本单位 == 1)
             {
                 GlobalMethod.DialogResultBox(GlobalMethod.GetMessage(16492));
                 return;
@@ -317,7 +317,7 @@ namespace Common
             {
                 oGU = Parameters.biz_GoodsUnit.GetGoodsUnit_ByCondition(GlobalMethod.GetMessage(16518) + int_商品ID.ToString() + GlobalMethod.GetMessage(16532));
             }
-            bool ret = Parameters.biz_GoodsUnit.is_有无商品单位(int_商品ID.ToString());
+            bool is_有商品单位 = Parameters.biz_GoodsUnit.is_有无商品单位(int_商品ID.ToString());
 
             if (oGU == null)
             {
@@ -328,7 +328,7 @@ namespace Common
             {
                 for (int i = 0; i < oGU.objs.Length; i++)
                 {
-                    this.addDgv_行(oGU.objs[i], is_复制新增, ret);
+                    this.addDgv_行(oGU.objs[i], is_复制新增, is_有商品单位);
                 }
                 if (General.Get_数值类型(this.dgv_GoodsUnit.Rows[0].Cells[GlobalMethod.GetMessage(12030)].Value) != 1)
                 {
