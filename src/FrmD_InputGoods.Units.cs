@@ -18,7 +18,7 @@ namespace Common
         private bool is_允许修改删除Dgv行(int int_RowIndex)
         {
             //声明。当前行多单位ID
-            int int_Flag;
+            int int_单位ID;
 
             //声明。当前行对应的多单位实体
             Parameters.o_GoodsUnit _oGoodsUnit;
@@ -48,10 +48,10 @@ namespace Common
             Parameters.o_Zhang_Change _os_Zhang_Change;
 
             //声明。对应行多单位ID
-            int_Flag = Convert.ToInt32(dgv_GoodsUnit.Rows[int_RowIndex].Cells[col_单位ID.Name].Value);
+            int_单位ID = Convert.ToInt32(dgv_GoodsUnit.Rows[int_RowIndex].Cells[col_单位ID.Name].Value);
 
             //判断，多单位ID为0，为新增行，不在这些记录里
-            if (int_Flag <= 0) return true;
+            if (int_单位ID <= 0) return true;
 
             //判断，该商品未被使用过
             if (!_该商品使用过) return true;
@@ -63,7 +63,7 @@ namespace Common
             if (_oGoods.ID <= 0) return true;
 
             //声明。获取该行对应的多单位记录
-            _oGoodsUnit = Db.OpenEO<Parameters.o_GoodsUnit>(int_Flag.ToString());
+            _oGoodsUnit = Db.OpenEO<Parameters.o_GoodsUnit>(int_单位ID.ToString());
 
             //判断，多单位记录是否存在
             if (_oGoodsUnit == null)
