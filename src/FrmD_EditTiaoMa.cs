@@ -74,26 +74,26 @@ namespace Common
 
         private void btn_删除_Click(object sender, EventArgs e)
         {
-            string s_ID = "";
             string s_H = "";
+            string s_ID = "";
             if (lst_Main.SelectedIndex < 0)
             {
                 MessageBox.Show("请选择要素设备标识符");
                 txt_条码.Select();
                 return;
             }
-            s_H = "," + lst_Main.SelectedItem.ToString() + ",";
-            s_ID = this.txt_Hide.Text.Trim();
-            if (s_ID.Length > 0 && s_ID.Substring(0, 1) != ",")
+            s_ID = "," + lst_Main.SelectedItem.ToString() + ",";
+            s_H = this.txt_Hide.Text.Trim();
+            if (s_H.Length > 0 && s_H.Substring(0, 1) != ",")
             {
-                s_ID = "," + s_ID;
+                s_H = "," + s_H;
             }
-            s_ID = s_ID.Replace(s_H, ",");
-            if (s_ID == ",")
+            s_H = s_H.Replace(s_ID, ",");
+            if (s_H == ",")
             {
-                s_ID = "";
+                s_H = "";
             }
-            this.txt_Hide.Text = s_ID;
+            this.txt_Hide.Text = s_H;
             lst_Main.Items.Remove(lst_Main.SelectedItem);
         }
 
