@@ -80,11 +80,11 @@ namespace Common
 
             if (_oGoodsUnit.小单位换算率 != 0)
                 deci_卖价 = deci_卖价 / _oGoodsUnit.小单位换算率;
-            decimal deci = CommonMethod.get_单位价格(oGoods.ID, deci_卖价, _oGoodsUnit.ID);
+            decimal deci_单价 = CommonMethod.get_单位价格(oGoods.ID, deci_卖价, _oGoodsUnit.ID);
 
             row.Cells["数量"].Value = deci_数量;
-            row.Cells["单价"].Value = deci;
-            row.Cells["金额"].Value = deci * deci_数量;
+            row.Cells["单价"].Value = deci_单价;
+            row.Cells["金额"].Value = deci_单价 * deci_数量;
 
             decimal deci_基本单价;
             if (oGoodsUnit.小单位换算率 == 0)
@@ -98,9 +98,9 @@ namespace Common
             row.Cells["基本单价"].Value = deci_基本单价;
 
             Parameters.db_NowLib dbNowLib = new Parameters.db_NowLib();
-            var r = dbNowLib.Select(string.Format(@"select 有效期止 from NowLib 
+            var obj_有效期止 = dbNowLib.Select(string.Format(@"select 有效期止 from NowLib 
                         where 商品ID = {0} and 仓库ID = {1} ", oGoods.ID.ToString(), oNowLib == null ? 0 : oNowLib.仓库ID));
-            row.Cells["有效期止"].Value = r;
+            row.Cells["有效期止"].Value = obj_有效期止;
 
             this.add_商品资料自定义字段(ref dgv_Main, oGoods, row);
         }
@@ -126,7 +126,7 @@ namespace Common
         private bool check_销售_检查价格()
         {
             decimal deci_销售价;
-            decimal deci_价格0;
+            decimal deci_进价;
 
             #region 预处理:
 
@@ -160,14 +160,14 @@ namespace Common
             {
                 if (_oNowLib != null)
                 {
-                    deci_价格0 = _oNowLib.进价;
+                    deci_进价 = _oNowLib.进价;
                 }
                 else
                 {
-                    deci_价格0 = 0;
+                    deci_进价 = 0;
                 }
 
-                if (!check_修改销售价权(deci_价格0, deci_销售价))
+                if (!check_修改销售价权(deci_进价, deci_销售价))
                 {
                     return false;
                 }
@@ -177,7 +177,7 @@ namespace Common
 
             #region 判断2:是否低于进价销售权限
             {
-                if (!check_低于进价销售权(deci_价格0, deci_销售价))
+                if (!check_低于进价销售权(deci_进价, deci_销售价))
                 {
                     return false;
                 }
@@ -231,7 +231,7 @@ namespace Common
         {
             #region 功能:
 
-            string str1;
+            string str_报警消息;
 
             #endregion
 
@@ -246,16 +246,16 @@ namespace Common
 
             #region 判断1:
             {
-                str1 = CheckDecimal.check_价格_销售价低于进价报警_备注消息(Price_进价, Price_销售价,
+                str_报警消息 = CheckDecimal.check_价格_销售价低于进价报警_备注消息(Price_进价, Price_销售价,
                  _oGoodsUnit.最低零售价,
                  _oGoodsUnit.进价,
                   false, "", false,
                   CommonMethod.b_检查权限(Enum_权限.报价权限),
                   CommonMethod.b_检查权限(Enum_权限.显示进价权限));
 
-                if (str1 != "")
+                if (str_报警消息 != "")
                 {
-                    CommonMethod.ErrMsg(str1);
+                    CommonMethod.ErrMsg(str_报警消息);
                     return false;
                 }
             }
