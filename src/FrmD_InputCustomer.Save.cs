@@ -18,7 +18,7 @@ namespace Common
         /// <returns></returns>
         private bool Save()
         {
-            string str = "";
+            string strWhere = "";
             os_Customer os = null;
             bool isEdit = _strOperatorType == "修改" || _strOperatorType == "修改商品顾客";
             string strID = _str顾客ID == "" ? int.MinValue.ToString() : _str顾客ID;
@@ -29,12 +29,12 @@ namespace Common
                 txt_顾客名称.Focus();
                 return false;
             }
-            str = "CustomerName='" + txt_顾客名称.Text.Trim().Replace("'", "''") + "'";
+            strWhere = "CustomerName='" + txt_顾客名称.Text.Trim().Replace("'", "''") + "'";
             if (isEdit)//修改时排除自身
             {
-                str = str + " and ID<>" + strID;
+                strWhere = strWhere + " and ID<>" + strID;
             }
-            os = (os_Customer)DropDownFillData.ReadObjectData(str);
+            os = (os_Customer)DropDownFillData.ReadObjectData(strWhere);
             if (os != null && os.objs != null && os.objs.Length > 0)
             {
                 if (MessageBox.Show("已存在相同名称的顾客，是否继续" + _strOperatorType, "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) != DialogResult.OK)
@@ -45,12 +45,12 @@ namespace Common
 
             if (txt_联系电话.Text.Trim() != "")
             {
-                str = "PhoneNum='" + txt_联系电话.Text.Trim().Replace("'", "''") + "'";
+                strWhere = "PhoneNum='" + txt_联系电话.Text.Trim().Replace("'", "''") + "'";
                 if (isEdit)
                 {
-                    str = str + " and ID<>" + strID;
+                    strWhere = strWhere + " and ID<>" + strID;
                 }
-                os = (os_Customer)DropDownFillData.ReadObjectData(str);
+                os = (os_Customer)DropDownFillData.ReadObjectData(strWhere);
                 if (os != null && os.objs != null && os.objs.Length > 0)
                 {
                     if (MessageBox.Show("已存在相同联系电话的顾客，是否继续" + _strOperatorType, "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) != DialogResult.OK)
@@ -62,12 +62,12 @@ namespace Common
 
             if (txt_条码.Text.Trim() != "")
             {
-                str = "Barcode='" + txt_条码.Text.Trim().Replace("'", "''") + "'";
+                strWhere = "Barcode='" + txt_条码.Text.Trim().Replace("'", "''") + "'";
                 if (isEdit)
                 {
-                    str = str + " and ID<>" + strID;
+                    strWhere = strWhere + " and ID<>" + strID;
                 }
-                os = (os_Customer)DropDownFillData.ReadObjectData(str);
+                os = (os_Customer)DropDownFillData.ReadObjectData(strWhere);
                 if (os != null && os.objs != null && os.objs.Length > 0)
                 {
                     MessageBox.Show("已存在相同条码的顾客", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
