@@ -75,7 +75,7 @@ namespace Common
                 }
             }
 
-            if (DataType.int_from_obj(cb_默认付款方式.SelectedValue) == -2 && !chk_是否允许欠款.Checked)
+            if (DataType.int_from_obj(cb_默认付款方式.SelectedValue) == (int)EnmuCustomerPayType.欠款 && !chk_是否允许欠款.Checked)
             {
                 if (MessageBox.Show("默认付款方式为赊账，是否允许该顾客欠款？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.Cancel)
                 {
