@@ -66,7 +66,7 @@ namespace Common
             int i = 0;
             DataSet ds_多单位ID;
             int num_序列号 = 0;
-            string strTempLine = "";
+            string str_新条码 = "";
             strWhere = Frame.Goods条码规则.getTodaySqlWhere(Frame.Goods条码规则.商品规则);
             for (i = 0; i < dgv_GoodsUnit.Rows.Count; i++)
             {
@@ -86,10 +86,10 @@ namespace Common
                     {
                         return "条码序列号最大长度为10位,请确认条码规则中的序列长度！";
                     }
-                    strTempLine = Frame.Goods条码规则.get_条码(Frame.Goods条码规则.商品规则, num_序列号);
-                    if (strTempLine != "")
+                    str_新条码 = Frame.Goods条码规则.get_条码(Frame.Goods条码规则.商品规则, num_序列号);
+                    if (str_新条码 != "")
                     {
-                        dgv_GoodsUnit.Rows[i].Cells["条码"].Value = strTempLine;
+                        dgv_GoodsUnit.Rows[i].Cells["条码"].Value = str_新条码;
                     }
                 }
             }
@@ -187,12 +187,12 @@ namespace Common
             {
                 str_条码 = "";
                 str_条码多个 = "";
-                foreach (DataGridViewRow dgv in dgv_GoodsUnit.Rows)
+                foreach (DataGridViewRow row in dgv_GoodsUnit.Rows)
                 {
                     string str_Value = "";
-                    if (dgv.Cells["条码"].Value != null)
+                    if (row.Cells["条码"].Value != null)
                     {
-                        str_Value = dgv.Cells["条码"].Value.ToString();
+                        str_Value = row.Cells["条码"].Value.ToString();
                     }
                     else
                     {
@@ -210,9 +210,9 @@ namespace Common
                     if (!b已存在)
                     {
                         string str_条码Where = "条码='" + EscapeSql(str_Value) + "'";
-                        if (dgv.Cells[多单位ID.Index].Value != null && dgv.Cells[多单位ID.Index].Value.ToString() != "0")
+                        if (row.Cells[多单位ID.Index].Value != null && row.Cells[多单位ID.Index].Value.ToString() != "0")
                         {
-                            str_条码Where = str_条码Where + " and ID<>" + dgv.Cells[多单位ID.Index].Value;
+                            str_条码Where = str_条码Where + " and ID<>" + row.Cells[多单位ID.Index].Value;
                         }
                         Parameters.o_GoodsUnit _GoodsUnit = (o_GoodsUnit)biz_GoodsUnit.GetModel(str_条码Where);
                         if (_GoodsUnit != null)
