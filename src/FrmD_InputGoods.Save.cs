@@ -18,7 +18,6 @@ namespace Common
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private string save_商品资料(ref int tmp_商品ID)
         {
-            string str = string.Empty;
             if (txt_拼音码.TextNumBoxText() == "")
             {
                 txt_拼音码.Text = txt_品名.TextNumBoxText().Pinyin();
@@ -41,7 +40,7 @@ namespace Common
             _oGoods.自定义4 = txt_自定义4.TextNumBoxText();
             if (_strOperatorType == Parameters.Def_Tables_DG.IZ_EDIT)
             {
-                if (!biz_Goods.Edit(_oGoods, str))
+                if (!biz_Goods.Edit(_oGoods, ""))
                 {
                     return "修改商品资料失败!";
                 }

@@ -41,7 +41,6 @@ namespace Common
             rowData.Cells["dgv_ch_col_spbh"].Value = oGoods.ID;
             rowData.Cells["dgv_ch_col_shangpinmingcheng"].Value = oGoods.品名;
             rowData.Cells["dgv_ch_col_guige"].Value = oGoods.规格;
-            DataGridViewComboBoxCell dgv_cmb = rowData.Cells["dgv_ch_col_danwei"] as DataGridViewComboBoxCell;
             rowData.Cells["dgv_ch_col_danwei"].Value = this._oGoodsUnit;
             o_GoodsType oGoodsType = biz_GoodsType.Query_oByCond("分类编号=" + db_Common.Str(oGoods.商品分类编码));
             rowData.Cells["dgv_ch_col_xianshangshuliang"].Value = "0";

@@ -45,7 +45,7 @@ namespace Common
           {
               try
               {
-                  decimal a = decimal.Parse(txt_条件值.Text);
+                  decimal.Parse(txt_条件值.Text);
               }
               catch
               {
