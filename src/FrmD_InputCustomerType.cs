@@ -55,8 +55,8 @@ namespace Common
         {
             string strCond = "";
             string strField = "";
-            bool b = false;
-            os_CustomerType ls = null;
+            bool isSuccess = false;
+            os_CustomerType os = null;
 
             #region("检查输入项")
             if (this.txt_类型名称.Text.Trim() == "")
@@ -91,8 +91,8 @@ namespace Common
             {
                 strCond = strCond + " and 顾客类型ID<>" + (this.txt_顾客类型ID.Text == "" ? int.MinValue.ToString() : this.txt_顾客类型ID.Text);
             }
-            ls = (os_CustomerType)biz_CustomerType.Query_osByCond(strCond);
-            if (ls != null && ls.objs != null && ls.objs.Length > 0)
+            os = (os_CustomerType)biz_CustomerType.Query_osByCond(strCond);
+            if (os != null && os.objs != null && os.objs.Length > 0)
             {
                 MessageBox.Show("该类型名称已经存在", "错误提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.txt_类型名称.Focus();
@@ -122,12 +122,12 @@ namespace Common
                 return false;
             }
 
-            b = false;
+            isSuccess = false;
             if (this._strOperatorType == "增加")
-                b = biz_CustomerType.Add(this._oCustomerType);
+                isSuccess = biz_CustomerType.Add(this._oCustomerType);
             if (this._strOperatorType == "修改")
-                b = biz_CustomerType.Modify(this._oCustomerType);
-            if (b)
+                isSuccess = biz_CustomerType.Modify(this._oCustomerType);
+            if (isSuccess)
                 return true;
 
             MessageBox.Show(this._strOperatorType + "失败。");
@@ -137,17 +137,17 @@ namespace Common
 
         private void txt_折扣_TextChanged(object sender, EventArgs e)
         {
-            decimal mon = 0;
+            decimal deci_折扣 = 0;
 
-            mon = DataType.decimal_from_obj(txt_折扣.Text);
-            if (mon < 0)
+            deci_折扣 = DataType.decimal_from_obj(txt_折扣.Text);
+            if (deci_折扣 < 0)
             {
                 this.txt_折扣.Text = "0";
             }
             if (this.txt_折扣.Text.Trim().Contains("-"))
             {
-                mon = (-1) * mon;
-                this.txt_折扣.Text = mon.ToString("0.00");
+                deci_折扣 = (-1) * deci_折扣;
+                this.txt_折扣.Text = deci_折扣.ToString("0.00");
             }
         }
 
