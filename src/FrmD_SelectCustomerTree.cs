@@ -72,24 +72,24 @@ namespace Common
         /// <returns></returns>
         private bool IsCheckedNode(TreeNode tn,string CustomerTreeNums)
         {
-            o_CustomerTree CustomerTree = null;
-            string[] strNum = CustomerTreeNums.Split(',');
-            for (int i = 0; i < strNum.Length; i++)
+            o_CustomerTree oCustomerTree = null;
+            string[] arr_分类编号 = CustomerTreeNums.Split(',');
+            for (int i = 0; i < arr_分类编号.Length; i++)
             {
-                string strNums = strNum[i];
+                string str_分类编号 = arr_分类编号[i];
 
                 if (tn.Tag == null)
                 {
                     continue;
                 }
-                CustomerTree = (o_CustomerTree)tn.Tag;
+                oCustomerTree = (o_CustomerTree)tn.Tag;
 
-                if (CustomerTree == null)
+                if (oCustomerTree == null)
                 {
                     continue;
                 }
 
-                if ((strNums == CustomerTree.分类编号) == true)
+                if ((str_分类编号 == oCustomerTree.分类编号) == true)
                 {
                     return true;
                 }
