@@ -22,11 +22,11 @@ namespace Common {
 			refrush_权限组();
 		}
 		private void refrush_权限组() {
-			os_doc_small_items objs = biz_doc_small_items.QueryByClass( s_小资料分类名 );
-			if( objs == null || !objs.isValid ) {
+			os_doc_small_items os = biz_doc_small_items.QueryByClass( s_小资料分类名 );
+			if( os == null || !os.isValid ) {
 				dgv_权限组明细.DataSource = null;
 			} else {
-				dgv_权限组明细.DataSource = objs.objs;
+				dgv_权限组明细.DataSource = os.objs;
 			}
 		}
 		/// <summary>
