@@ -108,7 +108,7 @@ namespace Common
             this.Name = "FrmD_SelectCustomerTree";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "";
-            this.Load += new System.EventHandler(this.FrmD_选择顾客分类_Load);
+            this.Load += new System.EventHandler(this.FrmD_SelectCustomerTree_Load);
             this.panel_Bottom.ResumeLayout(false);
             this.panel_BottomBtn.ResumeLayout(false);
             this.panel_Close.ResumeLayout(false);

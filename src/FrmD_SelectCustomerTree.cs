@@ -57,7 +57,7 @@ namespace Common
             InitializeComponent();
         }
 
-        private void FrmD_选择顾客分类_Load(object sender, EventArgs e)
+        private void FrmD_SelectCustomerTree_Load(object sender, EventArgs e)
         {
             tree_Menu.CheckBoxes = _CheckBoxes;
             tree_Menu.canEditTree = _CanEditTree;
